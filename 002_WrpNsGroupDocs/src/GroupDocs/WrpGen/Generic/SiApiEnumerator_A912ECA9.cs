@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using GroupDocs.WrpGen.Interop;
+using static System.Reflection.BindingFlags;
+namespace GroupDocs.WrpGen.Generic
+{
+	/// <summary>
+	/// Bridge for IEnumerator&lt;FileType&gt;, with the same return-code protocol as the sibling
+	/// enumerator classes.
+	/// </summary>
+	public static class SiApiEnumerator_A912ECA9
+	{
+		/// <summary>
+		/// 0 means the next FileType was written, 1 means exhausted, 2 means failure. A host
+		/// interrupt is returned without reporting it.
+		/// </summary>
+		public unsafe static int MoveNext(IntPtr arg, void** argOut_0)
+		{
+			try
+			{
+				var instance = (IEnumerator<GroupDocs.Comparison.Result.FileType>) GCHandle.FromIntPtr(arg).Target;
+				if (instance.MoveNext())
+				{
+					*argOut_0 = GenericMarshaler.FromObjInstance(instance.Current).ToPointer();
+					return 0;
+				}
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 2;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 2;
+			}
+		}
+		
+		public unsafe static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		{
+			try
+			{
+				var instance = GenericMarshaler.ToVarInstance(arg_0);
+				// Null is accepted and written out as a marshaled null with success 1.
+				if(instance == null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
+					return 1;
+				}
+				var result = instance as IEnumerator<GroupDocs.Comparison.Result.FileType>;
+				if(result != null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
+					return 1;
+				}
+				// Zero means the value is non-null but not an IEnumerator<FileType>.
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+
+		public unsafe static int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+		{
+			try
+			{
+				var result = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<GroupDocs.Comparison.Result.FileType>;
+				if(result != null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
+					return 1;
+				}
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+		
+		/// <summary>
+		/// No exception handling, so failures propagate instead of returning a code.
+		/// </summary>
+		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
+		{
+			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Comparison.Result.FileType> ? 1 : 0;
+		}
+		
+		public unsafe static int btp_TypeOf(void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<GroupDocs.Comparison.Result.FileType>)).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
+		}
+	}
+}

@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using GroupDocs.WrpGen.Interop;
+using static System.Reflection.BindingFlags;
+namespace GroupDocs.WrpGen.Generic
+{
+	/// <summary>
+	/// Bridge for IEnumerator&lt;ChangeInfo&gt;, the change results produced by the comparison.
+	/// </summary>
+	public static class SiApiEnumerator_BFCD6D4C
+	{
+		/// <summary>
+		/// 0 means the next ChangeInfo was written, 1 means exhausted, 2 means failure. The handle
+		/// target must be an IEnumerator&lt;ChangeInfo&gt;.
+		/// </summary>
+		public unsafe static int MoveNext(IntPtr arg, void** argOut_0)
+		{
+			try
+			{
+				var instance = (IEnumerator<GroupDocs.Comparison.Result.ChangeInfo>) GCHandle.FromIntPtr(arg).Target;
+				if (instance.MoveNext())
+				{
+					*argOut_0 = GenericMarshaler.FromObjInstance(instance.Current).ToPointer();
+					return 0;
+				}
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 2;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 2;
+			}
+		}
+		
+		public unsafe static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		{
+			try
+			{
+				var instance = GenericMarshaler.ToVarInstance(arg_0);
+				// Null converts successfully to a marshaled null.
+				if(instance == null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
+					return 1;
+				}
+				var result = instance as IEnumerator<GroupDocs.Comparison.Result.ChangeInfo>;
+				if(result != null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
+					return 1;
+				}
+				// Zero is a type mismatch; -1 is returned only on exceptions.
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+
+		public unsafe static int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+		{
+			try
+			{
+				var result = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<GroupDocs.Comparison.Result.ChangeInfo>;
+				if(result != null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
+					return 1;
+				}
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+		
+		/// <summary>
+		/// Unprotected, unlike the other members: exceptions are not mapped to codes.
+		/// </summary>
+		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
+		{
+			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Comparison.Result.ChangeInfo> ? 1 : 0;
+		}
+		
+		public unsafe static int btp_TypeOf(void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<GroupDocs.Comparison.Result.ChangeInfo>)).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
+		}
+	}
+}

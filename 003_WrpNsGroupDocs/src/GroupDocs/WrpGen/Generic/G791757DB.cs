@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using GroupDocs.WrpGen.Interop;
+
+
+
+namespace GroupDocs.WrpGen.Generic
+{	
+	public static class
+		SiApiEnumerable_5D6D3110
+	{
+		/// <summary>
+		/// Hands Python an enumerator over the Layout collection; -1 means an exception was caught.
+		/// </summary>
+		public static unsafe int GetEnumerator(IntPtr arg, PyObjectOutArg* value)
+		{
+			
+			try
+			{
+				GenericMarshaler.FromImplInstance((Object)(
+					(IEnumerable<
+						global::GroupDocs.Viewer.Results.Layout
+					>)GCHandle.FromIntPtr(arg).Target).GetEnumerator()
+				, value);
+				return (int)(ExchangeStatus.Successed);
+			}
+			catch (PyInterruptContextException)
+			{
+				return (-1);
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return (-1);
+			}
+		}
+	}
+}

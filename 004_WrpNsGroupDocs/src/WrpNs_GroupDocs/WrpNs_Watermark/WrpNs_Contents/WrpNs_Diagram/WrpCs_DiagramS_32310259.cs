@@ -1,0 +1,91 @@
+using GroupDocs.Watermark.Contents.Diagram;
+using GroupDocs.WrpGen.Interop;
+using System;
+namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Diagram {
+    /// <summary>
+    /// Type-check and cast entry points for DiagramShapeCollection, with the same result codes as
+    /// the other wrappers.
+    /// </summary>
+    public static class WrpCs_DiagramS_32310259 {
+        public static unsafe int btp_CastTo(GroupDocs.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
+            try {
+                object instance_1 = GenericMarshaler.ToVarInstance(arg_0);
+                // A null variant is passed through and reported as success.
+                if (instance_1 == null) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance_1).ToPointer();
+                    return 1;
+                }
+                if (instance_1 is DiagramShapeCollection instance_1_Spec) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance_1_Spec).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+        /// <summary>
+        /// Uses as, so a mismatched non-null object gives 0, while a marshalling error gives -1.
+        /// </summary>
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) {
+            try {
+                DiagramShapeCollection value_1 = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as DiagramShapeCollection;
+                if (value_1 != null) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(value_1).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+        /// <summary>
+        /// Has no try block, so any exception from the marshaler propagates to the caller.
+        /// </summary>
+        public static int btp_IsAssignable(nint arg_0) {
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is DiagramShapeCollection) {
+                return 1;
+            }
+            return 0;
+        }
+        /// <summary>
+        /// The hard cast turns a type mismatch into a reported error and returns 0.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
+            try {
+                *argOut_1 = GenericMarshaler.FromObjInstance((DiagramShapeCollection)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) {
+                return 0;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+        public static unsafe int btp_TypeOf(void** argOut_0) {
+            try {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(GroupDocs.Watermark.Contents.Diagram.DiagramShapeCollection)).ToPointer();
+                return 1;
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) {
+                return 0;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+    }
+}

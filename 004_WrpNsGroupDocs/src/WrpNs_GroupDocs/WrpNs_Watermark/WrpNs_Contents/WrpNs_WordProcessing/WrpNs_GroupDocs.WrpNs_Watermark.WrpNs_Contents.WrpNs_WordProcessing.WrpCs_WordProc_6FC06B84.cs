@@ -1,0 +1,119 @@
+using System;
+using GroupDocs.WrpGen.Interop;
+using VarArgList = GroupDocs.WrpGen.Interop.VariantArgList;
+using VarArgPt = GroupDocs.WrpGen.Interop.VariantArgumentCollection;
+using System.Runtime;
+using System.Runtime.InteropServices;
+using GroupDocs.Watermark.Contents.WordProcessing;
+namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_WordProcessing
+{
+////<summery>
+/// Entry point of C# wrapper type
+/// Provides functions for translating 'var' instance to C-wrapper instance
+////</summery>
+public static class WrpCs_WordProc_6FC06B84
+{
+    // ---------- Method No-000 ---------- 
+    public unsafe static void call_000_LinkToPrevious(IntPtr arg_self, [MarshalAs(UnmanagedType.I1)]  bool arg_0  )
+    {
+        try
+        {
+            (((GroupDocs.Watermark.Contents.WordProcessing.WordProcessingHeaderFooterCollection)GenericMarshaler.ToObjInstance(arg_self)).LinkToPrevious((Boolean)(arg_0)));
+        }
+        catch (PyInterruptContextException) { return; }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+    }
+    // ---------- CastTo ---------- 
+    public unsafe static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+    {
+        try
+        {
+            Object obj = GenericMarshaler.ToVarInstance(arg_0);
+            if (obj == null)  
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+                return 1;                     
+            }
+            GroupDocs.Watermark.Contents.WordProcessing.WordProcessingHeaderFooterCollection instance = obj as GroupDocs.Watermark.Contents.WordProcessing.WordProcessingHeaderFooterCollection;
+            if (instance != null)
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
+                return 1;
+            }
+            return 0; 
+        }
+        catch (PyInterruptContextException) 
+        { return -1; }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
+    }
+    // ---------- CastAs ---------- 
+    public unsafe static int btp_CastAs(IntPtr arg_0, void** argOut_1)
+    {
+        try
+        { 
+            GroupDocs.Watermark.Contents.WordProcessing.WordProcessingHeaderFooterCollection instance = GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Contents.WordProcessing.WordProcessingHeaderFooterCollection;
+            if (instance != null)
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
+                return 1;  
+            }
+            return 0;
+        }
+        catch (PyInterruptContextException) 
+        { return -1; }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
+    }
+    // ---------- IsAssignable ---------- 
+    public static int btp_IsAssignable(  IntPtr arg_0 ) 
+    {
+        if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is GroupDocs.Watermark.Contents.WordProcessing.WordProcessingHeaderFooterCollection)   )
+        {
+            return 0;
+        }
+        return 1;
+    }
+    // ---------- ReInterpretObj ---------- 
+    public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
+    {
+        try
+        {
+            *argOut_1 = GenericMarshaler.FromObjInstance((GroupDocs.Watermark.Contents.WordProcessing.WordProcessingHeaderFooterCollection)(GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            return 1;                   
+        }
+        catch (PyInterruptContextException) 
+        { return 0; }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return 0;
+        }
+    }
+    // ---------- TypeOf ---------- 
+    public unsafe static int btp_TypeOf(void** argOut_0)
+    {
+        try
+        {
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(GroupDocs.Watermark.Contents.WordProcessing.WordProcessingHeaderFooterCollection)).ToPointer();
+            return 1; // return value if all is well
+        }
+        catch (PyInterruptContextException) 
+        { return 0; }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return 0; // return value on error
+        }
+    }
+}
+}

@@ -1,0 +1,124 @@
+using System;
+using GroupDocs.WrpGen.Interop;
+
+
+namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Image
+{
+	// GroupDocs.Watermark, GroupDocs.Watermark.Options.Image
+	// ImageSaveOptions
+	public static class WrpCs_ImageSav_008BEFDD
+	{
+		/// <summary>
+		/// Construction never yields null, hence the not-null marshaler.
+		/// </summary>
+		public static IntPtr ctor_000_ImageSaveOptions() {
+			try {
+				return GenericMarshaler.FromNotNullInstance(new GroupDocs.Watermark.Options.Image.ImageSaveOptions());
+			} catch (PyInterruptContextException) {
+				return IntPtr.Zero;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return IntPtr.Zero;
+			}
+		}
+
+		/// <summary>
+		/// Default is marshaled with the null-tolerant call, so a null value gives a null handle
+		/// rather than an error.
+		/// </summary>
+		public static IntPtr getsa_Default() {
+			try {
+				var result = GroupDocs.Watermark.Options.Image.ImageSaveOptions.Default;
+				return GenericMarshaler.FromObjInstance(result);
+			} catch (PyInterruptContextException) {
+				return IntPtr.Zero;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return IntPtr.Zero;
+			}
+
+		}
+
+		// Interop related stubs:
+		public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1) {
+			// 1 means converted or null, 0 means another type, and -1 means an exception was
+			// raised.
+			try {
+				var result = GenericMarshaler.ToVarInstance(arg_0);
+				// A null value is a successful cast and comes back as null.
+				if (result == null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
+					return 1;
+				}
+				// `as` gives null on a mismatch, so no exception is raised for a wrong type.
+				var resObj = result as GroupDocs.Watermark.Options.Image.ImageSaveOptions;
+				if (resObj != null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(resObj).ToPointer();
+					return 1;
+				}
+				return 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// Expects a non-null instance; only btp_CastTo accepts null.
+		/// </summary>
+		public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1) {
+			try {
+				var result = GenericMarshaler.ToNotNullInstance(arg_0);
+				var resObj = result as GroupDocs.Watermark.Options.Image.ImageSaveOptions;
+				if (resObj != null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(resObj).ToPointer();
+					return 1;
+				}
+				return 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
+
+		}
+
+		public static int btp_IsAssignable(IntPtr arg_0) {
+			var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+			// Subclass instances return 1 too.
+			if (obj is GroupDocs.Watermark.Options.Image.ImageSaveOptions) return 1;
+			return 0;
+		}
+
+		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {
+			try {
+				var obj = GenericMarshaler.ToObjInstance(arg_0);
+				*argOut_1 = GenericMarshaler.FromObjInstance((GroupDocs.Watermark.Options.Image.ImageSaveOptions)obj).ToPointer();
+				return 1;
+			} catch (PyInterruptContextException) {
+				return 0;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+
+		public static unsafe int btp_TypeOf(void** argOut_0) {
+			try {
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(GroupDocs.Watermark.Options.Image.ImageSaveOptions)).ToPointer();
+				return 1;
+			} catch (PyInterruptContextException) {
+				return 0;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+	}
+}

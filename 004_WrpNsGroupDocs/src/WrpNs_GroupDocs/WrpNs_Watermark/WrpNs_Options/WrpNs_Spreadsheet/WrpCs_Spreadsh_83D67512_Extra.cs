@@ -1,0 +1,144 @@
+using Wrappers;
+using Wrappers.System;
+using Wrappers.System.Runtime.InteropServices;
+using GroupDocs.WrpGen.Interop;
+using static GroupDocs.WrpGen.Interop.GenericMarshaler;
+using System;
+
+namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Spreadsheet
+{
+    public static partial class WrpCs_Spreadsh_83D67512
+    {
+        /// <summary>
+        /// Converts a variant to SpreadsheetShapeSettings. It returns 1 on success, 0 on a type
+        /// mismatch and -1 on error.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0 , void** argOut_1)
+        {
+            try
+            {
+                var outer_var = ToVarInstance(arg_0);
+
+                // Null always succeeds as a cast and produces a null handle.
+                if (outer_var == null)
+                {
+                    *argOut_1 = FromObjInstance(outer_var).ToPointer();
+                    return 1;
+                }
+
+                // Using 'as' means a mismatch leads to 0 instead of an exception.
+                var typed_outer_var = outer_var as GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetShapeSettings;
+
+                if (typed_outer_var != null)
+                {
+                    *argOut_1 = FromObjInstance(typed_outer_var).ToPointer();
+                    return 1;
+                }
+                else
+                {
+                    // The output pointer is not written here.
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                // -1 separates errors from type mismatches.
+                return -1;
+            }
+            catch (System.Exception ___outer_e)
+            {
+                ExchangeHost.ReportException(___outer_e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// A null handle is rejected by ToNotNullInstance, and the error becomes -1.
+        /// </summary>
+        public static unsafe int btp_CastAs(nint arg_0 , void** argOut_1)
+        {
+            try
+            {
+                var outer_var = ToNotNullInstance(arg_0) as GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetShapeSettings;
+
+                if (outer_var != null)
+                {
+                    *argOut_1 = FromObjInstance(outer_var).ToPointer();
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ___outer_e)
+            {
+                ExchangeHost.ReportException(___outer_e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// There is no try/catch, so a failed lookup leaves this method unreported.
+        /// </summary>
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            // Subclasses also count as assignable.
+            if (ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetShapeSettings)
+            {
+                return 1;
+            }
+            else
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// A hard cast, so a wrong type is reported and gives 0, unlike the -1 from CastAs.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(nint arg_0 , void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = FromObjInstance((GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetShapeSettings)ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception ___outer_e)
+            {
+                ExchangeHost.ReportException(___outer_e);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Writes the SpreadsheetShapeSettings Type object; the return is 1 on success and 0 on
+        /// error.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = FromObjInstance(typeof(GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetShapeSettings)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception ___outer_e)
+            {
+                ExchangeHost.ReportException(___outer_e);
+                return 0;
+            }
+        }
+    }
+}

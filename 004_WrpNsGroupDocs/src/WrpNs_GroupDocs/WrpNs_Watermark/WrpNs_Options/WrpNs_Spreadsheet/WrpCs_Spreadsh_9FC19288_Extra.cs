@@ -1,0 +1,143 @@
+using Wrappers;
+using Wrappers.System;
+using Wrappers.System.Runtime.InteropServices;
+using GroupDocs.WrpGen.Interop;
+using static GroupDocs.WrpGen.Interop.GenericMarshaler;
+using System;
+
+namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Spreadsheet
+{
+    public static partial class WrpCs_Spreadsh_9FC19288
+    {
+        /// <summary>
+        /// Converts a variant to SpreadsheetWatermarkModernWordArtOptions. It returns 1 on success,
+        /// 0 on a type mismatch and -1 on error.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0 , void** argOut_1)
+        {
+            try
+            {
+                var outer_var = ToVarInstance(arg_0);
+
+                // Null always succeeds as a cast and produces a null handle.
+                if (outer_var == null)
+                {
+                    *argOut_1 = FromObjInstance(outer_var).ToPointer();
+                    return 1;
+                }
+
+                // Using 'as' keeps a mismatch on the 0 path without throwing.
+                var typed_outer_var = outer_var as GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetWatermarkModernWordArtOptions;
+
+                if (typed_outer_var != null)
+                {
+                    *argOut_1 = FromObjInstance(typed_outer_var).ToPointer();
+                    return 1;
+                }
+                else
+                {
+                    // *argOut_1 is untouched when 0 is returned.
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                // -1 signals an error, which is distinct from a mismatch.
+                return -1;
+            }
+            catch (System.Exception ___outer_e)
+            {
+                ExchangeHost.ReportException(___outer_e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// A null handle fails in ToNotNullInstance and is returned as -1.
+        /// </summary>
+        public static unsafe int btp_CastAs(nint arg_0 , void** argOut_1)
+        {
+            try
+            {
+                var outer_var = ToNotNullInstance(arg_0) as GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetWatermarkModernWordArtOptions;
+
+                if (outer_var != null)
+                {
+                    *argOut_1 = FromObjInstance(outer_var).ToPointer();
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ___outer_e)
+            {
+                ExchangeHost.ReportException(___outer_e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Unguarded; exceptions leave this method instead of being reported.
+        /// </summary>
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            // Derived types also give 1.
+            if (ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetWatermarkModernWordArtOptions)
+            {
+                return 1;
+            }
+            else
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// A hard cast; a wrong type is reported and gives 0.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(nint arg_0 , void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = FromObjInstance((GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetWatermarkModernWordArtOptions)ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception ___outer_e)
+            {
+                ExchangeHost.ReportException(___outer_e);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Writes this type's Type object and returns 1, or 0 on error.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = FromObjInstance(typeof(GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetWatermarkModernWordArtOptions)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception ___outer_e)
+            {
+                ExchangeHost.ReportException(___outer_e);
+                return 0;
+            }
+        }
+    }
+}

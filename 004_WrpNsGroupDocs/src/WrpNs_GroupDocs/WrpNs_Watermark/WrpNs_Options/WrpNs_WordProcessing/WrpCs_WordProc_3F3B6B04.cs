@@ -1,0 +1,150 @@
+using GroupDocs.WrpGen.Interop;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_WordProcessing
+{
+	public static class WrpCs_WordProc_3F3B6B04
+	{
+				// macro: btpl_ctor,
+		public static IntPtr ctor_000_WordProcessingLoadOptions()
+		{
+			try {
+				return GenericMarshaler.FromNotNullInstance(new GroupDocs.Watermark.Options.WordProcessing.WordProcessingLoadOptions());
+			} catch (PyInterruptContextException) {
+				// macro: exception box macro
+				return IntPtr.Zero;
+			}
+			#if !DEBUG
+			catch (System.Exception exc) {
+				ExchangeHost.ReportException(exc);
+				return IntPtr.Zero;
+			}
+			#endif
+		}
+				// macro: btpl_ctor,
+		public static unsafe IntPtr ctor_001_WordProcessingLoadOptions(PyStringArg* arg_0)
+		{
+			try {
+				return GenericMarshaler.FromNotNullInstance(new GroupDocs.Watermark.Options.WordProcessing.WordProcessingLoadOptions(GenericMarshaler.ToString(arg_0)));
+			} catch (PyInterruptContextException) {
+				// macro: exception box macro
+				return IntPtr.Zero;
+			}
+			#if !DEBUG
+			catch (System.Exception exc) {
+				ExchangeHost.ReportException(exc);
+				return IntPtr.Zero;
+			}
+			#endif
+		}
+				// macro: btpl_sa_getter,
+		public static IntPtr getsa_Default()
+		{
+			try {
+				return GenericMarshaler.FromObjInstance(GroupDocs.Watermark.Options.WordProcessing.WordProcessingLoadOptions.Default);
+			} catch (PyInterruptContextException) {
+				// macro: exception box macro
+				return IntPtr.Zero;
+			}
+			#if !DEBUG
+			catch (System.Exception exc) {
+				ExchangeHost.ReportException(exc);
+				return IntPtr.Zero;
+			}
+			#endif
+		}
+				// macro: btpl_cast_to,
+		public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		{
+			try {
+				object castee = GenericMarshaler.ToVarInstance(arg_0);
+				if (castee == null) {
+					*argOut_1 = GenericMarshaler.FromObjInstance(castee).ToPointer();
+					return 1;
+				}
+				var casted = castee as GroupDocs.Watermark.Options.WordProcessing.WordProcessingLoadOptions;
+				if (casted != null) {
+					*argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer();
+					return 1;
+				} else {
+					return 0;
+				}
+			} catch (PyInterruptContextException) {
+				// macro: exception box macro
+				return -1;
+			}
+			#if !DEBUG
+			catch (System.Exception exc) {
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
+			#endif
+		}
+				// macro: btpl_cast_asis,
+		public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
+		{
+			try {
+				var casted = GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Options.WordProcessing.WordProcessingLoadOptions;
+				if (casted != null) {
+					*argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer();
+					return 1;
+				} else {
+					return 0;
+				}
+			} catch (PyInterruptContextException) {
+				// macro: exception box macro
+				return -1;
+			}
+			#if !DEBUG
+			catch (System.Exception exc) {
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
+			#endif
+		}
+				// macro: btpl_isassignable,
+		public static int btp_IsAssignable(IntPtr arg_0)
+		{
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.WordProcessing.WordProcessingLoadOptions)) {
+				return 0;
+			} else {
+				return 1;
+			}
+		}
+				// macro: btpl_reinterpret_me,
+		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
+		{
+			try {
+				*argOut_1 = GenericMarshaler.FromObjInstance((GroupDocs.Watermark.Options.WordProcessing.WordProcessingLoadOptions)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				return 1;
+			} catch (PyInterruptContextException) {
+				// macro: exception box macro
+				return 0;
+			}
+			#if !DEBUG
+			catch (System.Exception exc) {
+				ExchangeHost.ReportException(exc);
+				return 0;
+			}
+			#endif
+		}
+				// macro: btpl_typeof_1,
+		public static unsafe int btp_TypeOf(void** argOut_0)
+		{
+			try {
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(GroupDocs.Watermark.Options.WordProcessing.WordProcessingLoadOptions)).ToPointer();
+				return 1;
+			} catch (PyInterruptContextException) {
+				// macro: exception box macro
+				return 0;
+			}
+			#if !DEBUG
+			catch (System.Exception exc) {
+				ExchangeHost.ReportException(exc);
+				return 0;
+			}
+			#endif
+		}
+	}
+}
