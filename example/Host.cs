@@ -211,22 +211,30 @@ namespace Example
 
         // ---- file-like streams ----
 
+        // A failing file call sets the host's error and returns -1, as Python raises OSError.
         [UnmanagedCallersOnly]
         private static int StreamRead(nint id, byte* buffer, int count) =>
-            Get(id) is Stream s ? s.Read(new Span<byte>(buffer, count)) : Fail("TypeError: not a file object", -1);
+            FileCall(id, s => s.Read(new Span<byte>(buffer, count)));
 
         [UnmanagedCallersOnly]
-        private static int StreamWrite(nint id, byte* buffer, int count)
-        {
-            if (Get(id) is not Stream s)
-                return Fail("TypeError: not a file object", -1);
-            s.Write(new ReadOnlySpan<byte>(buffer, count));
-            return count;
-        }
+        private static int StreamWrite(nint id, byte* buffer, int count) =>
+            FileCall(id, s => { s.Write(new ReadOnlySpan<byte>(buffer, count)); return count; });
 
         [UnmanagedCallersOnly]
         private static long StreamSeek(nint id, long offset, int origin) =>
-            Get(id) is Stream { CanSeek: true } s ? s.Seek(offset, (SeekOrigin)origin) : -1;
+            Get(id) is Stream { CanSeek: true } ? FileCall(id, s => s.Seek(offset, (SeekOrigin)origin)) : -1;
+
+        private static T FileCall<T>(nint id, Func<Stream, T> call) where T : System.Numerics.INumber<T>
+        {
+            try
+            {
+                return Get(id) is Stream s ? call(s) : Fail("TypeError: not a file object", -T.One);
+            }
+            catch (Exception e)
+            {
+                return Fail($"OSError: {e.Message}", -T.One);
+            }
+        }
 
         // ---- arguments, as the host marshals them ----
 

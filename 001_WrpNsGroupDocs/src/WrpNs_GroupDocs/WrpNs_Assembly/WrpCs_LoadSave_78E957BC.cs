@@ -72,7 +72,7 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly
         {
             try
             {
-                return global::GroupDocs.WrpGen.Interop.GenericMarshaler.FromString(((global::GroupDocs.Assembly.LoadSaveOptions)global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ResourceLoadBaseUri, pyExnOrig: global::GroupDocs.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                return global::GroupDocs.WrpGen.Interop.GenericMarshaler.FromString(((global::GroupDocs.Assembly.LoadSaveOptions)global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ResourceLoadBaseUri, origin: global::GroupDocs.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
             catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException)
             {
@@ -102,7 +102,7 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly
         {
             try
             {
-                return global::GroupDocs.WrpGen.Interop.GenericMarshaler.FromString(((global::GroupDocs.Assembly.LoadSaveOptions)global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ResourceSaveFolder, pyExnOrig: global::GroupDocs.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                return global::GroupDocs.WrpGen.Interop.GenericMarshaler.FromString(((global::GroupDocs.Assembly.LoadSaveOptions)global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ResourceSaveFolder, origin: global::GroupDocs.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
             catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException)
             {

@@ -26,7 +26,7 @@ public static class WrpCs_Viewer_997E00BB
         {
             // The host value is wrapped as a stream before the Viewer is built, so a value that
             // cannot become a stream fails here and no Viewer is created.
-            WrpStream temp_0 = WrpStream.ToProtoStream(arg_0, null);
+            System.IO.Stream temp_0 = WrpStream.ToProtoStream(arg_0, null);
             // MANAGED BEGIN HERE
             var viewer = new Viewer(temp_0);
             // MANAGED END HERE
@@ -54,7 +54,7 @@ public static class WrpCs_Viewer_997E00BB
     {
         try
         {
-            WrpStream temp_0 = WrpStream.ToProtoStream(arg_0, null);
+            System.IO.Stream temp_0 = WrpStream.ToProtoStream(arg_0, null);
             // MANAGED BEGIN HERE
             var viewer = new Viewer(temp_0, arg_1);
             // MANAGED END HERE
@@ -78,7 +78,7 @@ public static class WrpCs_Viewer_997E00BB
     {
         try
         {
-            WrpStream temp_0 = WrpStream.ToProtoStream(arg_0, null);
+            System.IO.Stream temp_0 = WrpStream.ToProtoStream(arg_0, null);
             // The handle is cast straight to LoadOptions; a handle of another type throws an
             // invalid cast here, which is reported to the host.
             LoadOptions temp_1 = (LoadOptions)GenericMarshaler.ToObjInstance(arg_1);
@@ -105,7 +105,7 @@ public static class WrpCs_Viewer_997E00BB
     {
         try
         {
-            WrpStream temp_0 = WrpStream.ToProtoStream(arg_0, null);
+            System.IO.Stream temp_0 = WrpStream.ToProtoStream(arg_0, null);
             LoadOptions temp_1 = (LoadOptions)GenericMarshaler.ToObjInstance(arg_1);
             // MANAGED BEGIN HERE
             var viewer = new Viewer(temp_0, temp_1, arg_2);
@@ -130,7 +130,7 @@ public static class WrpCs_Viewer_997E00BB
     {
         try
         {
-            WrpStream temp_0 = WrpStream.ToProtoStream(arg_0, null);
+            System.IO.Stream temp_0 = WrpStream.ToProtoStream(arg_0, null);
             // This overload takes ViewerSettings, not LoadOptions, though it has the same native
             // signature as ctor_002; the two can only be told apart by alias.
             ViewerSettings temp_1 = (ViewerSettings)GenericMarshaler.ToObjInstance(arg_1);
@@ -157,7 +157,7 @@ public static class WrpCs_Viewer_997E00BB
     {
         try
         {
-            WrpStream temp_0 = WrpStream.ToProtoStream(arg_0, null);
+            System.IO.Stream temp_0 = WrpStream.ToProtoStream(arg_0, null);
             ViewerSettings temp_1 = (ViewerSettings)GenericMarshaler.ToObjInstance(arg_1);
             // MANAGED BEGIN HERE
             var viewer = new Viewer(temp_0, temp_1, arg_2);
@@ -182,7 +182,7 @@ public static class WrpCs_Viewer_997E00BB
     {
         try
         {
-            WrpStream temp_0 = WrpStream.ToProtoStream(arg_0, null);
+            System.IO.Stream temp_0 = WrpStream.ToProtoStream(arg_0, null);
             LoadOptions temp_1 = (LoadOptions)GenericMarshaler.ToObjInstance(arg_1);
             // Arguments are converted in declaration order, so an error in the load options is
             // reported before the settings are looked at.
@@ -210,7 +210,7 @@ public static class WrpCs_Viewer_997E00BB
     {
         try
         {
-            WrpStream temp_0 = WrpStream.ToProtoStream(arg_0, null);
+            System.IO.Stream temp_0 = WrpStream.ToProtoStream(arg_0, null);
             LoadOptions temp_1 = (LoadOptions)GenericMarshaler.ToObjInstance(arg_1);
             ViewerSettings temp_2 = (ViewerSettings)GenericMarshaler.ToObjInstance(arg_2);
             // MANAGED BEGIN HERE
@@ -441,7 +441,7 @@ public static class WrpCs_Viewer_997E00BB
             var attachment = (Attachment)GenericMarshaler.ToObjInstance(arg_0);
             // The target stream is built from the host value before the save, so a host object
             // that is not a stream fails before anything is written.
-            WrpStream temp_0 = WrpStream.ToProtoStream(arg_1, null);
+            System.IO.Stream temp_0 = WrpStream.ToProtoStream(arg_1, null);
 
             viewer.SaveAttachment(attachment, temp_0);
             // MANAGED END HERE

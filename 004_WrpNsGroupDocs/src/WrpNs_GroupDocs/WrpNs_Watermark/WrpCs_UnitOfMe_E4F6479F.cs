@@ -24,7 +24,7 @@ public static class WrpCs_UnitOfMe_E4F6479F
             object tmp0 = GenericMarshaler.ToVarInstance(arg_0);
             // A null input fails this pattern test and returns 0, unlike the object wrappers,
             // which accept null.
-            if (tmp0 is global::GroupDocs.Watermark.UnitOfMeasurement tmp1)
+            if (tmp0 is global::GroupDocs.Watermark.Common.UnitOfMeasurement tmp1)
             {
                 *argOut_1 = (int)tmp1;
                 return 1;
@@ -51,7 +51,7 @@ public static class WrpCs_UnitOfMe_E4F6479F
             // Resolves a handle to a boxed enum; only a boxed UnitOfMeasurement is unboxed and
             // written.
             object tmp0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (tmp0 is global::GroupDocs.Watermark.UnitOfMeasurement tmp1)
+            if (tmp0 is global::GroupDocs.Watermark.Common.UnitOfMeasurement tmp1)
             {
                 *argOut_1 = (int)tmp1;
                 return 1;
@@ -74,7 +74,7 @@ public static class WrpCs_UnitOfMe_E4F6479F
     public static int btp_IsAssignable(nint arg_0)
     {
         // Not wrapped in try, so a failure while resolving the handle propagates unreported.
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.UnitOfMeasurement)
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Common.UnitOfMeasurement)
         {
             return 1;
         }
@@ -92,7 +92,7 @@ public static class WrpCs_UnitOfMe_E4F6479F
         {
             // Unboxing throws if the handle holds another type or null; that is reported and 0 is
             // returned.
-            global::GroupDocs.Watermark.UnitOfMeasurement tmp0 = (global::GroupDocs.Watermark.UnitOfMeasurement)GenericMarshaler.ToObjInstance(arg_0);
+            global::GroupDocs.Watermark.Common.UnitOfMeasurement tmp0 = (global::GroupDocs.Watermark.Common.UnitOfMeasurement)GenericMarshaler.ToObjInstance(arg_0);
             *argOut_1 = (int)tmp0;
             return 1;
         }
@@ -115,7 +115,7 @@ public static class WrpCs_UnitOfMe_E4F6479F
         // member, because enum casts are not range-checked.
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance((object)(global::GroupDocs.Watermark.UnitOfMeasurement)arg_self).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance((object)(global::GroupDocs.Watermark.Common.UnitOfMeasurement)arg_self).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException ex)
@@ -135,7 +135,7 @@ public static class WrpCs_UnitOfMe_E4F6479F
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::GroupDocs.Watermark.UnitOfMeasurement)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::GroupDocs.Watermark.Common.UnitOfMeasurement)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException ex)
@@ -157,7 +157,7 @@ public static class WrpCs_UnitOfMe_E4F6479F
         // typeof(UnitOfMeasurement).
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(((object)(global::GroupDocs.Watermark.UnitOfMeasurement)arg_self).GetType()).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(((object)(global::GroupDocs.Watermark.Common.UnitOfMeasurement)arg_self).GetType()).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException ex)

@@ -60,6 +60,7 @@ namespace GroupDocs.WrpGen.Interop
                 VariantArgKind.Object => ToObjInstance(arg->Value),
                 VariantArgKind.Struct => ((ISiApiStruct)ToNotNullInstance(arg->Value)).Target,
                 VariantArgKind.String => ToString((PyStringArg*)arg->Value),
+                VariantArgKind.PyObject => ProtoObjectMarshaler.ToPyObjHolder<PyHostObject>(arg->Value, true, null),
                 _ => throw new ArgumentException($"A host object of kind {arg->Kind} is not a .NET instance."),
             };
         }
@@ -68,16 +69,11 @@ namespace GroupDocs.WrpGen.Interop
             ToVarInstance(arg) ?? throw new ArgumentNullException(nameof(arg));
 
         /// <summary>
-        /// Writes an object whose static type is an interface: a value type goes in a struct wrapper.
+        /// Writes an object whose static type is an interface or object. A boxed value type already
+        /// is the interface's object, so it goes as a plain handle too.
         /// </summary>
         internal static void FromImplInstance(object obj, PyObjectOutArg* res)
         {
-            if (obj is ValueType)
-            {
-                res->Kind = VariantArgKind.Struct;
-                res->Value = FromObjInstance(Activator.CreateInstance(typeof(SiApiStruct<>).MakeGenericType(obj.GetType()), obj));
-                return;
-            }
             res->Kind = VariantArgKind.Object;
             res->Value = FromObjInstance(obj);
         }

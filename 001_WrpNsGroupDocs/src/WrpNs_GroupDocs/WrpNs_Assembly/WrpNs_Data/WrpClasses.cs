@@ -831,7 +831,7 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly.WrpNs_Data
             // The variant is converted to a stream through WrpStream before the library reads it.
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new JsonDataSource(WrpStream.ToProtoStream(arg_0)));
+                return GenericMarshaler.FromNotNullInstance(new JsonDataSource(WrpStream.ToProtoStream(arg_0, null)));
             }
             catch (PyInterruptContextException)
             {
@@ -852,7 +852,7 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly.WrpNs_Data
             // either one is reported the same way as a library error.
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new JsonDataSource(WrpStream.ToProtoStream(arg_0), (JsonDataLoadOptions)GenericMarshaler.ToObjInstance(arg_1)));
+                return GenericMarshaler.FromNotNullInstance(new JsonDataSource(WrpStream.ToProtoStream(arg_0, null), (JsonDataLoadOptions)GenericMarshaler.ToObjInstance(arg_1)));
             }
             catch (PyInterruptContextException)
             {

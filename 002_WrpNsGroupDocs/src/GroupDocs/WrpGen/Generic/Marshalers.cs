@@ -175,7 +175,7 @@ namespace GroupDocs.WrpGen.Generic
 				nativeArray = corHandle.Target as Int32[];
 				// An Object-kind argument holds the value directly. Any other kind holds an
 				// ISiApiStruct wrapper whose Target is the real sequence.
-				corSeq = ((srcPtr)->Kind != (int)WrpVarKind.Object) ? ((GCHandle.FromIntPtr((IntPtr)((srcPtr)->Value)).Target as ISiApiStruct).Target) : (GCHandle.FromIntPtr((IntPtr)((srcPtr)->Value)).Target);
+				corSeq = ((srcPtr)->Kind != VariantArgKind.Object) ? ((GCHandle.FromIntPtr((IntPtr)((srcPtr)->Value)).Target as ISiApiStruct).Target) : (GCHandle.FromIntPtr((IntPtr)((srcPtr)->Value)).Target);
 				if((nativeArray == corSeq))
 				{
 					if((0 > step))
@@ -402,11 +402,11 @@ namespace GroupDocs.WrpGen.Generic
 		/// </summary>
 		internal static unsafe int[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if(((int)WrpVarKind.Object == (arg)->Kind))
-				return (((int)WrpVarKind.Object == (arg)->Kind)) ? (int[])GenericMarshaler.ToObjInstance((arg)->Value) : default(Int32[]);
-			if(((int)WrpVarKind.List == (arg)->Kind))
+			if((VariantArgKind.Object == (arg)->Kind))
+				return ((VariantArgKind.Object == (arg)->Kind)) ? (int[])GenericMarshaler.ToObjInstance((arg)->Value) : default(Int32[]);
+			if((VariantArgKind.PyList == (arg)->Kind))
 				return CreateArrayFromPyList((arg)->Value, origin);
-			if(((int)WrpVarKind.Sequence == (arg)->Kind))
+			if((VariantArgKind.PySequence == (arg)->Kind))
 				return CreateArrayFromPySequence((arg)->Value, origin);
 			throw new NotImplementedException();
 		}
@@ -669,7 +669,7 @@ namespace GroupDocs.WrpGen.Generic
 				corHandle = GCHandle.FromIntPtr(listPtr);
 				nativeArray = corHandle.Target as Char[];
 				// A non-Object kind is unwrapped through its ISiApiStruct wrapper.
-				corSeq = ((srcPtr)->Kind != (int)WrpVarKind.Object) ? ((GCHandle.FromIntPtr((IntPtr)((srcPtr)->Value)).Target as ISiApiStruct).Target) : (GCHandle.FromIntPtr((IntPtr)((srcPtr)->Value)).Target);
+				corSeq = ((srcPtr)->Kind != VariantArgKind.Object) ? ((GCHandle.FromIntPtr((IntPtr)((srcPtr)->Value)).Target as ISiApiStruct).Target) : (GCHandle.FromIntPtr((IntPtr)((srcPtr)->Value)).Target);
 				if((nativeArray == corSeq))
 				{
 					if((0 > step))
@@ -871,13 +871,13 @@ namespace GroupDocs.WrpGen.Generic
 		/// </summary>
 		internal static unsafe Char[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if(((int)WrpVarKind.Object == (arg)->Kind))
-				return (((int)WrpVarKind.Object == (arg)->Kind)) ? (Char[])GenericMarshaler.ToObjInstance((arg)->Value) : default(Char[]);
-			if(((int)WrpVarKind.List == (arg)->Kind))
+			if((VariantArgKind.Object == (arg)->Kind))
+				return ((VariantArgKind.Object == (arg)->Kind)) ? (Char[])GenericMarshaler.ToObjInstance((arg)->Value) : default(Char[]);
+			if((VariantArgKind.PyList == (arg)->Kind))
 				return CreateArrayFromPyList((arg)->Value, origin);
-			if(((int)WrpVarKind.Sequence == (arg)->Kind))
+			if((VariantArgKind.PySequence == (arg)->Kind))
 				return CreateArrayFromPySequence((arg)->Value, origin);
-			if(((int)WrpVarKind.String == (arg)->Kind))
+			if((VariantArgKind.String == (arg)->Kind))
 				return GenericMarshaler.CreateCharArrayFromPyUnicode((arg)->Value, origin);
 			throw new NotImplementedException();
 		}

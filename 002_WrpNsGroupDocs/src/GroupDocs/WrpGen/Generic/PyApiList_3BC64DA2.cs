@@ -14,7 +14,7 @@ namespace GroupDocs.WrpGen.Generic
 		/// Slot index in the host's generic callback table; it must match the host side or the
 		/// wrong function is invoked.
 		/// </summary>
-		private const int mTypePyApiOffset = 3;
+		private const int mTypePyApiOffset = 103;
 		private const int GetItemOffset = 0;
 
 		[UnmanagedFunctionPointer(CallingConvention.StdCall)]

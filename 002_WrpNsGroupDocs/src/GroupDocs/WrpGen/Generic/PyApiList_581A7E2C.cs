@@ -13,7 +13,7 @@ namespace GroupDocs.WrpGen.Generic
 		/// <summary>
 		/// Slot index in the host callback table; each element type uses a distinct slot.
 		/// </summary>
-		private const int mTypePyApiOffset = 2;
+		private const int mTypePyApiOffset = 102;
 		private const int GetItemOffset = 0;
 
 		[UnmanagedFunctionPointer(CallingConvention.StdCall)]

@@ -13,7 +13,7 @@ namespace GroupDocs.WrpGen.Generic
 		/// <summary>
 		/// Slot index in the host callback table; it must match the host side.
 		/// </summary>
-		private const int mTypePyApiOffset = 1;
+		private const int mTypePyApiOffset = 101;
 		private const int GetItemOffset = 0;
 
 		[UnmanagedFunctionPointer(CallingConvention.StdCall)]

@@ -10,7 +10,7 @@ namespace GroupDocs.WrpGen.Generic
 	/// </summary>
 	internal static class PyApiList_A4A29720
 	{
-		private const int mTypePyApiOffset = 5;
+		private const int mTypePyApiOffset = 105;
 		private const int GetItemOffset = 0;
 
 		[UnmanagedFunctionPointer(CallingConvention.StdCall)]

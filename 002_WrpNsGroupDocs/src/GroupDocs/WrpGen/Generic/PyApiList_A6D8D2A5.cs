@@ -10,7 +10,7 @@ namespace GroupDocs.WrpGen.Generic
 	/// </summary>
 	internal static class PyApiList_A6D8D2A5
 	{
-		private const int mTypePyApiOffset = 4;
+		private const int mTypePyApiOffset = 104;
 		private const int GetItemOffset = 0;
 
 		[UnmanagedFunctionPointer(CallingConvention.StdCall)]

@@ -7,7 +7,7 @@ namespace GroupDocs.WrpGen.Generic
 {
 	internal static class PyApiList_BFCD6D4C
 	{
-		private const int mTypePyApiOffset = 0;
+		private const int mTypePyApiOffset = 100;
 		private const int GetItemOffset = 0;
 
 		[UnmanagedFunctionPointer(CallingConvention.StdCall)]

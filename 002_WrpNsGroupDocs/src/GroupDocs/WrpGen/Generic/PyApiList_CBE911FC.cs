@@ -10,7 +10,7 @@ namespace GroupDocs.WrpGen.Generic
 	/// </summary>
 	internal static class PyApiList_CBE911FC
 	{
-		private const int mTypePyApiOffset = 6;
+		private const int mTypePyApiOffset = 106;
 		private const int GetItemOffset = 0;
 
 		[UnmanagedFunctionPointer(CallingConvention.StdCall)]

@@ -10,7 +10,7 @@ namespace GroupDocs.WrpGen.Generic
 	/// </summary>
 	internal static class PyApiSeq_3BC64DA2
 	{
-		private const int mTypePyApiOffset = 10;
+		private const int mTypePyApiOffset = 110;
 		private const int GetItemOffset = 0;
 
 		[UnmanagedFunctionPointer(CallingConvention.StdCall)]

@@ -11,7 +11,7 @@ namespace GroupDocs.WrpGen.Generic
 	/// </summary>
 	internal static class PyApiSeq_581A7E2C
 	{
-		private const int mTypePyApiOffset = 9;
+		private const int mTypePyApiOffset = 109;
 		private const int GetItemOffset = 0;
 
 		[UnmanagedFunctionPointer(CallingConvention.StdCall)]

@@ -133,7 +133,7 @@ namespace GroupDocs.WrpGen.Generic {
         GroupDocs.Comparison.Result.ChangeInfo[] list_target = (GroupDocs.Comparison.Result.ChangeInfo[]) list.Target;
         // A non-wrapped source arrives as an ISiApiStruct, so its inner Target is unwrapped here.
         // That lets the reference check below see the array itself.
-        object src = (*srcPtr).Kind != VariantArg.ArgKind.Wrapped_YG_Value
+        object src = (*srcPtr).Kind != VariantArgKind.Object
           ? ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
           : GCHandle.FromIntPtr((*srcPtr).Value).Target;
         // Self-assignment, e.g. a[::-1] = a. Copying element by element while reading from the
@@ -319,11 +319,11 @@ namespace GroupDocs.WrpGen.Generic {
     /// </summary>
     internal unsafe static GroupDocs.Comparison.Result.ChangeInfo[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) {
       switch ((*arg).Kind) {
-        case VariantArg.ArgKind.Wrapped_YG_Value:
+        case VariantArgKind.Object:
           return (GroupDocs.Comparison.Result.ChangeInfo[]) GenericMarshaler.ToObjInstance((*arg).Value);
-        case VariantArg.ArgKind.Python_LIST:
+        case VariantArgKind.PyList:
           return CreateArrayFromPyList((*arg).Value, origin);
-        case VariantArg.ArgKind.Python_TUPLE:
+        case VariantArgKind.PySequence:
           return CreateArrayFromPySequence((*arg).Value, origin);
         default:
           throw new System.NotImplementedException();

@@ -211,6 +211,7 @@ namespace GroupDocs.WrpGen.Generic {
     }
   }
 
+#if PART002_OWN_CBE911FC // left out: part 001 keeps SiApiEnumerable_CBE911FC
   public static class SiApiEnumerable_CBE911FC {
     public unsafe static int GetEnumerator(IntPtr arg, PyObjectOutArg* value) {
       try {
@@ -226,6 +227,7 @@ namespace GroupDocs.WrpGen.Generic {
       }
     }
   }
+#endif
 
   public static class SiApiEnumerator_3BC64DA2 {
     /// <summary>

@@ -17,7 +17,7 @@ namespace GroupDocs.WrpGen.Generic
         /// Selects which slot of the host's generic callback table this class uses, so each item
         /// type gets its own reader.
         /// </summary>
-        private const int mTypePyApiOffset = 8;
+        private const int mTypePyApiOffset = 108;
         private const int GetItemOffset = 0;
 
         internal unsafe static int GetItem(System.IntPtr listId, int index, out GroupDocs.Comparison.Result.PageInfo value)
@@ -74,7 +74,7 @@ namespace GroupDocs.WrpGen.Generic
 {
     internal static class PyApiSeq_A4A29720
     {
-        private const int mTypePyApiOffset = 12;
+        private const int mTypePyApiOffset = 112;
         private const int GetItemOffset = 0;
 
         internal unsafe static int GetItem(System.IntPtr listId, int index, out int value)
@@ -122,7 +122,7 @@ namespace GroupDocs.WrpGen.Generic
 {
     internal static class PyApiSeq_A6D8D2A5
     {
-        private const int mTypePyApiOffset = 11;
+        private const int mTypePyApiOffset = 111;
         private const int GetItemOffset = 0;
 
         internal unsafe static int GetItem(System.IntPtr listId, int index, out char value)
@@ -170,7 +170,7 @@ namespace GroupDocs.WrpGen.Generic
 {
     internal static class PyApiSeq_BFCD6D4C
     {
-        private const int mTypePyApiOffset = 7;
+        private const int mTypePyApiOffset = 107;
         private const int GetItemOffset = 0;
 
         internal unsafe static int GetItem(System.IntPtr listId, int index, out GroupDocs.Comparison.Result.ChangeInfo value)
@@ -217,7 +217,7 @@ namespace GroupDocs.WrpGen.Generic
 {
     internal static class PyApiSeq_CBE911FC
     {
-        private const int mTypePyApiOffset = 13;
+        private const int mTypePyApiOffset = 113;
         private const int GetItemOffset = 0;
 
         internal unsafe static int GetItem(System.IntPtr listId, int index, out string value)
@@ -264,6 +264,7 @@ namespace GroupDocs.WrpGen.Generic
 
 namespace GroupDocs.WrpGen.Generic
 {
+#if PART002_OWN_SCTBINDINGS // left out: part 001 keeps SctBindings; SctBindings.Rectangle.cs registers Rectangle
     internal static class SctBindings
     {
         /// <summary>
@@ -287,4 +288,5 @@ namespace GroupDocs.WrpGen.Generic
             }; }, LazyThreadSafetyMode.ExecutionAndPublication
         );
     }
+#endif
 }

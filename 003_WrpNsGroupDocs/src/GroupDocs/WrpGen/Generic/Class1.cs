@@ -22,6 +22,7 @@ using static GroupDocs.WrpGen.Generic.PyApiEnumerator_8427C416;
 namespace GroupDocs.WrpGen.Generic
 {
     #region Interop Helpers
+#if PART003_SECOND_COPY // one copy is built: part 002 keeps this class
     [System.CodeDom.Compiler.GeneratedCode("WrpGen", "2.2.0.0")]
     internal static class HlpList_CBE911FC
     {
@@ -52,6 +53,7 @@ namespace GroupDocs.WrpGen.Generic
             return _result;
         }
     }
+#endif
     [System.CodeDom.Compiler.GeneratedCode("WrpGen", "2.2.0.0")]
     internal static class HlpList_B904AA15
     {
@@ -85,10 +87,11 @@ namespace GroupDocs.WrpGen.Generic
     #endregion
 
     #region Imported Collection API
+#if PART003_SECOND_COPY // one copy is built: part 002 keeps this class
     [System.CodeDom.Compiler.GeneratedCode("WrpGen", "2.2.0.0")]
     internal static class PyApiList_CBE911FC
     {
-        private const int mTypePyApiOffset = 11; // imported collection typePyApi.index
+        private const int mTypePyApiOffset = 211; // imported collection typePyApi.index
         private const int GetItemOffset = 0;
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
         unsafe private delegate int GetItemDelegate(System.IntPtr listId, int index, PyStringArg* argOut_0);
@@ -102,11 +105,12 @@ namespace GroupDocs.WrpGen.Generic
         }
         private static System.Lazy<GetItemDelegate> GetItemField = new(() => GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
     }
+#endif
 
     [System.CodeDom.Compiler.GeneratedCode("WrpGen", "2.2.0.0")]
     internal static class PyApiList_B904AA15
     {
-        private const int mTypePyApiOffset = 7; // imported collection typePyApi.index
+        private const int mTypePyApiOffset = 207; // imported collection typePyApi.index
         private const int GetItemOffset = 0;
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
         unsafe private delegate int GetItemDelegate(System.IntPtr listId, int index, System.IntPtr* argOut_0);
@@ -114,7 +118,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             System.IntPtr _result;
             int status = GetItemField.Value(listId, index, &_result);
-            if (status == 0) { value = (GroupDocs.Viewer.Results.Line)GenericMarshaler.ToObjInstanceRef(_result); return status; }
+            if (status == 0) { value = (GroupDocs.Viewer.Results.Line)GenericMarshaler.ToObjInstance(_result); return status; }
             value = default(GroupDocs.Viewer.Results.Line);
             return status;
         }
@@ -124,7 +128,7 @@ namespace GroupDocs.WrpGen.Generic
     [System.CodeDom.Compiler.GeneratedCode("WrpGen", "2.2.0.0")]
     internal static class PyApiList_31491D03
     {
-        private const int mTypePyApiOffset = 9; // imported collection typePyApi.index
+        private const int mTypePyApiOffset = 209; // imported collection typePyApi.index
         private const int GetItemOffset = 0;
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
         unsafe private delegate int GetItemDelegate(System.IntPtr listId, int index, System.IntPtr* argOut_0);
@@ -132,7 +136,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             System.IntPtr _result;
             int status = GetItemField.Value(listId, index, &_result);
-            if (status == 0) { value = (GroupDocs.Viewer.Results.Word)GenericMarshaler.ToObjInstanceRef(_result); return status; }
+            if (status == 0) { value = (GroupDocs.Viewer.Results.Word)GenericMarshaler.ToObjInstance(_result); return status; }
             value = default(GroupDocs.Viewer.Results.Word);
             return status;
         }
@@ -142,7 +146,7 @@ namespace GroupDocs.WrpGen.Generic
     [System.CodeDom.Compiler.GeneratedCode("WrpGen", "2.2.0.0")]
     internal static class PyApiList_AAE4AC30
     {
-        private const int mTypePyApiOffset = 0; // imported collection typePyApi.index
+        private const int mTypePyApiOffset = 200; // imported collection typePyApi.index
         private const int GetItemOffset = 0;
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
         unsafe private delegate int GetItemDelegate(System.IntPtr listId, int index, VariantArg* argOut_0);
@@ -160,7 +164,7 @@ namespace GroupDocs.WrpGen.Generic
     [System.CodeDom.Compiler.GeneratedCode("WrpGen", "2.2.0.0")]
     internal static class PyApiList_01F06B3D
     {
-        private const int mTypePyApiOffset = 1; // imported collection typePyApi.index
+        private const int mTypePyApiOffset = 201; // imported collection typePyApi.index
         private const int GetItemOffset = 0;
         private const int SetItemOffset = 1;
         private const int AddOffset = 2;
@@ -174,7 +178,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             System.IntPtr _result;
             int status = GetItemField.Value(listId, index, &_result);
-            if (status == 0) { value = (GroupDocs.Viewer.Options.Tile)GenericMarshaler.ToObjInstanceRef(_result); return status; }
+            if (status == 0) { value = (GroupDocs.Viewer.Options.Tile)GenericMarshaler.ToObjInstance(_result); return status; }
             value = default(GroupDocs.Viewer.Options.Tile);
             return status;
         }
@@ -226,7 +230,7 @@ namespace GroupDocs.WrpGen.Generic
     [System.CodeDom.Compiler.GeneratedCode("WrpGen", "2.2.0.0")]
     internal static class PyApiList_8427C416
     {
-        private const int mTypePyApiOffset = 5; // imported collection typePyApi.index
+        private const int mTypePyApiOffset = 205; // imported collection typePyApi.index
         private const int GetItemOffset = 0;
         private const int SetItemOffset = 1;
         private const int AddOffset = 2;
@@ -240,7 +244,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             System.IntPtr _result;
             int status = GetItemField.Value(listId, index, &_result);
-            if (status == 0) { value = (GroupDocs.Viewer.Results.Layer)GenericMarshaler.ToObjInstanceRef(_result); return status; }
+            if (status == 0) { value = (GroupDocs.Viewer.Results.Layer)GenericMarshaler.ToObjInstance(_result); return status; }
             value = default(GroupDocs.Viewer.Results.Layer);
             return status;
         }
@@ -289,10 +293,11 @@ namespace GroupDocs.WrpGen.Generic
         private static System.Lazy<IndexOfDelegate> IndexOfField = new(() => GetPyGenericCallback<IndexOfDelegate>(mTypePyApiOffset, IndexOfOffset));
     }
 
+#if PART003_SECOND_COPY // one copy is built: part 002 keeps this class
     [System.CodeDom.Compiler.GeneratedCode("WrpGen", "2.2.0.0")]
     internal static class PyApiList_A4A29720
     {
-        private const int mTypePyApiOffset = 10; // imported collection typePyApi.index
+        private const int mTypePyApiOffset = 210; // imported collection typePyApi.index
         private const int GetItemOffset = 0;
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
         unsafe private delegate int GetItemDelegate(System.IntPtr listId, int index, System.Int32* argOut_0);
@@ -306,11 +311,12 @@ namespace GroupDocs.WrpGen.Generic
         }
         private static System.Lazy<GetItemDelegate> GetItemField = new(() => GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
     }
+#endif
 
     [System.CodeDom.Compiler.GeneratedCode("WrpGen", "2.2.0.0")]
     internal static class PyApiList_5D6D3110
     {
-        private const int mTypePyApiOffset = 6; // imported collection typePyApi.index
+        private const int mTypePyApiOffset = 206; // imported collection typePyApi.index
         private const int GetItemOffset = 0;
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
         unsafe private delegate int GetItemDelegate(System.IntPtr listId, int index, System.IntPtr* argOut_0);
@@ -318,7 +324,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             System.IntPtr _result;
             int status = GetItemField.Value(listId, index, &_result);
-            if (status == 0) { value = (GroupDocs.Viewer.Results.Layout)GenericMarshaler.ToObjInstanceRef(_result); return status; }
+            if (status == 0) { value = (GroupDocs.Viewer.Results.Layout)GenericMarshaler.ToObjInstance(_result); return status; }
             value = default(GroupDocs.Viewer.Results.Layout);
             return status;
         }
@@ -328,7 +334,7 @@ namespace GroupDocs.WrpGen.Generic
     [System.CodeDom.Compiler.GeneratedCode("WrpGen", "2.2.0.0")]
     internal static class PyApiList_0E59C640
     {
-        private const int mTypePyApiOffset = 3; // imported collection typePyApi.index
+        private const int mTypePyApiOffset = 203; // imported collection typePyApi.index
         private const int GetItemOffset = 0;
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
         unsafe private delegate int GetItemDelegate(System.IntPtr listId, int index, System.IntPtr* argOut_0);
@@ -336,7 +342,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             System.IntPtr _result;
             int status = GetItemField.Value(listId, index, &_result);
-            if (status == 0) { value = (GroupDocs.Viewer.Results.Character)GenericMarshaler.ToObjInstanceRef(_result); return status; }
+            if (status == 0) { value = (GroupDocs.Viewer.Results.Character)GenericMarshaler.ToObjInstance(_result); return status; }
             value = default(GroupDocs.Viewer.Results.Character);
             return status;
         }
@@ -346,7 +352,7 @@ namespace GroupDocs.WrpGen.Generic
     [System.CodeDom.Compiler.GeneratedCode("WrpGen", "2.2.0.0")]
     internal static class PyApiList_04000A1E
     {
-        private const int mTypePyApiOffset = 8; // imported collection typePyApi.index
+        private const int mTypePyApiOffset = 208; // imported collection typePyApi.index
         private const int GetItemOffset = 0;
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
         unsafe private delegate int GetItemDelegate(System.IntPtr listId, int index, System.IntPtr* argOut_0);
@@ -354,7 +360,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             System.IntPtr _result;
             int status = GetItemField.Value(listId, index, &_result);
-            if (status == 0) { value = (GroupDocs.Viewer.Results.Page)GenericMarshaler.ToObjInstanceRef(_result); return status; }
+            if (status == 0) { value = (GroupDocs.Viewer.Results.Page)GenericMarshaler.ToObjInstance(_result); return status; }
             value = default(GroupDocs.Viewer.Results.Page);
             return status;
         }
@@ -366,7 +372,7 @@ namespace GroupDocs.WrpGen.Generic
     [System.CodeDom.Compiler.GeneratedCode("WrpGen", "2.2.0.0")]
     internal static class PyApiEnumerator_8427C416
     {
-        private const int mTypePyApiOffset = 4; // imported enumerator typePyApi.index
+        private const int mTypePyApiOffset = 204; // imported enumerator typePyApi.index
         private const int MoveNextOffset = 0;
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
         unsafe private delegate int MoveNextDelegate(System.IntPtr objId, System.IntPtr* item, System.IntPtr* argOut_0);
@@ -378,7 +384,7 @@ namespace GroupDocs.WrpGen.Generic
                 System.IntPtr argOut_0;
                 MoveNextResult status = (MoveNextResult)MoveNextField.Value(objId, &_item, &argOut_0);
                 if (status != MoveNextResult.Success) { value = null; return status; }
-                value = (GroupDocs.Viewer.Results.Layer)GenericMarshaler.ToObjInstanceRef(argOut_0);
+                value = (GroupDocs.Viewer.Results.Layer)GenericMarshaler.ToObjInstance(argOut_0);
                 return status;
             }
             finally
@@ -392,7 +398,7 @@ namespace GroupDocs.WrpGen.Generic
     [System.CodeDom.Compiler.GeneratedCode("WrpGen", "2.2.0.0")]
     internal static class PyApiEnumerator_01F06B3D
     {
-        private const int mTypePyApiOffset = 2; // imported enumerator typePyApi.index
+        private const int mTypePyApiOffset = 202; // imported enumerator typePyApi.index
         private const int MoveNextOffset = 0;
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
         unsafe private delegate int MoveNextDelegate(System.IntPtr objId, System.IntPtr* item, System.IntPtr* argOut_0);
@@ -404,7 +410,7 @@ namespace GroupDocs.WrpGen.Generic
                 System.IntPtr argOut_0;
                 MoveNextResult status = (MoveNextResult)MoveNextField.Value(objId, &_item, &argOut_0);
                 if (status != MoveNextResult.Success) { value = null; return status; }
-                value = (GroupDocs.Viewer.Options.Tile)GenericMarshaler.ToObjInstanceRef(argOut_0);
+                value = (GroupDocs.Viewer.Options.Tile)GenericMarshaler.ToObjInstance(argOut_0);
                 return status;
             }
             finally

@@ -17,7 +17,7 @@ namespace GroupDocs.WrpGen.Generic
         /// This number, together with each operation offset, selects the native callback slot. It
         /// has to match the host's table layout, or the wrong function is bound.
         /// </summary>
-        private const int mTypePyApiOffset = 13;
+        private const int mTypePyApiOffset = 213;
 
         private const int GetItemOffset = 0;
 
@@ -102,7 +102,7 @@ namespace GroupDocs.WrpGen.Generic
 
     internal static class PyApiSeq_04000A1E
     {
-        private const int mTypePyApiOffset = 18;
+        private const int mTypePyApiOffset = 218;
 
         private const int GetItemOffset = 0;
 
@@ -142,7 +142,7 @@ namespace GroupDocs.WrpGen.Generic
 
     internal static class PyApiSeq_0E59C640
     {
-        private const int mTypePyApiOffset = 14;
+        private const int mTypePyApiOffset = 214;
 
         private const int GetItemOffset = 0;
 
@@ -182,7 +182,7 @@ namespace GroupDocs.WrpGen.Generic
 
     internal static class PyApiSeq_31491D03
     {
-        private const int mTypePyApiOffset = 19;
+        private const int mTypePyApiOffset = 219;
 
         private const int GetItemOffset = 0;
 
@@ -222,7 +222,7 @@ namespace GroupDocs.WrpGen.Generic
 
     internal static class PyApiSeq_5D6D3110
     {
-        private const int mTypePyApiOffset = 16;
+        private const int mTypePyApiOffset = 216;
 
         private const int GetItemOffset = 0;
 
@@ -262,7 +262,7 @@ namespace GroupDocs.WrpGen.Generic
 
     internal static class PyApiSeq_8427C416
     {
-        private const int mTypePyApiOffset = 15;
+        private const int mTypePyApiOffset = 215;
 
         private const int GetItemOffset = 0;
 
@@ -332,9 +332,10 @@ namespace GroupDocs.WrpGen.Generic
         }
     }
 
+#if PART003_SECOND_COPY // one copy is built: part 002 keeps this class
     internal static class PyApiSeq_A4A29720
     {
-        private const int mTypePyApiOffset = 20;
+        private const int mTypePyApiOffset = 220;
 
         private const int GetItemOffset = 0;
 
@@ -373,10 +374,11 @@ namespace GroupDocs.WrpGen.Generic
             }
         }
     }
+#endif
 
     internal static class PyApiSeq_AAE4AC30
     {
-        private const int mTypePyApiOffset = 12;
+        private const int mTypePyApiOffset = 212;
 
         private const int GetItemOffset = 0;
 
@@ -418,7 +420,7 @@ namespace GroupDocs.WrpGen.Generic
 
     internal static class PyApiSeq_B904AA15
     {
-        private const int mTypePyApiOffset = 17;
+        private const int mTypePyApiOffset = 217;
 
         private const int GetItemOffset = 0;
 
@@ -456,9 +458,10 @@ namespace GroupDocs.WrpGen.Generic
         }
     }
 
+#if PART003_SECOND_COPY // one copy is built: part 002 keeps this class
     internal static class PyApiSeq_CBE911FC
     {
-        private const int mTypePyApiOffset = 21;
+        private const int mTypePyApiOffset = 221;
 
         private const int GetItemOffset = 0;
 
@@ -497,10 +500,12 @@ namespace GroupDocs.WrpGen.Generic
             }
         }
     }
+#endif
 }
 
 namespace GroupDocs.WrpGen.Generic
 {
+#if PART003_SECOND_COPY // one copy is built: part 001 keeps this class
     internal static class SctBindings
     {
         /// <summary>
@@ -514,12 +519,14 @@ namespace GroupDocs.WrpGen.Generic
         public static System.Collections.Generic.Dictionary<Type, Func<object, object>> Factories => mFactories.Value;
 
     }
+#endif
 }
 
 namespace GroupDocs.WrpGen.Generic
 {
 
     // System.Collections.Generic.ICollection_1_System_Int32
+#if PART003_SECOND_COPY // one copy is built: part 002 keeps this class
     public static class SiApiArray_A4A29720
     {
 
@@ -597,6 +604,7 @@ namespace GroupDocs.WrpGen.Generic
             return 1;
         }
     }
+#endif
 
     // System.Collections.Generic.ICollection_1_GroupDocs_Viewer_Fonts_IFontSource
     public static class SiApiArray_AAE4AC30
@@ -644,15 +652,15 @@ namespace GroupDocs.WrpGen.Generic
 
         internal unsafe static GroupDocs.Viewer.Fonts.IFontSource[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == GroupDocs.WrpGen.Interop.PyObjKind.SctPy)
+            if (arg->Kind == GroupDocs.WrpGen.Interop.VariantArgKind.Object)
             {
                 return (GroupDocs.Viewer.Fonts.IFontSource[])GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == GroupDocs.WrpGen.Interop.PyObjKind.PyList)
+            else if (arg->Kind == GroupDocs.WrpGen.Interop.VariantArgKind.PyList)
             {
                 return CreateArrayFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == GroupDocs.WrpGen.Interop.PyObjKind.PySequence)
+            else if (arg->Kind == GroupDocs.WrpGen.Interop.VariantArgKind.PySequence)
             {
                 return CreateArrayFromPySequence(arg->Value, origin);
             }
@@ -783,7 +791,7 @@ namespace GroupDocs.WrpGen.Generic
                 // Only the SctPy kind holds the collection directly behind the handle; any other
                 // kind holds an ISiApiStruct whose Target is the collection, so one more unwrap is
                 // needed.
-                var srcList = ((srcPtr->Kind != GroupDocs.WrpGen.Interop.PyObjKind.SctPy) ?
+                var srcList = ((srcPtr->Kind != GroupDocs.WrpGen.Interop.VariantArgKind.Object) ?
                      (((PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target)
                      :
                      System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target);

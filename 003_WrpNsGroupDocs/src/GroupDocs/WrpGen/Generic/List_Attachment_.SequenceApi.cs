@@ -126,7 +126,7 @@ namespace GroupDocs.WrpGen.Generic
 				GCHandle gch = GCHandle.FromIntPtr(listPtr);
 				ICollection<Attachment> dest = (ICollection<Attachment>)gch.Target;
 				var src = (
-					(*srcPtr).Kind == (int)GroupDocs.WrpGen.Interop.VariantEnum.VE_Obj)
+					(*srcPtr).Kind == (int)GroupDocs.WrpGen.Interop.VariantArgKind.Object)
 					? GCHandle.FromIntPtr((*srcPtr).Value).Target
 					: (object)((GroupDocs.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// Same self-concatenation guard as for layers: adding while enumerating the same

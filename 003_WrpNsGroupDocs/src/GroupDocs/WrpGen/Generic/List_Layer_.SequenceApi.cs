@@ -132,7 +132,7 @@ namespace GroupDocs.WrpGen.Generic
 				GCHandle gch = GCHandle.FromIntPtr(listPtr);
 				ICollection<Layer> dest = (ICollection<Layer>)gch.Target;
 				var src = (
-					(*srcPtr).Kind == (int)GroupDocs.WrpGen.Interop.VariantEnum.VE_Obj)
+					(*srcPtr).Kind == (int)GroupDocs.WrpGen.Interop.VariantArgKind.Object)
 					? GCHandle.FromIntPtr((*srcPtr).Value).Target
 					: (object)((GroupDocs.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// Concatenating the list with itself would add to the collection while enumerating

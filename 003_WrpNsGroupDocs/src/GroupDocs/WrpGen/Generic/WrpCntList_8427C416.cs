@@ -163,13 +163,13 @@ namespace GroupDocs.WrpGen.Generic
         /// </summary>
         internal static new unsafe IList<global::GroupDocs.Viewer.Results.Layer> ToProtoList(VariantArg* arg, PyObjectHolderScope holderScope = null)
         {
-            if (arg->Kind == VarKind.ObjInstance)
+            if (arg->Kind == VariantArgKind.Object)
                 return (global::System.Collections.Generic.IList<global::GroupDocs.Viewer.Results.Layer>)GenericMarshaler.ToObjInstance(arg->Value);
-            if (arg->Kind == VarKind.PyObjHolder)
+            if (arg->Kind == VariantArgKind.PyList)
                 return ProtoObjectMarshaler.ToPyObjHolder<WrpCntList_8427C416>(arg->Value, true, holderScope);
-            if (arg->Kind == VarKind.PyObjSqHolder)
+            if (arg->Kind == VariantArgKind.PySequence)
                 return ProtoObjectMarshaler.ToPyObjHolder<WrpSqCntList_8427C416>(arg->Value, true, holderScope);
-            if (arg->Kind == VarKind.StcInstance) {
+            if (arg->Kind == VariantArgKind.Struct) {
                 var stc = (ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg->Value).Target;
                 return (System.Collections.Generic.IList<GroupDocs.Viewer.Results.Layer>) stc.Target;
             }

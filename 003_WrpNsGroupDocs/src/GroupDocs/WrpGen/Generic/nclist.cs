@@ -10,6 +10,7 @@ using GroupDocs.PyGC;
 using GroupDocs.PyGC.WrpValueTypes;
 namespace GroupDocs.WrpGen.Generic
 {
+#if PART003_SECOND_COPY // one copy is built: part 002 keeps this class
     public static class SiApiList_CBE911FC
     {
         /// <summary>
@@ -797,6 +798,7 @@ namespace GroupDocs.WrpGen.Generic
             }
         }
     }
+#endif
 
     /// <summary>
     /// Exposes a Python list of <see cref="Tile"/> items as a .NET list.

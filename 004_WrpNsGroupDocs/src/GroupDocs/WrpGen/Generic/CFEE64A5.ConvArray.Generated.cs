@@ -13,7 +13,7 @@ namespace GroupDocs.WrpGen.Generic
     using GroupDocs.Watermark.Context;
     using GroupDocs.Watermark.Formats;
     using GroupDocs.Watermark.Contents.Pdf;
-    using GroupDocs.Watermark.Contents.Wordprocessing;
+    using GroupDocs.Watermark.Contents.WordProcessing;
     using GroupDocs.Watermark.Contents.Spreadsheet;
     using GroupDocs.Watermark.Contents.Presentation;
     using GroupDocs.Watermark.Contents;
@@ -230,7 +230,7 @@ namespace GroupDocs.WrpGen.Generic
                 var listHandle = GCHandle.FromIntPtr(listPtr);
 
                 var obj = (IList<ImageFrame>)listHandle.Target;
-                var _src = ((*srcPtr).Kind == VariantKind.PyObject)
+                var _src = ((*srcPtr).Kind == VariantArgKind.Object)
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -320,7 +320,7 @@ namespace GroupDocs.WrpGen.Generic
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var listObj = (IList<ImageFrame>)listHandle.Target;
 
-                var srcObj = ((*srcPtr).Kind == VariantKind.PyObject)
+                var srcObj = ((*srcPtr).Kind == VariantArgKind.Object)
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 

@@ -39,7 +39,7 @@ namespace GroupDocs.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                ((ICollection<global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment>)handle.Target).Add((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)arg_0.ToObjInstance());
+                ((ICollection<global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment>)handle.Target).Add((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)GenericMarshaler.ToObjInstance(arg_0));
                 return;
             }
             catch (PyInterruptContextException)
@@ -64,7 +64,7 @@ namespace GroupDocs.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var tEnumerable = (ICollection<global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment>)handle.Target;
                 int tLengh = tEnumerable.Count;
-                tEnumerable.Remove((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)arg_0.ToObjInstance());
+                tEnumerable.Remove((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)GenericMarshaler.ToObjInstance(arg_0));
                 return tEnumerable.Count < tLengh ? 1 : 0;
             }
             catch (PyInterruptContextException)
@@ -134,7 +134,7 @@ namespace GroupDocs.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var target = (ICollection<global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment>)handle.Target;
 
-                object tSrcItems = (*srcPtr).Kind == VarArgKind.Obj ?
+                object tSrcItems = (*srcPtr).Kind == VariantArgKind.Object ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -206,7 +206,7 @@ namespace GroupDocs.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 return ((ICollection<global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment>)handle.Target).Contains(
-                                (global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)arg_0.ToObjInstance()) ? 1 : 0;
+                                (global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
@@ -233,7 +233,7 @@ namespace GroupDocs.WrpGen.Generic
                 global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment tTmpObj;
                 int tResult = 0;
 
-                tRef_0 = (global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)arg_0.ToObjInstance();
+                tRef_0 = (global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)GenericMarshaler.ToObjInstance(arg_0);
                 foreach(global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment tObj in tEnumerable)
                 {
                     tTmpObj = tObj;

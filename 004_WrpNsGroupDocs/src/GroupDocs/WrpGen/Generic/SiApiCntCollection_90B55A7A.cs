@@ -129,7 +129,7 @@ public static class SiApiCntCollection_90B55A7A {
       ICollection<SpreadsheetHeaderFooterSection> list = (ICollection<SpreadsheetHeaderFooterSection>)handle.Target;
       // An object variant holds a GCHandle to the instance itself. Any other kind holds a GCHandle
       // to an ISiApiStruct wrapper, whose Target is the value it wraps.
-      object listArg = (*srcPtr).Kind == VariantKind.Object
+      object listArg = (*srcPtr).Kind == VariantArgKind.Object
         ? ((GCHandle)(*srcPtr).Value).Target 
         : ((ISiApiStruct)((GCHandle)(*srcPtr).Value).Target).Target;
       

@@ -126,7 +126,7 @@ public static class SiApiCntCollection_9D93292C {
       ICollection<DiagramHyperlink> list = (ICollection<DiagramHyperlink>)handle.Target;
       // An object variant wraps the instance directly. Any other kind wraps an ISiApiStruct, whose
       // Target holds the value.
-      object listArg = (*srcPtr).Kind == VariantKind.Object
+      object listArg = (*srcPtr).Kind == VariantArgKind.Object
         ? ((GCHandle)(*srcPtr).Value).Target 
         : ((ISiApiStruct)((GCHandle)(*srcPtr).Value).Target).Target;
       

@@ -126,7 +126,7 @@ public static class SiApiCntCollection_A942AA0B {
       ICollection<WatermarkableImage> list = (ICollection<WatermarkableImage>)handle.Target;
       // An object variant wraps the instance. Any other kind wraps an ISiApiStruct, whose Target
       // holds the value.
-      object listArg = (*srcPtr).Kind == VariantKind.Object
+      object listArg = (*srcPtr).Kind == VariantArgKind.Object
         ? ((GCHandle)(*srcPtr).Value).Target 
         : ((ISiApiStruct)((GCHandle)(*srcPtr).Value).Target).Target;
       

@@ -100,7 +100,7 @@ namespace GroupDocs.WrpGen.Generic {
                     list.Add(oldElems[j]);
         }
 
-        [NativeCallable(true, -1, InplaceRepresentation = 0x01, Args = new char[] { SiApiCntCollection_418DB1FE.REPR_SiEmailEmbeddedObject + '*' })]
+        [NativeCallable(true, -1, InplaceRepresentation = 0x01, Args = new char[] { SiApiCntCollection_418DB1FE.REPR_SiEmailEmbeddedObject, '*' })]
         public static unsafe int SqInplaceConcat(IntPtr listPtr, VariantArg* srcPtr) {
             try {
                 var listHandle = GCHandle.FromIntPtr(listPtr);

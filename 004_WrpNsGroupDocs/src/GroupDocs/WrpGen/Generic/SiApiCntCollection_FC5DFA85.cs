@@ -100,7 +100,7 @@ namespace GroupDocs.WrpGen.Generic {
                     list.Add(oldElems[j]);
         }
 
-        [NativeCallable(true, -1, InplaceRepresentation = 0x01, Args = new char[] { SiApiCntCollection_418DB1FE.REPR_SiSpreadsheetShape + '*' })]
+        [NativeCallable(true, -1, InplaceRepresentation = 0x01, Args = new char[] { SiApiCntCollection_418DB1FE.REPR_SiSpreadsheetShape, '*' })]
         public static unsafe int SqInplaceConcat(IntPtr listPtr, VariantArg* srcPtr) {
             try {
                 var listHandle = GCHandle.FromIntPtr(listPtr);

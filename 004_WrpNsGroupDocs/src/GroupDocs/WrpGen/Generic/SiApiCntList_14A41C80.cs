@@ -224,7 +224,7 @@ namespace GroupDocs.WrpGen.Generic
 			{
 				var oui_1 = GCHandle.FromIntPtr(listPtr);
 				var list = (IList<ObjTypeArg>)oui_1.Target;
-				var seq = (*srcPtr).Kind == VariantKind.SiApiHandle ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+				var seq = (*srcPtr).Kind == VariantArgKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// Enumerating the list while adding to it would change it mid-walk, so adding a
 				// list to itself doubles it in place instead.
 				if (ReferenceEquals(list, seq))
@@ -300,7 +300,7 @@ namespace GroupDocs.WrpGen.Generic
 			{
 				var oui_1 = GCHandle.FromIntPtr(listPtr);
 				var list = (IList<ObjTypeArg>)oui_1.Target;
-				var seq = (*srcPtr).Kind == VariantKind.SiApiHandle ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+				var seq = (*srcPtr).Kind == VariantArgKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// A slice assigned from the same list is handled without enumerating it. A
 				// negative step reverses the whole list, and any other step writes every element
 				// back to its own slot.

@@ -22,19 +22,19 @@ namespace GroupDocs.WrpGen.Generic
 				self = (IList<GroupDocs.Watermark.Common.PageInfo>)handle.Target;
 				if (index < 0 || index >= self.Count)
 				{
-					return (int)ik.ExtResults.IndexError;
+					return (int)GroupDocs.WrpGen.Interop.SiApiCallCode.IndexError;
 				}
 				*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(self[index]).ToPointer();
 				return 0;
 			}
 			catch (WrpGen.Interop.PyInterruptContextException)
 			{
-				return (int)ik.ExtResults.ReturnWithErr;
+				return (int)GroupDocs.WrpGen.Interop.SiApiCallCode.HostException;
 			}
 			catch (Exception _exc)
 			{
 				WrpGen.Interop.ExchangeHost.ReportException(_exc);
-				return (int)ik.ExtResults.ReturnWithErr;
+				return (int)GroupDocs.WrpGen.Interop.SiApiCallCode.HostException;
 			}
 		}
 		public static nint SqGetItemNoCheck(nint listPtr, int index)
@@ -61,19 +61,19 @@ namespace GroupDocs.WrpGen.Generic
 				IList<GroupDocs.Watermark.Common.PageInfo> self = (IList<GroupDocs.Watermark.Common.PageInfo>)GCHandle.FromIntPtr(listPtr).Target;
 				if (index < 0 || index >= self.Count)
 				{
-					return (int)ik.ExtResults.IndexError;
+					return (int)GroupDocs.WrpGen.Interop.SiApiCallCode.IndexError;
 				}
 				self[index] = (GroupDocs.Watermark.Common.PageInfo)WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
 				return 0;
 			}
 			catch (WrpGen.Interop.PyInterruptContextException)
 			{
-				return (int)ik.ExtResults.ReturnWithErr;
+				return (int)GroupDocs.WrpGen.Interop.SiApiCallCode.HostException;
 			}
 			catch (Exception _exc)
 			{
 				WrpGen.Interop.ExchangeHost.ReportException(_exc);
-				return (int)ik.ExtResults.ReturnWithErr;
+				return (int)GroupDocs.WrpGen.Interop.SiApiCallCode.HostException;
 			}
 		}
 		public static void SqSetItemNoChek(nint listPtr, int index, nint arg_0)
@@ -124,19 +124,19 @@ namespace GroupDocs.WrpGen.Generic
 				IList<GroupDocs.Watermark.Common.PageInfo> self = (IList<GroupDocs.Watermark.Common.PageInfo>)GCHandle.FromIntPtr(listPtr).Target;
 				if (index < 0 || index >= self.Count)
 				{
-					return (int)ik.ExtResults.IndexError;
+					return (int)GroupDocs.WrpGen.Interop.SiApiCallCode.IndexError;
 				}
 				self.RemoveAt(index);
 				return 0;
 			}
 			catch (WrpGen.Interop.PyInterruptContextException)
 			{
-				return (int)ik.ExtResults.ReturnWithErr;
+				return (int)GroupDocs.WrpGen.Interop.SiApiCallCode.HostException;
 			}
 			catch (Exception _exc)
 			{
 				WrpGen.Interop.ExchangeHost.ReportException(_exc);
-				return (int)ik.ExtResults.ReturnWithErr;
+				return (int)GroupDocs.WrpGen.Interop.SiApiCallCode.HostException;
 			}
 		}
 		public unsafe static int Pop(nint listPtr, int hasIndex, int index, void** argOut_0)
@@ -149,7 +149,7 @@ namespace GroupDocs.WrpGen.Generic
 				self = (IList<GroupDocs.Watermark.Common.PageInfo>)handle.Target;
 				if (self.Count == 0)
 				{
-					return (int)ik.ExtResults.PopFromEmpty;
+					return (int)GroupDocs.WrpGen.Interop.SiApiCallCode.IndexError;
 				}
 				if (hasIndex == 0)
 				{
@@ -161,7 +161,7 @@ namespace GroupDocs.WrpGen.Generic
 				}
 				if (index < 0 || index >= self.Count)
 				{
-					return (int)ik.ExtResults.IndexError;
+					return (int)GroupDocs.WrpGen.Interop.SiApiCallCode.IndexError;
 				}
 				item = self[index];
 				self.RemoveAt(index);
@@ -170,12 +170,12 @@ namespace GroupDocs.WrpGen.Generic
 			}
 			catch (WrpGen.Interop.PyInterruptContextException)
 			{
-				return (int)ik.ExtResults.ReturnWithErr;
+				return (int)GroupDocs.WrpGen.Interop.SiApiCallCode.HostException;
 			}
 			catch (Exception _exc)
 			{
 				WrpGen.Interop.ExchangeHost.ReportException(_exc);
-				return (int)ik.ExtResults.ReturnWithErr;
+				return (int)GroupDocs.WrpGen.Interop.SiApiCallCode.HostException;
 			}
 		}
 		private static void InplaceRepeat(IList<GroupDocs.Watermark.Common.PageInfo> list, int value)

@@ -222,7 +222,7 @@ try {
 
 {
     var list = (IList<ObjInstParam>) GCHandle.FromIntPtr(listPtr).Target;
-    var src = (*srcPtr).Kind == VariantKind.CSObject
+    var src = (*srcPtr).Kind == VariantArgKind.Object
         ? GCHandle.FromIntPtr((*srcPtr).Value).Target
         : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -304,7 +304,7 @@ try {
 
 {
     var list = (IList<ObjInstParam>) GCHandle.FromIntPtr(listPtr).Target;
-    var src = ((*srcPtr).Kind != VariantKind.CSObject)
+    var src = ((*srcPtr).Kind != VariantArgKind.Object)
         ? ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
         : GCHandle.FromIntPtr((*srcPtr).Value).Target;
     // When a list is assigned to a slice of itself, a negative step reverses the whole list. Any

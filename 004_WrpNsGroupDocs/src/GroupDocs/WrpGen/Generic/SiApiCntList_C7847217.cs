@@ -188,7 +188,7 @@ namespace GroupDocs.WrpGen.Generic
 				unchecked	{ list = (IList<PresentationChart>)handle.Target; }
 				{
 					object temp;
-					if (srcPtr->Kind != default(VariantArgKind))
+					if (srcPtr->Kind != VariantArgKind.Object)
 					{
 						handle = GCHandle.FromIntPtr(srcPtr->Value);
 						temp = ((ISiApiStruct)handle.Target).Target;
@@ -272,7 +272,7 @@ namespace GroupDocs.WrpGen.Generic
 				unchecked	{ list = (IList<PresentationChart>)handle.Target; }
 				{
 					object temp;
-					if (srcPtr->Kind != default(VariantArgKind))
+					if (srcPtr->Kind != VariantArgKind.Object)
 					{
 						handle = GCHandle.FromIntPtr(srcPtr->Value);
 						temp = ((ISiApiStruct)handle.Target).Target;

@@ -198,7 +198,7 @@ namespace GroupDocs.WrpGen.Generic {
 				
 				IList<GroupDocs.Watermark.Contents.Presentation.PresentationShape> list = (IList<GroupDocs.Watermark.Contents.Presentation.PresentationShape>)handle.Target;
 				
-				Object i = ((srcPtr)->Kind == (int)VariantMetaType.ImplicitGCHandlePtr) ? 
+				Object i = ((srcPtr)->Kind == (int)VariantArgKind.Object) ? 
 						((GCHandle.FromIntPtr((srcPtr)->Value)).Target) :
 						((ISiApiStruct)(GCHandle.FromIntPtr((srcPtr)->Value)).Target).Target;
 				
@@ -268,7 +268,7 @@ namespace GroupDocs.WrpGen.Generic {
 				
 				IList<GroupDocs.Watermark.Contents.Presentation.PresentationShape> list = (IList<GroupDocs.Watermark.Contents.Presentation.PresentationShape>)handle.Target;
 				
-				Object srcTarget = ((srcPtr)->Kind == (int)VariantMetaType.ImplicitGCHandlePtr) ? 
+				Object srcTarget = ((srcPtr)->Kind == (int)VariantArgKind.Object) ? 
 						((handle = GCHandle.FromIntPtr((srcPtr)->Value)).Target) :
 						((ISiApiStruct)(handle = GCHandle.FromIntPtr((srcPtr)->Value)).Target).Target;
 				

@@ -76,7 +76,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Common
         {
             try { global::GroupDocs.Watermark.Common.Attachment _self;
                 _self = (global::GroupDocs.Watermark.Common.Attachment)GroupDocs.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                GroupDocs.Watermark.DocumentInfo _rv = _self.GetDocumentInfo();
+                GroupDocs.Watermark.DocumentInfo.IDocumentInfo _rv = _self.GetDocumentInfo();
                 // The DocumentInfo goes back as an implementation instance, not an object handle,
                 // and is cast to object first.
                 global::GroupDocs.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)_rv, argRes);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using GroupDocs.Watermark;
 using GroupDocs.Watermark.Common;
+using GroupDocs.Watermark.DocumentInfo;
 using GroupDocs.WrpGen.Generic;
 using GroupDocs.WrpGen.Interop;
 
@@ -760,9 +761,10 @@ namespace GroupDocs.WrpGen.Generic
             return list;
         }
     }
+#if WRP_PART004_OWN_COPIES // one copy of these: the lower parts keep theirs
     internal static class PyApiList_A4A29720
     {
-        private const int mTypePyApiOffset = 0;
+        private const int mTypePyApiOffset = 300;
         private const int GetItemOffset = 0;
         internal unsafe static int GetItem(nint listId, int index, out int value)
         {
@@ -793,7 +795,7 @@ namespace GroupDocs.WrpGen.Generic
         /// Offset 1 picks the sequence callback table, offset 0 the list table; swapping them would
         /// call the wrong host function.
         /// </summary>
-        private const int mTypePyApiOffset = 1;
+        private const int mTypePyApiOffset = 301;
         private const int GetItemOffset = 0;
         internal unsafe static int GetItem(nint listId, int index, out int value)
         {
@@ -841,4 +843,5 @@ namespace GroupDocs.WrpGen.Generic
             };
         }, true);
     }
+#endif
 }

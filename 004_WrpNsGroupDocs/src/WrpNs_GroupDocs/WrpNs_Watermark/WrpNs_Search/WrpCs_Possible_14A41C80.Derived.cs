@@ -110,7 +110,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search {
 
     public static System.IntPtr get_FormattedTextFragments(System.IntPtr arg_self) {
       try {
-        GroupDocs.Watermark.Common.ICollection<GroupDocs.Watermark.FormattedTextFragment> retVal = (((PossibleWatermark) GenericMarshaler.ToObjInstance(arg_self)).FormattedTextFragments);
+        GroupDocs.Watermark.Search.FormattedTextFragmentCollection retVal = (((PossibleWatermark) GenericMarshaler.ToObjInstance(arg_self)).FormattedTextFragments);
         // The live collection is returned as a handle, not copied here, so host changes act on
         // this watermark's fragments.
         return GenericMarshaler.FromObjInstance(retVal);

@@ -72,7 +72,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Watermarks {
             // Color, and both are read through a GCHandle. Any other target type throws and is
             // reported.
             try {
-                ((GroupDocs.Watermark.Watermarks.TextWatermark)GenericMarshaler.ToObjInstance(arg_self)).ForegroundColor = (*arg_0).Kind == VariantKindTag.StructKind ? ((GroupDocs.PyGC.WrpValueTypes.SiApiStruct<GroupDocs.Watermark.Watermarks.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (GroupDocs.Watermark.Watermarks.Color)GCHandle.FromIntPtr((*arg_0).Value).Target;
+                ((GroupDocs.Watermark.Watermarks.TextWatermark)GenericMarshaler.ToObjInstance(arg_self)).ForegroundColor = (*arg_0).Kind == VariantArgKind.Struct ? ((GroupDocs.PyGC.WrpValueTypes.SiApiStruct<GroupDocs.Watermark.Watermarks.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (GroupDocs.Watermark.Watermarks.Color)GCHandle.FromIntPtr((*arg_0).Value).Target;
             } catch (PyInterruptContextException) { } catch (Exception exc) { ExchangeHost.ReportException(exc); }
         }
 
@@ -89,7 +89,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Watermarks {
         public static unsafe void set_BackgroundColor(IntPtr arg_self, VariantArg* arg_0) {
             // Same two accepted forms as ForegroundColor.
             try {
-                ((GroupDocs.Watermark.Watermarks.TextWatermark)GenericMarshaler.ToObjInstance(arg_self)).BackgroundColor = (*arg_0).Kind == VariantKindTag.StructKind ? ((GroupDocs.PyGC.WrpValueTypes.SiApiStruct<GroupDocs.Watermark.Watermarks.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (GroupDocs.Watermark.Watermarks.Color)GCHandle.FromIntPtr((*arg_0).Value).Target;
+                ((GroupDocs.Watermark.Watermarks.TextWatermark)GenericMarshaler.ToObjInstance(arg_self)).BackgroundColor = (*arg_0).Kind == VariantArgKind.Struct ? ((GroupDocs.PyGC.WrpValueTypes.SiApiStruct<GroupDocs.Watermark.Watermarks.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (GroupDocs.Watermark.Watermarks.Color)GCHandle.FromIntPtr((*arg_0).Value).Target;
             } catch (PyInterruptContextException) { } catch (Exception exc) { ExchangeHost.ReportException(exc); }
         }
 

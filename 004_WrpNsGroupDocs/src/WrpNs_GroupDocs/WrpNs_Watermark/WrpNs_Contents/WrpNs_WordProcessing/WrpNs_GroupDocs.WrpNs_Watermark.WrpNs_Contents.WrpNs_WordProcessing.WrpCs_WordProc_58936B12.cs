@@ -1,7 +1,7 @@
 using System;
 using GroupDocs.WrpGen.Interop;
-using VarArgList = GroupDocs.WrpGen.Interop.VariantArgList;
-using VarArgPt = GroupDocs.WrpGen.Interop.VariantArgumentCollection;
+using VarArgList = GroupDocs.WrpGen.Interop.PyCollectionArg;
+using VarArgPt = GroupDocs.WrpGen.Interop.VariantArg;
 using System.Runtime;
 using GroupDocs.Watermark.Contents.WordProcessing;
 namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_WordProcessing

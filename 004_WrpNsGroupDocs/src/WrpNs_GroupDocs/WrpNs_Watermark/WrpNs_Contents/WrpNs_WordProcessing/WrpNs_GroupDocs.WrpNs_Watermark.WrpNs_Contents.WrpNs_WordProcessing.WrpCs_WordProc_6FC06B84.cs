@@ -1,7 +1,7 @@
 using System;
 using GroupDocs.WrpGen.Interop;
-using VarArgList = GroupDocs.WrpGen.Interop.VariantArgList;
-using VarArgPt = GroupDocs.WrpGen.Interop.VariantArgumentCollection;
+using VarArgList = GroupDocs.WrpGen.Interop.PyCollectionArg;
+using VarArgPt = GroupDocs.WrpGen.Interop.VariantArg;
 using System.Runtime;
 using System.Runtime.InteropServices;
 using GroupDocs.Watermark.Contents.WordProcessing;
@@ -18,7 +18,7 @@ public static class WrpCs_WordProc_6FC06B84
     {
         try
         {
-            (((GroupDocs.Watermark.Contents.WordProcessing.WordProcessingHeaderFooterCollection)GenericMarshaler.ToObjInstance(arg_self)).LinkToPrevious((Boolean)(arg_0)));
+            ((GroupDocs.Watermark.Contents.WordProcessing.WordProcessingHeaderFooterCollection)GenericMarshaler.ToObjInstance(arg_self)).LinkToPrevious((Boolean)(arg_0));
         }
         catch (PyInterruptContextException) { return; }
         catch (Exception ex)

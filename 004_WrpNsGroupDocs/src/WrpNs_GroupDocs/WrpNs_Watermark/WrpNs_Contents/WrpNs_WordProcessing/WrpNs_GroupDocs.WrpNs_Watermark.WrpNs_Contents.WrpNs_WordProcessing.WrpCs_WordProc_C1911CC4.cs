@@ -1,7 +1,7 @@
 using System;
 using GroupDocs.WrpGen.Interop;
-using VarArgList = GroupDocs.WrpGen.Interop.VariantArgList;
-using VarArgPt = GroupDocs.WrpGen.Interop.VariantArgumentCollection;
+using VarArgList = GroupDocs.WrpGen.Interop.PyCollectionArg;
+using VarArgPt = GroupDocs.WrpGen.Interop.VariantArg;
 using System.Runtime;
 using System.Runtime.InteropServices;
 using GroupDocs.Watermark.Contents.WordProcessing;
