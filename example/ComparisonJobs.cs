@@ -368,7 +368,7 @@ namespace Example
         // ---- b6: errors and logging ----
 
         /// <summary>
-        /// b6 &lt;file&gt; [password]: opens the file (with the password, if given) with a logger, then
+        /// b6 &lt;file&gt; [password]: opens the file (with the password, if given) with the host's logger, then
         /// compares it with itself. Errors (protected file, wrong password, unsupported format,
         /// missing file) come back as reported exceptions and are printed.
         /// </summary>
@@ -380,8 +380,7 @@ namespace Example
                 return 2;
             }
             var settings = H(WrpCs_Comparer_50A488AF.ctor_000_ComparerSettings());
-            var logger = H(WrpCs_ConsoleL_8677D840.ctor_000_ConsoleLogger());
-            WrpCs_Comparer_50A488AF.set_Logger(settings, Host.Obj(logger));
+            WrpCs_Comparer_50A488AF.set_Logger(settings, Host.Var(VariantArgKind.PyObject, Host.New(new WatermarkJobs.HostLogger())));
             Host.Check();
             var loadOptions = H(WrpCs_LoadOpti_8892F0EC.ctor_000_LoadOptions());
             WrpCs_LoadOpti_8892F0EC.set_Password(loadOptions, Host.Arg(args.Length > 1 ? args[1] : null));

@@ -147,23 +147,14 @@ namespace Tests
         public void B6_AHostLoggerReceivesTheComparisonsMessages()
         {
             var settings = Ok(WrpCs_Comparer_50A488AF.ctor_000_ComparerSettings());
-            WrpCs_Comparer_50A488AF.set_Logger(settings, Host.Obj(Ok(WrpCs_ConsoleL_8677D840.ctor_000_ConsoleLogger())));
+            var logger = new WatermarkJobs.HostLogger();
+            WrpCs_Comparer_50A488AF.set_Logger(settings, Host.Var(VariantArgKind.PyObject, Host.New(logger)));
             var path = Host.Arg(Write("same.txt", "x\n"));
-            var output = new StringWriter();
-            var console = Console.Out;
-            Console.SetOut(output);
-            try
-            {
-                var comparer = Ok(WrpCs_Comparer_D5FC74A9.ctor_003_Comparer(path, settings));
-                WrpCs_Comparer_D5FC74A9.call_000_Add(comparer, path);
-                Ok(WrpCs_Comparer_D5FC74A9.call_000_Compare(comparer));
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            Assert.Contains("[WARN] Target 'same.txt' has the same text as the source.", output.ToString());
-            Assert.Contains("[TRACE] Found 0 change(s).", output.ToString());
+            var comparer = Ok(WrpCs_Comparer_D5FC74A9.ctor_003_Comparer(path, settings));
+            WrpCs_Comparer_D5FC74A9.call_000_Add(comparer, path);
+            Ok(WrpCs_Comparer_D5FC74A9.call_000_Compare(comparer));
+            Assert.Contains("warning: Target 'same.txt' has the same text as the source.", logger.Lines);
+            Assert.Contains("trace: Found 0 change(s).", logger.Lines);
         }
 
         [Fact]
