@@ -25,6 +25,12 @@ namespace Example
                 Console.Error.WriteLine($"error: {e.Message}");
                 return 1;
             }
+            catch (System.IO.IOException e)
+            {
+                // The host's own file calls fail as Python's open() does.
+                Console.Error.WriteLine($"error: {e.GetType().FullName}: {e.Message}");
+                return 1;
+            }
         }
 
         /// <summary>
@@ -44,7 +50,7 @@ namespace Example
             {
                 return (int)type.GetMethod("Run").Invoke(null, new object[] { job, args });
             }
-            catch (System.Reflection.TargetInvocationException e) when (e.InnerException is HostException)
+            catch (System.Reflection.TargetInvocationException e) when (e.InnerException is HostException or System.IO.IOException)
             {
                 throw e.InnerException;
             }

@@ -254,8 +254,9 @@ namespace GroupDocs.Comparison
                 }
                 foreach (var d in dels.Skip(pairs))
                     found.Add(NewChange(target, d.A, d.B, ChangeType.Deleted, src[d.A], null));
+                // Lines inserted past the paired ones follow the hunk's changed lines.
                 foreach (var i in ins.Skip(pairs))
-                    found.Add(NewChange(target, i.A, i.B, ChangeType.Inserted, null, tgt[i.B]));
+                    found.Add(NewChange(target, pairs > 0 ? dels[pairs - 1].A + 1 : i.A, i.B, ChangeType.Inserted, null, tgt[i.B]));
             }
             return found.OrderBy(c => c.Src).ThenBy(c => c.Info.Type == ChangeType.Inserted ? 0 : 1).ThenBy(c => c.Tgt).ToList();
 

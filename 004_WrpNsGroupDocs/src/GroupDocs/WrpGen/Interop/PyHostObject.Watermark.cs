@@ -1,17 +1,23 @@
 using System;
+using System.IO;
 using System.Runtime.InteropServices;
 using GroupDocs.Watermark.Options;
 
 namespace GroupDocs.WrpGen.Interop
 {
     /// <summary>
-    /// A host object as the watermarker's logger (part 004).
+    /// A host object as the watermarker's logger and as the page-stream factory of its previews
+    /// (part 004).
     /// </summary>
     internal sealed partial class PyHostObject : ILogger
     {
         void ILogger.Trace(string message) => PyApiILogger.Call(PyApiILogger.TraceOffset, PyObjId, message);
 
         void ILogger.Warning(string message) => PyApiILogger.Call(PyApiILogger.WarningOffset, PyObjId, message);
+
+        internal Stream CreatePageStream(int pageNumber) => PyApiPreviewPages.Create(PyObjId, pageNumber);
+
+        internal void ReleasePageStream(int pageNumber, Stream pageStream) => PyApiPreviewPages.Release(PyObjId, pageNumber, pageStream);
     }
 
     /// <summary>
@@ -42,6 +48,38 @@ namespace GroupDocs.WrpGen.Interop
                 if (call(objId, message == null ? null : &arg) != 0)
                     throw new PyInterruptContextException();
             }
+        }
+    }
+
+    /// <summary>
+    /// Slot 303, the preview's page streams: [0] Create(obj, pageNumber, out file) gives a new
+    /// reference to a host file object, [1] Release(obj, pageNumber). A nonzero return means the
+    /// host raised.
+    /// </summary>
+    internal static unsafe class PyApiPreviewPages
+    {
+        private const int mTypePyApiOffset = 303;
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private delegate int CreateDelegate(nint objId, int pageNumber, nint* file);
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private delegate int ReleaseDelegate(nint objId, int pageNumber);
+
+        private static readonly Lazy<CreateDelegate> CreateField = new(() => ExchangeHost.GetPyGenericCallback<CreateDelegate>(mTypePyApiOffset, 0));
+        private static readonly Lazy<ReleaseDelegate> ReleaseField = new(() => ExchangeHost.GetPyGenericCallback<ReleaseDelegate>(mTypePyApiOffset, 1));
+
+        internal static Stream Create(nint objId, int pageNumber)
+        {
+            nint file = 0;
+            if (CreateField.Value(objId, pageNumber, &file) != 0)
+                throw new PyInterruptContextException();
+            return PyApiViewerStreams.FromHostFile(file);
+        }
+
+        internal static void Release(nint objId, int pageNumber, Stream stream)
+        {
+            stream?.Dispose();
+            if (ReleaseField.Value(objId, pageNumber) != 0)
+                throw new PyInterruptContextException();
         }
     }
 }
