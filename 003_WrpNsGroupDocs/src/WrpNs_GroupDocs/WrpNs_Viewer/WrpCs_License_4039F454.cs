@@ -28,7 +28,7 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer
         /// </summary>
         public static unsafe void call_000_SetLicense(nint arg_self, VariantArg* arg_0) {
         try {
-        ((GroupDocs.Viewer.License)GenericMarshaler.ToObjInstance(arg_self))
+        GenericMarshaler.ToObjInstance<GroupDocs.Viewer.License>(arg_self)
         .SetLicense( WrpStream.ToProtoStream(arg_0, null)  );
         }
         catch (PyInterruptContextException) { }
@@ -37,7 +37,7 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer
 
         public static unsafe void call_001_SetLicense(nint arg_self, PyStringArg* arg_0) {
         try {
-        ((GroupDocs.Viewer.License)GenericMarshaler.ToObjInstance(arg_self))
+        GenericMarshaler.ToObjInstance<GroupDocs.Viewer.License>(arg_self)
         .SetLicense(GenericMarshaler.ToString(arg_0)!);
         }
         catch (PyInterruptContextException) { }

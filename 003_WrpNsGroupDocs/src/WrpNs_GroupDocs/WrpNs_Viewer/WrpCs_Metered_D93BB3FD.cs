@@ -27,7 +27,7 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer
         /// </summary>
         public static unsafe void call_000_SetMeteredKey(nint arg_self, PyStringArg* arg_0, PyStringArg* arg_1) {
         try {
-        ((GroupDocs.Viewer.Metered)GenericMarshaler.ToObjInstance(arg_self))
+        GenericMarshaler.ToObjInstance<GroupDocs.Viewer.Metered>(arg_self)
         .SetMeteredKey(GenericMarshaler.ToString(arg_0)!, GenericMarshaler.ToString(arg_1)!);
         }
         catch (PyInterruptContextException) { }

@@ -64,7 +64,7 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer
         /// </summary>
         public static unsafe void get_Cache(nint arg_self, PyObjectOutArg* argRes) {
         try {
-        GenericMarshaler.FromImplInstance(((GroupDocs.Viewer.ViewerSettings)GenericMarshaler.ToObjInstance(arg_self)).Cache!, argRes);
+        GenericMarshaler.FromImplInstance(GenericMarshaler.ToObjInstance<GroupDocs.Viewer.ViewerSettings>(arg_self).Cache!, argRes);
         }
         catch (PyInterruptContextException) { }
         catch (Exception __ex) { ExchangeHost.ReportException(__ex); }
@@ -72,7 +72,7 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer
 
         public static unsafe void get_Logger(nint arg_self, PyObjectOutArg* argRes) {
         try {
-        GenericMarshaler.FromImplInstance(((GroupDocs.Viewer.ViewerSettings)GenericMarshaler.ToObjInstance(arg_self)).Logger!, argRes);
+        GenericMarshaler.FromImplInstance(GenericMarshaler.ToObjInstance<GroupDocs.Viewer.ViewerSettings>(arg_self).Logger!, argRes);
         }
         catch (PyInterruptContextException) { }
         catch (Exception __ex) { ExchangeHost.ReportException(__ex); }

@@ -22,6 +22,8 @@ namespace GroupDocs.PyGC.WrpValueTypes
     {
         public T Value;
 
+        public SiApiStruct() { }
+
         public SiApiStruct(T value) => Value = value;
 
         public object Target => Value;

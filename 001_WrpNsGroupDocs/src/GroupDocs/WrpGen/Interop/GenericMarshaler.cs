@@ -23,8 +23,12 @@ namespace GroupDocs.WrpGen.Interop
             return handle;
         }
 
+        internal static nint FromObjInstance<T>(T obj) => FromObjInstance((object)obj);
+
         internal static nint FromNotNullInstance(object obj) =>
             FromObjInstance(obj ?? throw new ArgumentNullException(nameof(obj)));
+
+        internal static nint FromNotNullInstance<T>(T obj) => FromNotNullInstance((object)obj);
 
         internal static void FreeInstance(nint handle)
         {
@@ -41,7 +45,11 @@ namespace GroupDocs.WrpGen.Interop
             return GCHandle.FromIntPtr(handle).Target;
         }
 
+        internal static T ToObjInstance<T>(nint handle) => (T)ToObjInstance(handle);
+
         internal static object ToObjInstanceRef(void* handle) => ToObjInstance((nint)handle);
+
+        internal static object ToObjInstanceRef(nint handle) => ToObjInstance(handle);
 
         internal static object ToNotNullInstance(nint handle) =>
             ToObjInstance(handle) ?? throw new ArgumentNullException(nameof(handle));
@@ -120,5 +128,13 @@ namespace GroupDocs.WrpGen.Interop
         internal static void FromDateTime(DateTime value, long* res) => *res = value.ToBinary();
 
         internal static void FromDecimal(decimal value, nint res) => *(decimal*)res = value;
+    }
+
+    /// <summary>
+    /// The handle's object, as `handle.ToObjInstance()`.
+    /// </summary>
+    internal static class GenericMarshalerExtensions
+    {
+        internal static object ToObjInstance(this nint handle) => GenericMarshaler.ToObjInstance(handle);
     }
 }

@@ -22,7 +22,7 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Result
         {
             try
             {
-                return GroupDocs.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new GroupDocs.Comparison.Result.ChangeInfo());
+                return GroupDocs.WrpGen.Interop.GenericMarshaler.FromNotNullInstance<GroupDocs.Comparison.Result.ChangeInfo>(new GroupDocs.Comparison.Result.ChangeInfo());
             }
 
             catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return IntPtr.Zero; }
@@ -123,7 +123,7 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Result
         {
             try
             {
-                return GroupDocs.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new SiApiStruct<GroupDocs.Comparison.Result.Rectangle>( ( (GroupDocs.Comparison.Result.ChangeInfo) GroupDocs.WrpGen.Interop.GenericMarshaler.ToObjInstance( arg_self ) ).Box));
+                return GroupDocs.WrpGen.Interop.GenericMarshaler.FromNotNullInstance<SiApiStruct<GroupDocs.Comparison.Result.Rectangle>>(new SiApiStruct<GroupDocs.Comparison.Result.Rectangle>( ( (GroupDocs.Comparison.Result.ChangeInfo) GroupDocs.WrpGen.Interop.GenericMarshaler.ToObjInstance( arg_self ) ).Box));
             }
 
             catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return IntPtr.Zero; }

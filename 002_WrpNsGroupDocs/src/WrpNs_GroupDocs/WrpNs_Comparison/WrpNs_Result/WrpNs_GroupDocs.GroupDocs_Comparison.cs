@@ -247,7 +247,7 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Result {
             try
             {
                 // The holder's Value is the default Rectangle, so all four fields start at zero.
-                return GenericMarshaler.FromNotNullInstance(new SiApiStruct<GroupDocs.Comparison.Result.Rectangle>(default));
+                return GenericMarshaler.FromNotNullInstance(new SiApiStruct<GroupDocs.Comparison.Result.Rectangle>());
             }
             catch (PyInterruptContextException _)
             {

@@ -118,7 +118,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             System.IntPtr _result;
             int status = GetItemField.Value(listId, index, &_result);
-            if (status == 0) { value = (GroupDocs.Viewer.Results.Line)GenericMarshaler.ToObjInstance(_result); return status; }
+            if (status == 0) { value = (GroupDocs.Viewer.Results.Line)GenericMarshaler.ToObjInstanceRef(_result); return status; }
             value = default(GroupDocs.Viewer.Results.Line);
             return status;
         }
@@ -136,7 +136,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             System.IntPtr _result;
             int status = GetItemField.Value(listId, index, &_result);
-            if (status == 0) { value = (GroupDocs.Viewer.Results.Word)GenericMarshaler.ToObjInstance(_result); return status; }
+            if (status == 0) { value = (GroupDocs.Viewer.Results.Word)GenericMarshaler.ToObjInstanceRef(_result); return status; }
             value = default(GroupDocs.Viewer.Results.Word);
             return status;
         }
@@ -178,7 +178,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             System.IntPtr _result;
             int status = GetItemField.Value(listId, index, &_result);
-            if (status == 0) { value = (GroupDocs.Viewer.Options.Tile)GenericMarshaler.ToObjInstance(_result); return status; }
+            if (status == 0) { value = (GroupDocs.Viewer.Options.Tile)GenericMarshaler.ToObjInstanceRef(_result); return status; }
             value = default(GroupDocs.Viewer.Options.Tile);
             return status;
         }
@@ -244,7 +244,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             System.IntPtr _result;
             int status = GetItemField.Value(listId, index, &_result);
-            if (status == 0) { value = (GroupDocs.Viewer.Results.Layer)GenericMarshaler.ToObjInstance(_result); return status; }
+            if (status == 0) { value = (GroupDocs.Viewer.Results.Layer)GenericMarshaler.ToObjInstanceRef(_result); return status; }
             value = default(GroupDocs.Viewer.Results.Layer);
             return status;
         }
@@ -324,7 +324,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             System.IntPtr _result;
             int status = GetItemField.Value(listId, index, &_result);
-            if (status == 0) { value = (GroupDocs.Viewer.Results.Layout)GenericMarshaler.ToObjInstance(_result); return status; }
+            if (status == 0) { value = (GroupDocs.Viewer.Results.Layout)GenericMarshaler.ToObjInstanceRef(_result); return status; }
             value = default(GroupDocs.Viewer.Results.Layout);
             return status;
         }
@@ -342,7 +342,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             System.IntPtr _result;
             int status = GetItemField.Value(listId, index, &_result);
-            if (status == 0) { value = (GroupDocs.Viewer.Results.Character)GenericMarshaler.ToObjInstance(_result); return status; }
+            if (status == 0) { value = (GroupDocs.Viewer.Results.Character)GenericMarshaler.ToObjInstanceRef(_result); return status; }
             value = default(GroupDocs.Viewer.Results.Character);
             return status;
         }
@@ -360,7 +360,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             System.IntPtr _result;
             int status = GetItemField.Value(listId, index, &_result);
-            if (status == 0) { value = (GroupDocs.Viewer.Results.Page)GenericMarshaler.ToObjInstance(_result); return status; }
+            if (status == 0) { value = (GroupDocs.Viewer.Results.Page)GenericMarshaler.ToObjInstanceRef(_result); return status; }
             value = default(GroupDocs.Viewer.Results.Page);
             return status;
         }
@@ -384,7 +384,7 @@ namespace GroupDocs.WrpGen.Generic
                 System.IntPtr argOut_0;
                 MoveNextResult status = (MoveNextResult)MoveNextField.Value(objId, &_item, &argOut_0);
                 if (status != MoveNextResult.Success) { value = null; return status; }
-                value = (GroupDocs.Viewer.Results.Layer)GenericMarshaler.ToObjInstance(argOut_0);
+                value = (GroupDocs.Viewer.Results.Layer)GenericMarshaler.ToObjInstanceRef(argOut_0);
                 return status;
             }
             finally
@@ -410,7 +410,7 @@ namespace GroupDocs.WrpGen.Generic
                 System.IntPtr argOut_0;
                 MoveNextResult status = (MoveNextResult)MoveNextField.Value(objId, &_item, &argOut_0);
                 if (status != MoveNextResult.Success) { value = null; return status; }
-                value = (GroupDocs.Viewer.Options.Tile)GenericMarshaler.ToObjInstance(argOut_0);
+                value = (GroupDocs.Viewer.Options.Tile)GenericMarshaler.ToObjInstanceRef(argOut_0);
                 return status;
             }
             finally

@@ -38,7 +38,7 @@ namespace GroupDocs.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                ((ICollection<global::GroupDocs.Watermark.Contents.Image.ImageFrame>)handle.Target).Add((global::GroupDocs.Watermark.Contents.Image.ImageFrame)GenericMarshaler.ToObjInstance(arg_0));
+                ((ICollection<global::GroupDocs.Watermark.Contents.Image.ImageFrame>)handle.Target).Add((global::GroupDocs.Watermark.Contents.Image.ImageFrame)arg_0.ToObjInstance());
                 return;
             }
             catch (PyInterruptContextException)
@@ -63,7 +63,7 @@ namespace GroupDocs.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var tEnumerable = (ICollection<global::GroupDocs.Watermark.Contents.Image.ImageFrame>)handle.Target;
                 int tLengh = tEnumerable.Count;
-                tEnumerable.Remove((global::GroupDocs.Watermark.Contents.Image.ImageFrame)GenericMarshaler.ToObjInstance(arg_0));
+                tEnumerable.Remove((global::GroupDocs.Watermark.Contents.Image.ImageFrame)arg_0.ToObjInstance());
                 return tEnumerable.Count < tLengh ? 1 : 0;
             }
             catch (PyInterruptContextException)
@@ -209,7 +209,7 @@ namespace GroupDocs.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 return ((ICollection<global::GroupDocs.Watermark.Contents.Image.ImageFrame>)handle.Target).Contains(
-                                (global::GroupDocs.Watermark.Contents.Image.ImageFrame)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
+                                (global::GroupDocs.Watermark.Contents.Image.ImageFrame)arg_0.ToObjInstance()) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
@@ -236,7 +236,7 @@ namespace GroupDocs.WrpGen.Generic
                 global::GroupDocs.Watermark.Contents.Image.ImageFrame tTmpObj;
                 int tResult = 0;
 
-                tRef_0 = (global::GroupDocs.Watermark.Contents.Image.ImageFrame)GenericMarshaler.ToObjInstance(arg_0);
+                tRef_0 = (global::GroupDocs.Watermark.Contents.Image.ImageFrame)arg_0.ToObjInstance();
                 foreach(global::GroupDocs.Watermark.Contents.Image.ImageFrame tObj in tEnumerable)
                 {
                     tTmpObj = tObj;

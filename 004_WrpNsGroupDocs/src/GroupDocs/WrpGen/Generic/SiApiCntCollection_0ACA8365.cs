@@ -39,7 +39,7 @@ namespace GroupDocs.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                ((ICollection<global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment>)handle.Target).Add((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)GenericMarshaler.ToObjInstance(arg_0));
+                ((ICollection<global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment>)handle.Target).Add((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)arg_0.ToObjInstance());
                 return;
             }
             catch (PyInterruptContextException)
@@ -64,7 +64,7 @@ namespace GroupDocs.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var tEnumerable = (ICollection<global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment>)handle.Target;
                 int tLengh = tEnumerable.Count;
-                tEnumerable.Remove((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)GenericMarshaler.ToObjInstance(arg_0));
+                tEnumerable.Remove((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)arg_0.ToObjInstance());
                 return tEnumerable.Count < tLengh ? 1 : 0;
             }
             catch (PyInterruptContextException)
@@ -206,7 +206,7 @@ namespace GroupDocs.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 return ((ICollection<global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment>)handle.Target).Contains(
-                                (global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
+                                (global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)arg_0.ToObjInstance()) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
@@ -233,7 +233,7 @@ namespace GroupDocs.WrpGen.Generic
                 global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment tTmpObj;
                 int tResult = 0;
 
-                tRef_0 = (global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)GenericMarshaler.ToObjInstance(arg_0);
+                tRef_0 = (global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment)arg_0.ToObjInstance();
                 foreach(global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachment tObj in tEnumerable)
                 {
                     tTmpObj = tObj;

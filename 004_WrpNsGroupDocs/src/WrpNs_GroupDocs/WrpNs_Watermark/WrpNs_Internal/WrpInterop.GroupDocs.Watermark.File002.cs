@@ -42,7 +42,7 @@ public static class WrpCs_AddWater_88EB3D02
         try
         {
         // With no argument, the struct holds its default value, so the count starts at zero.
-        return GenericMarshaler.FromNotNullInstance(new SiApiStruct<AddWatermarkResult>(default));
+        return GenericMarshaler.FromNotNullInstance(new SiApiStruct<AddWatermarkResult>());
         }
         catch (PyInterruptContextException)
         {

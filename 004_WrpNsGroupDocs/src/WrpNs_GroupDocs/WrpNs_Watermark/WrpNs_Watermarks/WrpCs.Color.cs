@@ -30,7 +30,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Watermarks
                 // members cast the handle target back to SiApiStruct<Color>, and any other target
                 // would make them throw.
                 return GroupDocs.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-                    new GroupDocs.PyGC.WrpValueTypes.SiApiStruct<GroupDocs.Watermark.Watermarks.Color>(default));
+                    new GroupDocs.PyGC.WrpValueTypes.SiApiStruct<GroupDocs.Watermark.Watermarks.Color>());
             }
             catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
             {

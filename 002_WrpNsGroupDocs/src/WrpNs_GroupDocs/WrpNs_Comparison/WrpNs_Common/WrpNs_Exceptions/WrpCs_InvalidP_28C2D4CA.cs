@@ -20,7 +20,7 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Common.WrpNs_Exceptions
 			{
 
 				// Wraps a new instance as a non-null handle for the host.
-				return GenericMarshaler.FromNotNullInstance(new p.InvalidPasswordException());
+				return GenericMarshaler.FromNotNullInstance<p.InvalidPasswordException>(new p.InvalidPasswordException());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -48,13 +48,13 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Common.WrpNs_Exceptions
 				// Null converts successfully to a null handle rather than failing.
 				if (inst == null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance<object>(inst).ToPointer();
 					return 1;
 				}
 
 				if (inst is p.InvalidPasswordException)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance((p.InvalidPasswordException)inst).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance<p.InvalidPasswordException>((p.InvalidPasswordException)inst).ToPointer();
 					return 1;
 				}
 
@@ -82,7 +82,7 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Common.WrpNs_Exceptions
 				p.InvalidPasswordException impl = GenericMarshaler.ToNotNullInstance(arg_0) as p.InvalidPasswordException;
 				if (impl != null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance(impl).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance<p.InvalidPasswordException>(impl).ToPointer();
 					return 1;
 				}
 

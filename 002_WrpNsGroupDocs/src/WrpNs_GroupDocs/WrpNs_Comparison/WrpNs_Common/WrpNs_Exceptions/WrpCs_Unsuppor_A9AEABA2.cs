@@ -20,7 +20,7 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Common.WrpNs_Exceptions
 			{
 
 				// Wraps a new instance as a non-null handle for the host.
-				return GenericMarshaler.FromNotNullInstance(new p.UnsupportedFileFormat());
+				return GenericMarshaler.FromNotNullInstance<p.UnsupportedFileFormat>(new p.UnsupportedFileFormat());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -42,7 +42,7 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Common.WrpNs_Exceptions
 			try
 			{
 
-				return GenericMarshaler.FromNotNullInstance(new p.UnsupportedFileFormat(GenericMarshaler.ToString(arg_0)));
+				return GenericMarshaler.FromNotNullInstance<p.UnsupportedFileFormat>(new p.UnsupportedFileFormat(GenericMarshaler.ToString(arg_0)));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -69,13 +69,13 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Common.WrpNs_Exceptions
 				// Null converts successfully to a null handle rather than failing.
 				if (inst == null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance<object>(inst).ToPointer();
 					return 1;
 				}
 
 				if (inst is p.UnsupportedFileFormat)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance((p.UnsupportedFileFormat)inst).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance<p.UnsupportedFileFormat>((p.UnsupportedFileFormat)inst).ToPointer();
 					return 1;
 				}
 
@@ -103,7 +103,7 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Common.WrpNs_Exceptions
 				p.UnsupportedFileFormat impl = GenericMarshaler.ToNotNullInstance(arg_0) as p.UnsupportedFileFormat;
 				if (impl != null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance(impl).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance<p.UnsupportedFileFormat>(impl).ToPointer();
 					return 1;
 				}
 
