@@ -69,7 +69,8 @@ namespace Example
         }
 
         /// <summary>
-        /// R2: a string, an enum, a decimal, a date, a colour, an encoding and bytes through the
+        /// R2: a string, an enum, a decimal, a date, a colour, a rectangle (a value type in its struct
+        /// wrapper), an encoding and bytes through the
         /// parts' classes, and host file objects used as .NET streams both ways: the template is
         /// read from one, the assembled document written to another.
         /// </summary>
@@ -98,6 +99,12 @@ namespace Example
             ShlColorObject colourOut;
             WrpCs_StyleSet_3403D31D.get_FontColor(style, &colourOut);
             lines.Add($"colour: #{colourOut.R:X2}{colourOut.G:X2}{colourOut.B:X2}");
+            var change = WrpCs_ChangeIn_BFCD6D4C.ctor_000_ChangeInfo();
+            var box = WrpCs_Rectangl_DE07FF06.ctor_000_Rectangle(argb.R, argb.G, argb.B, text.Length);
+            WrpCs_ChangeIn_BFCD6D4C.set_Box(change, Host.Var(VariantArgKind.Struct, box));
+            var boxBack = WrpCs_ChangeIn_BFCD6D4C.get_Box(change);
+            Host.Check();
+            lines.Add($"rectangle: {Host.OutStr(p => ObjectHost.ToStringOfStc(boxBack, (void**)p))}, width {WrpCs_Rectangl_DE07FF06.get_Width(boxBack)}");
             var load = WrpCs_LoadOpti_7BC7BB20.ctor_000_LoadOptions();
             WrpCs_LoadOpti_7BC7BB20.set_Encoding(load, Host.Arg(encoding));
             Host.Check();

@@ -30,9 +30,8 @@ namespace Tests
             var template = Path.GetTempFileName();
             File.WriteAllText(template, "<<[text]>> on <<[date]>>");
             var lines = RuntimeJobs.Values("yyyy-MM-dd", "2026-03-01", "#1A2B3C", "utf-16", template);
-            Assert.Equal(new[] { "string: yyyy-MM-dd", "enum: 2", "decimal: 0", "date: 2026-03-01", "colour: #1A2B3C", "encoding: utf-16" }, lines.GetRange(0, 6));
-            Assert.Equal("bytes: 24", lines[6]);
-            Assert.Equal("stream: yyyy-MM-dd on 2026-03-01", lines[7]);
+            Assert.Equal(new[] { "string: yyyy-MM-dd", "enum: 2", "decimal: 0", "date: 2026-03-01", "colour: #1A2B3C",
+                "rectangle: (26, 43, 60, 10), width 60", "encoding: utf-16", "bytes: 24", "stream: yyyy-MM-dd on 2026-03-01" }, lines);
         }
 
         [Fact]
