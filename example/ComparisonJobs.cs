@@ -380,7 +380,7 @@ namespace Example
                 return 2;
             }
             var settings = H(WrpCs_Comparer_50A488AF.ctor_000_ComparerSettings());
-            WrpCs_Comparer_50A488AF.set_Logger(settings, Host.Var(VariantArgKind.PyObject, Host.New(new WatermarkJobs.HostLogger())));
+            WrpCs_Comparer_50A488AF.set_Logger(settings, Host.Var(VariantArgKind.PyObject, Host.New(new Host.Logger())));
             Host.Check();
             var loadOptions = H(WrpCs_LoadOpti_8892F0EC.ctor_000_LoadOptions());
             WrpCs_LoadOpti_8892F0EC.set_Password(loadOptions, Host.Arg(args.Length > 1 ? args[1] : null));

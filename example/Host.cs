@@ -209,6 +209,67 @@ namespace Example
             return 0;
         }
 
+        // ---- host objects the library calls back: loggers and page-stream factories ----
+
+        /// <summary>A host object with trace(message) and warning(message): keeps and prints the lines.</summary>
+        public sealed class Logger
+        {
+            public readonly List<string> Lines = new();
+        }
+
+        /// <summary>A host object with create/release methods for page streams (host file objects).</summary>
+        public interface IPageFactory
+        {
+            nint Create(int pageNumber);
+
+            void Release(int pageNumber);
+        }
+
+        /// <summary>Slot 4, the logger protocol, and slot 5, the page-stream factory protocol.</summary>
+        internal static void Serve()
+        {
+            Serve(4, (nint)(delegate* unmanaged<nint, PyStringArg*, int>)&LogTrace, (nint)(delegate* unmanaged<nint, PyStringArg*, int>)&LogWarning);
+            Serve(5, (nint)(delegate* unmanaged<nint, int, nint*, int>)&CreatePage, (nint)(delegate* unmanaged<nint, int, int>)&ReleasePage);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int LogTrace(nint id, PyStringArg* message) => Log(id, "trace", message);
+
+        [UnmanagedCallersOnly]
+        private static int LogWarning(nint id, PyStringArg* message) => Log(id, "warning", message);
+
+        private static int Log(nint id, string level, PyStringArg* message)
+        {
+            if (Get(id) is not Logger logger)
+                return Fail("AttributeError: object has no logging methods", -1);
+            var line = $"{level}: {(message == null ? "" : new string(message->Data, 0, message->Length))}";
+            logger.Lines.Add(line);
+            Console.WriteLine($"  [log] {line}");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreatePage(nint id, int pageNumber, nint* file) =>
+            PageCall(id, f => *file = f.Create(pageNumber));
+
+        [UnmanagedCallersOnly]
+        private static int ReleasePage(nint id, int pageNumber) => PageCall(id, f => f.Release(pageNumber));
+
+        private static int PageCall(nint id, Action<IPageFactory> call)
+        {
+            if (Get(id) is not IPageFactory factory)
+                return Fail("AttributeError: object has no page-stream methods", -1);
+            try
+            {
+                call(factory);
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return Fail($"OSError: {e.Message}", -1);
+            }
+        }
+
         // ---- file-like streams ----
 
         // A failing file call sets the host's error and returns -1, as Python raises OSError.

@@ -30,7 +30,7 @@ namespace Example
         /// The host's objects for part 003's callbacks: a folder that takes page, resource and
         /// file streams, and a logger that keeps its lines.
         /// </summary>
-        public sealed class HostFolder
+        public sealed class HostFolder : Host.IPageFactory
         {
             public string Folder, Extension;
             public readonly List<string> Written = new();
@@ -50,22 +50,19 @@ namespace Example
                 if (Open.Remove(name, out var stream))
                     stream.Dispose();
             }
-        }
 
-        public sealed class HostLogger
-        {
-            public readonly List<string> Lines = new();
+            public nint Create(int pageNumber) => CreateFile(PageName(this, pageNumber));
+
+            public void Release(int pageNumber) => Close(PageName(this, pageNumber));
         }
 
         public static void Serve()
         {
             Host.Serve(200, (nint)(delegate* unmanaged<nint, int, VariantArg*, int>)&FontSourceListGetItem);
-            Host.Serve(222, (nint)(delegate* unmanaged<nint, int, nint*, int>)&PageCreate, (nint)(delegate* unmanaged<nint, int, int>)&PageRelease);
             Host.Serve(223, (nint)(delegate* unmanaged<nint, int, nint, nint*, int>)&ResourceCreate,
                 (nint)(delegate* unmanaged<nint, int, nint, void**, PyStringArg*, int>)&ResourceUrl,
                 (nint)(delegate* unmanaged<nint, int, nint, int>)&ResourceRelease);
             Host.Serve(224, (nint)(delegate* unmanaged<nint, nint*, int>)&FileCreate, (nint)(delegate* unmanaged<nint, int>)&FileRelease);
-            Host.Serve(225, (nint)(delegate* unmanaged<nint, PyStringArg*, int>)&LogTrace, (nint)(delegate* unmanaged<nint, PyStringArg*, int>)&LogWarning);
         }
 
         [UnmanagedCallersOnly]
@@ -79,22 +76,6 @@ namespace Example
         }
 
         private static string PageName(HostFolder f, int page) => $"page_{page}{f.Extension}";
-
-        [UnmanagedCallersOnly]
-        private static int PageCreate(nint obj, int page, nint* file)
-        {
-            var folder = (HostFolder)Host.Get(obj);
-            *file = folder.CreateFile(PageName(folder, page));
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
-        private static int PageRelease(nint obj, int page)
-        {
-            var folder = (HostFolder)Host.Get(obj);
-            folder.Close(PageName(folder, page));
-            return 0;
-        }
 
         private static string ResourceName(int page, nint resource) =>
             Host.TakeStr(WrpCs_Resource_95CD6B73.get_FileName(resource));
@@ -135,20 +116,6 @@ namespace Example
         {
             var folder = (HostFolder)Host.Get(obj);
             folder.Close("document" + folder.Extension);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
-        private static int LogTrace(nint obj, PyStringArg* message)
-        {
-            ((HostLogger)Host.Get(obj)).Lines.Add("trace: " + new string(message->Data, 0, message->Length));
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
-        private static int LogWarning(nint obj, PyStringArg* message)
-        {
-            ((HostLogger)Host.Get(obj)).Lines.Add("warning: " + new string(message->Data, 0, message->Length));
             return 0;
         }
 
@@ -430,7 +397,7 @@ namespace Example
             }
             Directory.CreateDirectory(args[1]);
             var cache = Checked(WrpCs_FileCach_7E5500A2.ctor_000_FileCache(Host.Arg(args[1])));
-            var hostLogger = new HostLogger();
+            var hostLogger = new Host.Logger();
             var log = flags.TryGetValue("--log", out var kind) ? kind : "host";
             var logger = log switch
             {
@@ -465,8 +432,6 @@ namespace Example
             finally
             {
                 WrpCs_FontSett_2B6AF15E.call_000_ResetFontSources();
-                foreach (var line in hostLogger.Lines)
-                    Console.WriteLine("host logger " + line);
             }
             return 0;
         }

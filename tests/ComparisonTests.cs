@@ -147,7 +147,7 @@ namespace Tests
         public void B6_AHostLoggerReceivesTheComparisonsMessages()
         {
             var settings = Ok(WrpCs_Comparer_50A488AF.ctor_000_ComparerSettings());
-            var logger = new WatermarkJobs.HostLogger();
+            var logger = new Host.Logger();
             WrpCs_Comparer_50A488AF.set_Logger(settings, Host.Var(VariantArgKind.PyObject, Host.New(logger)));
             var path = Host.Arg(Write("same.txt", "x\n"));
             var comparer = Ok(WrpCs_Comparer_D5FC74A9.ctor_003_Comparer(path, settings));

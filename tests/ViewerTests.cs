@@ -99,7 +99,7 @@ namespace Tests
             var output = Run("v4", Input("secret.txt", "password: s3cret\nTop secret\n"), cache, "--fonts", fonts, "--password", "s3cret");
             Assert.Contains("round 2: 1 page(s), cache keys: p1.html", output);
             Assert.Contains("page 1 font-family: 'Lora', monospace", output);
-            Assert.Contains("host logger trace: Taken from the cache: p1.html", output);
+            Assert.Contains("[log] trace: Taken from the cache: p1.html", output);
         }
 
         [Fact]

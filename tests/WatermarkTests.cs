@@ -10,6 +10,7 @@ using WrpNs_GroupDocs.WrpNs_Watermark;
 using WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Common;
 using WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Image;
 using WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Internal;
+using WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options;
 using WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Pdf;
 using WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_WordProcessing;
 using WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search;
@@ -124,7 +125,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W4_DocumentInfoIsComputedFromTheInput()
+        public void W4_DocumentInfoIsComputedFromTheInput_AndThePreviewGoesToTheHostsPageStreams()
         {
             var watermarker = Ok(WrpCs_Watermar_0EFDBFB3.ctor_000_Watermarker(Host.Arg(Write("d.pdf", "first page\nline\fsecond"))));
             PyObjectOutArg res = default;
@@ -138,13 +139,35 @@ namespace Tests
             var first = SiApiCntList_6FCE388B.SqGetItemNoCheck(pages.Value, 0);
             Assert.Equal(10, WrpCs_PageInfo_6FCE388B.get_Width(first));
             Assert.Equal(2, WrpCs_PageInfo_6FCE388B.get_Height(first));
+
+            void* type = null;
+            WrpCs_PdfPrevi_E3AC0D1C.btp_TypeOf(&type);
+            var factory = new WatermarkJobs.HostPages();
+            var preview = Ok(WrpCs_PreviewO_Create.ctor_000_PreviewOptions((nint)type, Host.Var(VariantArgKind.PyObject, Host.New(factory))));
+            WrpCs_Watermar_0EFDBFB3.call_000_GeneratePreview(watermarker, preview);
+            Host.Check();
+            Assert.Equal(new[] { 1, 2 }, factory.Released);
+            var png = factory.Pages[1].ToArray();
+            Assert.Equal(new byte[] { 0x89, 10, 2 }, new[] { png[0], png[19], png[23] }); // a PNG of 10 x 2 cells, page 1's text
+        }
+
+        [Fact]
+        public void PreviewStopsWithTheHostsErrorWhenItsPageStreamFails()
+        {
+            var watermarker = Ok(WrpCs_Watermar_0EFDBFB3.ctor_000_Watermarker(Host.Arg(Write("k.docx", "one\ftwo"))));
+            void* type = null;
+            WrpCs_WordProc_BBEAC074.btp_TypeOf(&type);
+            var factory = new WatermarkJobs.HostPages { Folder = Path.Combine(mDir, "missing") };
+            WrpCs_Watermar_0EFDBFB3.call_000_GeneratePreview(watermarker, Ok(WrpCs_PreviewO_Create.ctor_000_PreviewOptions((nint)type, Host.Var(VariantArgKind.PyObject, Host.New(factory)))));
+            Assert.StartsWith("OSError", Host.TakeError());
+            Assert.Equal(new[] { 1 }, factory.Released);
         }
 
         [Fact]
         public void W6_HostLoggerHearsTraceAndWarning()
         {
             var settings = Ok(WrpCs_Watermar_DBF76B4B.ctor_000_WatermarkerSettings());
-            var logger = new WatermarkJobs.HostLogger();
+            var logger = new Host.Logger();
             WrpCs_Watermar_DBF76B4B.set_Logger(settings, Host.Var(VariantArgKind.PyObject, Host.New(logger)));
             var watermarker = Ok(WrpCs_Watermar_0EFDBFB3.ctor_002_Watermarker(Host.Arg(Write("e.docx", "x")), settings));
             var watermark = Text("W");

@@ -74,7 +74,7 @@ namespace GroupDocs.Watermark.Options
 
         protected PreviewOptions(CreatePageStream createPageStream, ReleasePageStream releasePageStream)
         {
-            mCreate = createPageStream ?? throw new ArgumentNullException(nameof(createPageStream));
+            mCreate = createPageStream;
             mRelease = releasePageStream;
         }
 
@@ -102,7 +102,7 @@ namespace GroupDocs.Watermark.Options
                 bool[,] cells = Cells(document.Pages[number - 1]);
                 Stream stream = mCreate(number);
                 if (PreviewFormat == PreviewFormats.BMP) WriteBmp(stream, cells); else WritePng(stream, cells);
-                if (mRelease != null) mRelease(number, stream);
+                mRelease(number, stream);
             }
         }
 

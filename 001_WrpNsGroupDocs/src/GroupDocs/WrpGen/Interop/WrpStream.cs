@@ -29,6 +29,18 @@ namespace GroupDocs.WrpGen.Interop
             return arg->Kind == VariantArgKind.PyObject ? new WrpStream(arg->Value) : (Stream)GenericMarshaler.ToVarInstance(arg);
         }
 
+        /// <summary>
+        /// Wraps a host file object that a callback gave as a new reference.
+        /// </summary>
+        internal static Stream FromHostFile(nint file)
+        {
+            if (file == 0)
+                throw new InvalidOperationException("The host gave no stream.");
+            var stream = new WrpStream(file);
+            ExchangeHost.PyXdecRef(file);
+            return stream;
+        }
+
         private long HostSeek(long offset, SeekOrigin origin) =>
             ((delegate* unmanaged<nint, long, int, long>)ExchangeHost.Core(ExchangeHost.Slot.StreamSeek))(File, offset, (int)origin);
 

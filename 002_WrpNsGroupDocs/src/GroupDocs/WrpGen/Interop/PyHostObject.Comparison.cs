@@ -4,7 +4,7 @@ namespace GroupDocs.WrpGen.Interop
 {
     /// <summary>
     /// A host object as the comparer's logger (part 002), through the host's logger protocol that
-    /// part 004's logger also uses (slot 302).
+    /// the other parts' loggers also use (PyApiILogger).
     /// </summary>
     internal sealed partial class PyHostObject : ILogger
     {

@@ -28,61 +28,9 @@ namespace GroupDocs.WrpGen.Interop
 
         void IFileStreamFactory.ReleaseFileStream(Stream fileStream) => PyApiIFileStreamFactory.Release(PyObjId, fileStream);
 
-        void ViewerLogger.Trace(string message) => PyApiViewerLogger.Write(PyObjId, PyApiViewerLogger.TraceOffset, message);
+        void ViewerLogger.Trace(string message) => PyApiILogger.Call(PyApiILogger.TraceOffset, PyObjId, message);
 
-        void ViewerLogger.Warning(string message) => PyApiViewerLogger.Write(PyObjId, PyApiViewerLogger.WarningOffset, message);
-    }
-
-    internal static unsafe class PyApiViewerStreams
-    {
-        /// <summary>
-        /// Wraps a host file object that a callback gave (a new reference) as a .NET stream.
-        /// </summary>
-        internal static Stream FromHostFile(nint file)
-        {
-            if (file == 0)
-                throw new InvalidOperationException("The host gave no stream.");
-            var arg = new VariantArg { Kind = VariantArgKind.PyObject, Value = file };
-            try
-            {
-                return WrpStream.ToProtoStream(&arg, null);
-            }
-            finally
-            {
-                ExchangeHost.PyXdecRef(file);
-            }
-        }
-    }
-
-    /// <summary>
-    /// Slot 222: [0] Create(obj, pageNumber, out file), [1] Release(obj, pageNumber). A nonzero
-    /// return means the host raised.
-    /// </summary>
-    internal static unsafe class PyApiIPageStreamFactory
-    {
-        private const int mTypePyApiOffset = 222;
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private delegate int CreateDelegate(nint objId, int pageNumber, nint* file);
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private delegate int ReleaseDelegate(nint objId, int pageNumber);
-
-        private static readonly Lazy<CreateDelegate> CreateField = new(() => ExchangeHost.GetPyGenericCallback<CreateDelegate>(mTypePyApiOffset, 0));
-        private static readonly Lazy<ReleaseDelegate> ReleaseField = new(() => ExchangeHost.GetPyGenericCallback<ReleaseDelegate>(mTypePyApiOffset, 1));
-
-        internal static Stream Create(nint objId, int pageNumber)
-        {
-            nint file = 0;
-            if (CreateField.Value(objId, pageNumber, &file) != 0)
-                throw new PyInterruptContextException();
-            return PyApiViewerStreams.FromHostFile(file);
-        }
-
-        internal static void Release(nint objId, int pageNumber, Stream stream)
-        {
-            stream?.Dispose();
-            if (ReleaseField.Value(objId, pageNumber) != 0)
-                throw new PyInterruptContextException();
-        }
+        void ViewerLogger.Warning(string message) => PyApiILogger.Call(PyApiILogger.WarningOffset, PyObjId, message);
     }
 
     /// <summary>
@@ -112,7 +60,7 @@ namespace GroupDocs.WrpGen.Interop
                 nint file = 0;
                 if (CreateField.Value(objId, pageNumber, handle, &file) != 0)
                     throw new PyInterruptContextException();
-                return PyApiViewerStreams.FromHostFile(file);
+                return WrpStream.FromHostFile(file);
             }
             finally
             {
@@ -174,7 +122,7 @@ namespace GroupDocs.WrpGen.Interop
             nint file = 0;
             if (CreateField.Value(objId, &file) != 0)
                 throw new PyInterruptContextException();
-            return PyApiViewerStreams.FromHostFile(file);
+            return WrpStream.FromHostFile(file);
         }
 
         internal static void Release(nint objId, Stream stream)
@@ -182,33 +130,6 @@ namespace GroupDocs.WrpGen.Interop
             stream?.Dispose();
             if (ReleaseField.Value(objId) != 0)
                 throw new PyInterruptContextException();
-        }
-    }
-
-    /// <summary>
-    /// Slot 225: [0] Trace(obj, message), [1] Warning(obj, message).
-    /// </summary>
-    internal static unsafe class PyApiViewerLogger
-    {
-        private const int mTypePyApiOffset = 225;
-        internal const int TraceOffset = 0, WarningOffset = 1;
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private delegate int WriteDelegate(nint objId, PyStringArg* message);
-
-        private static readonly Lazy<WriteDelegate>[] WriteFields =
-        {
-            new(() => ExchangeHost.GetPyGenericCallback<WriteDelegate>(mTypePyApiOffset, TraceOffset)),
-            new(() => ExchangeHost.GetPyGenericCallback<WriteDelegate>(mTypePyApiOffset, WarningOffset)),
-        };
-
-        internal static void Write(nint objId, int offset, string message)
-        {
-            fixed (char* data = message)
-            {
-                var arg = new PyStringArg { Data = data, Length = message?.Length ?? 0 };
-                if (WriteFields[offset].Value(objId, &arg) != 0)
-                    throw new PyInterruptContextException();
-            }
         }
     }
 }

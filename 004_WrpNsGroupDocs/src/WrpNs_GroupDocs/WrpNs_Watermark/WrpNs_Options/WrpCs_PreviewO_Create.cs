@@ -17,8 +17,8 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options
             try
             {
                 var type = (Type)GenericMarshaler.ToNotNullInstance(arg_type);
-                if (!typeof(PreviewOptions).IsAssignableFrom(type))
-                    throw new ArgumentException(type.FullName + " is not a preview options type.", nameof(arg_type));
+                if (!typeof(PreviewOptions).IsAssignableFrom(type) || type.IsAbstract)
+                    throw new ArgumentException(type.FullName + " is not a preview options type that can be made.", nameof(arg_type));
                 var pages = (PyHostObject)GenericMarshaler.ToVarNotNullInstance(arg_0);
                 return GenericMarshaler.FromObjInstance(Activator.CreateInstance(type,
                     new CreatePageStream(pages.CreatePageStream), new ReleasePageStream(pages.ReleasePageStream)));
