@@ -12,15 +12,6 @@ namespace Tests
     /// <summary>Part 001, document assembly: jobs a1–a3 through the wrappers' entry points, then their error paths.</summary>
     public unsafe class AssemblyTests : HostTest
     {
-        private readonly string mDir = Directory.CreateTempSubdirectory("assembly").FullName;
-
-        private string Write(string name, string text)
-        {
-            var path = Path.Combine(mDir, name);
-            File.WriteAllText(path, text);
-            return path;
-        }
-
         private static nint Assembler() => AssemblyJobs.Checked(WrpCs_Document_A001AE78.ctor_000_DocumentAssembler());
 
         private static string AssembleStreams(nint assembler, string template, params nint[] infos)
@@ -45,7 +36,7 @@ namespace Tests
             WrpCs_FileForm_1ACC0250.btp_TypeOf(&type);
             WrpCs_KnownTyp_F617068A.call_000_Add(WrpCs_Document_A001AE78.get_KnownTypes(assembler), (nint)type);
             var options = AssemblyJobs.Checked(WrpCs_LoadSave_78E957BC.ctor_001_LoadSaveOptions(AssemblyJobs.FormatHtml));
-            var output = Path.Combine(mDir, "out.html");
+            var output = Path.Combine(Dir, "out.html");
 
             Assert.True(WrpCs_Document_A001AE78.call_001_AssembleDocument(assembler, Host.Arg(template), Host.Arg(output), options, Host.List(new List<object> { new Net(info) })));
             Host.Check();
@@ -129,7 +120,7 @@ namespace Tests
         public void TemplateErrors_AreReported()
         {
             var assembler = Assembler();
-            WrpCs_Document_A001AE78.call_000_AssembleDocument(assembler, Host.Arg(Path.Combine(mDir, "none.txt")), Host.Arg(Path.Combine(mDir, "o.txt")), Host.List(new List<object>()));
+            WrpCs_Document_A001AE78.call_000_AssembleDocument(assembler, Host.Arg(Path.Combine(Dir, "none.txt")), Host.Arg(Path.Combine(Dir, "o.txt")), Host.List(new List<object>()));
             Assert.StartsWith("System.IO.FileNotFoundException", Error());
             var ex = Assert.Throws<HostException>(() => AssembleStreams(assembler, "open<</foreach>>"));
             Assert.StartsWith("System.FormatException", ex.Message);

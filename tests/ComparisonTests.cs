@@ -17,21 +17,6 @@ namespace Tests
     /// <summary>Part 002, document comparison, through the wrappers' entry points as the host calls them.</summary>
     public unsafe class ComparisonTests : HostTest
     {
-        private readonly string mDir = Directory.CreateTempSubdirectory("cmp").FullName;
-
-        private string Write(string name, string text)
-        {
-            var path = Path.Combine(mDir, name);
-            File.WriteAllText(path, text);
-            return path;
-        }
-
-        private static nint Ok(nint handle)
-        {
-            Host.Check();
-            return handle;
-        }
-
         private static nint Collection(PyCollectionArg res)
         {
             Host.Check();
@@ -76,16 +61,16 @@ namespace Tests
             WrpCs_ChangeIn_BFCD6D4C.set_ComparisonAction(inserted, (int)GroupDocs.Comparison.Result.ComparisonAction.Reject);
             var apply = Ok(WrpCs_ApplyCha_9C6DB9DB.ctor_000_ApplyChangeOptions());
             WrpCs_ApplyCha_9C6DB9DB.set_Changes(apply, Host.List(new object[] { new Net(style), new Net(inserted) }));
-            WrpCs_Comparer_D5FC74A9.call_000_ApplyChanges(comparer, Host.Arg(Path.Combine(mDir, "r.txt")), apply);
+            WrpCs_Comparer_D5FC74A9.call_000_ApplyChanges(comparer, Host.Arg(Path.Combine(Dir, "r.txt")), apply);
             Host.Check();
-            Assert.Equal("one\nTWO\n\fthree\n", File.ReadAllText(Path.Combine(mDir, "r.txt")));
+            Assert.Equal("one\nTWO\n\fthree\n", File.ReadAllText(Path.Combine(Dir, "r.txt")));
         }
 
         [Fact]
         public void B3_CompareDirectoryReportsEachFile()
         {
-            Directory.CreateDirectory(Path.Combine(mDir, "a"));
-            Directory.CreateDirectory(Path.Combine(mDir, "b"));
+            Directory.CreateDirectory(Path.Combine(Dir, "a"));
+            Directory.CreateDirectory(Path.Combine(Dir, "b"));
             Write("a/same.txt", "x\n");
             Write("b/same.txt", "x\n");
             Write("a/old.txt", "gone\n");
@@ -93,12 +78,12 @@ namespace Tests
             var options = Ok(WrpCs_CompareO_B932BF70.ctor_000_CompareOptions());
             WrpCs_CompareO_B932BF70.set_DirectoryCompare(options, true);
             WrpCs_CompareO_B932BF70.set_FolderComparisonExtension(options, (int)GroupDocs.Comparison.Options.FolderComparisonExtension.TXT);
-            var comparer = Ok(WrpCs_Comparer_D5FC74A9.ctor_001_Comparer(Host.Arg(Path.Combine(mDir, "a")), options));
-            WrpCs_Comparer_D5FC74A9.call_001_Add(comparer, Host.Arg(Path.Combine(mDir, "b")), options);
-            WrpCs_Comparer_D5FC74A9.call_000_CompareDirectory(comparer, Host.Arg(Path.Combine(mDir, "report.txt")), options);
+            var comparer = Ok(WrpCs_Comparer_D5FC74A9.ctor_001_Comparer(Host.Arg(Path.Combine(Dir, "a")), options));
+            WrpCs_Comparer_D5FC74A9.call_001_Add(comparer, Host.Arg(Path.Combine(Dir, "b")), options);
+            WrpCs_Comparer_D5FC74A9.call_000_CompareDirectory(comparer, Host.Arg(Path.Combine(Dir, "report.txt")), options);
             Host.Check();
             Assert.Equal(new[] { "Inserted\tnew.txt\t5 bytes", "Deleted\told.txt\t5 bytes", "Identical\tsame.txt" },
-                File.ReadAllLines(Path.Combine(mDir, "report.txt")));
+                File.ReadAllLines(Path.Combine(Dir, "report.txt")));
         }
 
         [Fact]
@@ -115,12 +100,12 @@ namespace Tests
             SiApiList_A2AEB2A8.SqGetItem(Collection(pages), 1, &second);
             Assert.Equal(77, WrpCs_PageInfo_A2AEB2A8.get_Width((nint)second));
 
-            var preview = Ok(WrpCs_PreviewO_0406512F.ctor_000_PreviewOptions(Host.Arg(Path.Combine(mDir, "p{0}.txt"))));
+            var preview = Ok(WrpCs_PreviewO_0406512F.ctor_000_PreviewOptions(Host.Arg(Path.Combine(Dir, "p{0}.txt"))));
             WrpCs_PreviewO_0406512F.set_PageNumbers(preview, Host.List(new[] { 2 }));
             WrpCs_Document_6F871FE4.call_000_GeneratePreview(document, preview);
             Host.Check();
-            Assert.Equal("second page\nend\n", File.ReadAllText(Path.Combine(mDir, "p2.txt")));
-            Assert.False(File.Exists(Path.Combine(mDir, "p1.txt")));
+            Assert.Equal("second page\nend\n", File.ReadAllText(Path.Combine(Dir, "p2.txt")));
+            Assert.False(File.Exists(Path.Combine(Dir, "p1.txt")));
         }
 
         [Fact]
@@ -138,9 +123,9 @@ namespace Tests
             var options = Ok(WrpCs_ApplyRev_391CE9D2.ctor_000_ApplyRevisionOptions());
             WrpCs_ApplyRev_391CE9D2.set_Changes(options, Host.List(new object[] { new Net((nint)whole) }));
             WrpCs_ApplyRev_391CE9D2.set_CommonHandler(options, (int)GroupDocs.Comparison.Words.Revision.RevisionAction.Accept);
-            WrpCs_Revision_3D9585C8.call_001_ApplyRevisionChanges(handler, Host.Arg(Path.Combine(mDir, "out.txt")), options);
+            WrpCs_Revision_3D9585C8.call_001_ApplyRevisionChanges(handler, Host.Arg(Path.Combine(Dir, "out.txt")), options);
             Host.Check();
-            Assert.Equal("a new b \n", File.ReadAllText(Path.Combine(mDir, "out.txt")));
+            Assert.Equal("a new b \n", File.ReadAllText(Path.Combine(Dir, "out.txt")));
         }
 
         [Fact]
@@ -163,7 +148,7 @@ namespace Tests
             var comparer = Compared("a\n", "b\n", Ok(WrpCs_CompareO_B932BF70.ctor_000_CompareOptions()));
             var save = Ok(WrpCs_SaveOpti_5F89F67B.ctor_000_SaveOptions());
             WrpCs_SaveOpti_5F89F67B.set_Password(save, Host.Arg("pw"));
-            var path = Host.Arg(Path.Combine(mDir, "locked.txt"));
+            var path = Host.Arg(Path.Combine(Dir, "locked.txt"));
             Ok(WrpCs_Comparer_D5FC74A9.call_006_Compare(comparer, path, save));
 
             Assert.Equal(0, WrpCs_Document_6F871FE4.ctor_001_Document(path));
@@ -176,8 +161,8 @@ namespace Tests
         [Fact]
         public void B6_AnUnreadableInputReportsUnsupportedFormat()
         {
-            File.WriteAllBytes(Path.Combine(mDir, "x.txt"), new byte[] { 0x89, 0x50, 0x00, 0xFF });
-            Assert.Equal(0, WrpCs_Comparer_D5FC74A9.ctor_000_Comparer(Host.Arg(Path.Combine(mDir, "x.txt"))));
+            File.WriteAllBytes(Path.Combine(Dir, "x.txt"), new byte[] { 0x89, 0x50, 0x00, 0xFF });
+            Assert.Equal(0, WrpCs_Comparer_D5FC74A9.ctor_000_Comparer(Host.Arg(Path.Combine(Dir, "x.txt"))));
             Assert.StartsWith("GroupDocs.Comparison.Common.Exceptions.UnsupportedFileFormat:", Host.TakeError());
             Assert.Equal(0, WrpCs_Comparer_D5FC74A9.ctor_000_Comparer(Host.Arg(Write("x.unknownext", "text"))));
             Assert.StartsWith("GroupDocs.Comparison.Common.Exceptions.UnsupportedFileFormat:", Host.TakeError());

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Example;
 using Xunit;
 
@@ -7,14 +9,48 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Starts the host once and clears any error left by an earlier test.
+    /// Starts the host once and clears any error left by an earlier test; gives each test a folder
+    /// for its files.
     /// </summary>
     public abstract class HostTest
     {
+        protected readonly string Dir = Directory.CreateTempSubdirectory("wrp").FullName;
+
         protected HostTest()
         {
             Host.Start();
             Host.TakeError();
+        }
+
+        protected string Write(string name, string text)
+        {
+            var path = Path.Combine(Dir, name);
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        /// <summary>A handle the entry point gave, after raising what it reported.</summary>
+        protected static nint Ok(nint handle)
+        {
+            Host.Check();
+            return handle;
+        }
+
+        /// <summary>Runs a job of the example and gives what it printed.</summary>
+        protected static string Captured(Func<int> job)
+        {
+            var output = new StringWriter();
+            var console = Console.Out;
+            Console.SetOut(output);
+            try
+            {
+                Assert.Equal(0, job());
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return output.ToString();
         }
     }
 }

@@ -34,21 +34,7 @@ namespace Tests
 
         private const string Report = "Quarterly report\nSales rose\n\fSecond page\nattachment: notes.txt: buy milk\n";
 
-        private static string Run(string job, params string[] args)
-        {
-            var output = new StringWriter();
-            var console = Console.Out;
-            Console.SetOut(output);
-            try
-            {
-                Assert.Equal(0, ViewerJobs.Run(job, args));
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            return output.ToString();
-        }
+        private static string Run(string job, params string[] args) => Captured(() => ViewerJobs.Run(job, args));
 
         [Fact]
         public void V1_RendersEachPageThroughTheHostsFactories()

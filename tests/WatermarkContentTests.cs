@@ -28,21 +28,7 @@ namespace Tests
         }
 
         /// <summary>Runs `watermark content &lt;format&gt; input output [text]` and gives its output.</summary>
-        private static string Job(string format, params string[] args)
-        {
-            var console = Console.Out;
-            var output = new StringWriter();
-            Console.SetOut(output);
-            try
-            {
-                Assert.Equal(0, WatermarkContentJobs.Run(format, args));
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            return output.ToString();
-        }
+        private static string Job(string format, params string[] args) => Captured(() => WatermarkContentJobs.Run(format, args));
 
         [Fact]
         public void WordSectionShapeTextChanged()

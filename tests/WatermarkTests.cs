@@ -23,21 +23,6 @@ namespace Tests
     /// <summary>Part 004, watermarking (not the format contents), through the wrappers' entry points as the host calls them.</summary>
     public unsafe class WatermarkTests : HostTest
     {
-        private readonly string mDir = Directory.CreateTempSubdirectory("wm").FullName;
-
-        private string Write(string name, string text)
-        {
-            var path = Path.Combine(mDir, name);
-            File.WriteAllText(path, text);
-            return path;
-        }
-
-        private static nint Ok(nint handle)
-        {
-            Host.Check();
-            return handle;
-        }
-
         private static string Str(nint str)
         {
             Host.Check();
@@ -53,7 +38,7 @@ namespace Tests
 
         private string Png()
         {
-            var path = Path.Combine(mDir, "logo.png");
+            var path = Path.Combine(Dir, "logo.png");
             File.WriteAllBytes(path, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAIAAAACCAAAAABX3VL4AAAADklEQVR4nGNgcGBwaAAAAgYBAalqnoQAAAAASUVORK5CYII="));
             return path;
         }
@@ -81,7 +66,7 @@ namespace Tests
             var watermarker = Ok(WrpCs_Watermar_0EFDBFB3.ctor_005_Watermarker(Host.File(new MemoryStream("text"u8.ToArray())), Ok(WrpCs_WordProc_3F3B6B04.ctor_000_WordProcessingLoadOptions())));
             WrpCs_Watermar_0EFDBFB3.call_000_Add(watermarker, Ok(WrpCs_ImageWat_5BE9A571.ctor_001_ImageWatermark(Host.File(File.OpenRead(png)))));
             Host.Check();
-            var path = Path.Combine(mDir, "out.docx");
+            var path = Path.Combine(Dir, "out.docx");
             Ok(WrpCs_Watermar_0EFDBFB3.call_001_Save(watermarker, Host.Arg(path)));
             Assert.Equal("data:image;base64," + Convert.ToBase64String(File.ReadAllBytes(png)) + "\ntext", File.ReadAllText(path));
         }
@@ -157,7 +142,7 @@ namespace Tests
             var watermarker = Ok(WrpCs_Watermar_0EFDBFB3.ctor_000_Watermarker(Host.Arg(Write("k.docx", "one\ftwo"))));
             void* type = null;
             WrpCs_WordProc_BBEAC074.btp_TypeOf(&type);
-            var factory = new WatermarkJobs.HostPages { Folder = Path.Combine(mDir, "missing") };
+            var factory = new WatermarkJobs.HostPages { Folder = Path.Combine(Dir, "missing") };
             WrpCs_Watermar_0EFDBFB3.call_000_GeneratePreview(watermarker, Ok(WrpCs_PreviewO_Create.ctor_000_PreviewOptions((nint)type, Host.Var(VariantArgKind.PyObject, Host.New(factory)))));
             Assert.StartsWith("OSError", Host.TakeError());
             Assert.Equal(new[] { 1 }, factory.Released);
