@@ -354,11 +354,7 @@ namespace Example
         }
 
         /// <summary>A handle from an entry point, or the reported error raised.</summary>
-        public static nint Checked(nint handle)
-        {
-            Host.Check();
-            return handle;
-        }
+        public static nint Checked(nint handle) => Host.Ok(handle);
 
         /// <summary>Positional arguments and --flags; the named flags take a value, repeated values joined by newlines.</summary>
         private static (List<string>, Dictionary<string, string>) ParseArgs(string[] args, params string[] valued)

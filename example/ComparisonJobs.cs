@@ -84,17 +84,9 @@ namespace Example
         // ---- helpers: what the host does with results ----
 
         /// <summary>Checks for a reported error and hands back a call's handle.</summary>
-        private static nint H(nint handle)
-        {
-            Host.Check();
-            return handle;
-        }
+        private static nint H(nint handle) => Host.Ok(handle);
 
-        private static string S(nint str)
-        {
-            Host.Check();
-            return Host.TakeStr(str);
-        }
+        private static string S(nint str) => Host.OkStr(str);
 
         private static nint Collection(Action<nint> call)
         {

@@ -371,6 +371,20 @@ namespace Example
             return call((nint)(&value)) != 0 ? TakeStr(value) : null;
         }
 
+        /// <summary>A handle that an entry point returned, after raising what it reported.</summary>
+        public static nint Ok(nint handle)
+        {
+            Check();
+            return handle;
+        }
+
+        /// <summary>The text of a host str that an entry point returned, after raising what it reported.</summary>
+        public static string OkStr(nint str)
+        {
+            Check();
+            return TakeStr(str);
+        }
+
         /// <summary>Throws the reported error, as the Python wrapper raises it after a failed call.</summary>
         public static void Check()
         {

@@ -29,12 +29,7 @@ namespace Tests
             return path;
         }
 
-        /// <summary>A handle the entry point gave, after raising what it reported.</summary>
-        protected static nint Ok(nint handle)
-        {
-            Host.Check();
-            return handle;
-        }
+        protected static nint Ok(nint handle) => Host.Ok(handle);
 
         /// <summary>Runs a job of the example and gives what it printed.</summary>
         protected static string Captured(Func<int> job)

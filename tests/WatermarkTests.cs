@@ -23,11 +23,7 @@ namespace Tests
     /// <summary>Part 004, watermarking (not the format contents), through the wrappers' entry points as the host calls them.</summary>
     public unsafe class WatermarkTests : HostTest
     {
-        private static string Str(nint str)
-        {
-            Host.Check();
-            return Host.TakeStr(str);
-        }
+        private static string Str(nint str) => Host.OkStr(str);
 
         private static nint Text(string text) =>
             Ok(((delegate* unmanaged<PyStringArg*, nint, nint>)&WrpCs_TextWate_A13ED8E7.ctor_000_TextWatermark)(Host.Arg(text), Ok(WrpCs_Font_CFE3E5B3.ctor_000_Font(Host.Arg("Arial"), 20f))));
