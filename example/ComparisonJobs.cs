@@ -76,7 +76,7 @@ namespace Example
         {
             var list = (IList)Host.Get(id);
             if (index < 0 || index >= list.Count)
-                return (int)SiApiCallCode.IndexError;
+                return -(int)SiApiCallCode.IndexError;
             write(list[index]);
             return 0;
         }

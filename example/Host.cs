@@ -129,9 +129,9 @@ namespace Example
         private static int RemoveAt(nint id, int index)
         {
             if (Get(id) is not IList list)
-                return Fail("TypeError: object is not a list", (int)SiApiCallCode.HostException);
+                return Fail("TypeError: object is not a list", -(int)SiApiCallCode.HostException);
             if (index < 0 || index >= list.Count)
-                return (int)SiApiCallCode.IndexError;
+                return -(int)SiApiCallCode.IndexError;
             list.RemoveAt(index);
             return 0;
         }
@@ -169,7 +169,7 @@ namespace Example
         {
             var list = (IList)Get(id);
             if (index < 0 || index >= list.Count)
-                return (int)SiApiCallCode.IndexError;
+                return -(int)SiApiCallCode.IndexError;
             *handle = (void*)HandleOf(list[index]);
             return 0;
         }
@@ -179,7 +179,7 @@ namespace Example
         {
             var list = (IList)Get(id);
             if (index < 0 || index >= list.Count)
-                return (int)SiApiCallCode.IndexError;
+                return -(int)SiApiCallCode.IndexError;
             *item = (void*)New(list[index]);
             *handle = (void*)HandleOf(list[index]);
             return 0;

@@ -70,7 +70,7 @@ namespace Example
         {
             var list = (System.Collections.IList)Host.Get(id);
             if (index < 0 || index >= list.Count)
-                return (int)SiApiCallCode.IndexError;
+                return -(int)SiApiCallCode.IndexError;
             *value = new VariantArg { Kind = VariantArgKind.Object, Value = Host.HandleOf(list[index]) };
             return 0;
         }

@@ -465,24 +465,8 @@ namespace GroupDocs.Viewer.Options
         public static ViewInfoOptions ForPdfView() => new ViewInfoOptions("pdf");
 
         public static ViewInfoOptions FromHtmlViewOptions(HtmlViewOptions options) => Copy(ForHtmlView(), options);
-        public static ViewInfoOptions FromPngViewOptions(PngViewOptions options)
-        {
-            var info = Copy(ForPngView(options.ExtractText), options);
-            info.Width = options.Width;
-            info.Height = options.Height;
-            info.MaxWidth = options.MaxWidth;
-            info.MaxHeight = options.MaxHeight;
-            return info;
-        }
-        public static ViewInfoOptions FromJpgViewOptions(JpgViewOptions options)
-        {
-            var info = Copy(ForJpgView(options.ExtractText), options);
-            info.Width = options.Width;
-            info.Height = options.Height;
-            info.MaxWidth = options.MaxWidth;
-            info.MaxHeight = options.MaxHeight;
-            return info;
-        }
+        public static ViewInfoOptions FromPngViewOptions(PngViewOptions options) => Sized(Copy(ForPngView(options.ExtractText), options), options.Width, options.Height, options);
+        public static ViewInfoOptions FromJpgViewOptions(JpgViewOptions options) => Sized(Copy(ForJpgView(options.ExtractText), options), options.Width, options.Height, options);
         public static ViewInfoOptions FromPdfViewOptions(PdfViewOptions options) => Copy(ForPdfView(), options);
 
         private static ViewInfoOptions Copy(ViewInfoOptions info, BaseViewOptions options)
@@ -494,6 +478,15 @@ namespace GroupDocs.Viewer.Options
             info.RenderHiddenPages = options.RenderHiddenPages;
             info.DefaultFontName = options.DefaultFontName;
             info.TextOptions = options.TextOptions;
+            return info;
+        }
+
+        private static ViewInfoOptions Sized(ViewInfoOptions info, int width, int height, IMaxSizeOptions max)
+        {
+            info.Width = width;
+            info.Height = height;
+            info.MaxWidth = max.MaxWidth;
+            info.MaxHeight = max.MaxHeight;
             return info;
         }
 

@@ -24,42 +24,57 @@ namespace GroupDocs.Watermark.Search
     /// <summary>A piece of text with its font and colours.</summary>
     public abstract class FormattedTextFragment
     {
-        internal FormattedTextFragment() { }
+        private readonly string mText; private readonly Font mFont; private readonly Color mFore, mBack;
 
-        public abstract string Text { get; }
-        public abstract Font Font { get; }
-        public abstract Color ForegroundColor { get; }
-        public abstract Color BackgroundColor { get; }
+        internal FormattedTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor)
+        {
+            mText = text; mFont = font ?? PossibleWatermark.DefaultFont; mFore = foregroundColor; mBack = backgroundColor;
+        }
+
+        public string Text { get { return mText; } }
+        public Font Font { get { return mFont; } }
+        public Color ForegroundColor { get { return mFore; } }
+        public Color BackgroundColor { get { return mBack; } }
     }
 
     public enum FormattedTextFragmentCollectionType { UnknownFragmentType = 0, TextFragment = 1, WordArtFragment = 2 }
 
+    /// <summary>Fragments of one kind; adding, changing or removing them writes them back (Sync).</summary>
     public abstract class FormattedTextFragmentCollection : Collection<FormattedTextFragment>
     {
-        internal FormattedTextFragmentCollection() { }
+        private readonly FormattedTextFragmentCollectionType mType;
+        private readonly Func<string, Font, Color, Color, FormattedTextFragment> mNew;
 
-        public abstract FormattedTextFragmentCollectionType CollectionType { get; }
+        internal FormattedTextFragmentCollection(FormattedTextFragmentCollectionType type, Func<string, Font, Color, Color, FormattedTextFragment> newFragment)
+        {
+            mType = type;
+            mNew = newFragment;
+        }
+
+        public FormattedTextFragmentCollectionType CollectionType { get { return mType; } }
 
         public void Add(string text) { Add(text, null); }
         public void Add(string text, Font font) { Add(text, font, Color.FromArgb(255, 0, 0, 0)); }
         public void Add(string text, Font font, Color foregroundColor) { Add(text, font, foregroundColor, Color.Empty); }
-        public abstract void Add(string text, Font font, Color foregroundColor, Color backgroundColor);
+
+        public void Add(string text, Font font, Color foregroundColor, Color backgroundColor)
+        {
+            if (text == null) throw new ArgumentNullException(nameof(text));
+            Add(mNew(text, font, foregroundColor, backgroundColor));
+        }
+
+        protected override void InsertItem(int index, FormattedTextFragment item) { base.InsertItem(index, item ?? throw new ArgumentNullException(nameof(item))); Sync(); }
+        protected override void SetItem(int index, FormattedTextFragment item) { base.SetItem(index, item ?? throw new ArgumentNullException(nameof(item))); Sync(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); Sync(); }
+        protected override void ClearItems() { base.ClearItems(); Sync(); }
+
+        internal abstract void Sync();
     }
 
     /// <summary>A fragment of a found line.</summary>
     internal sealed class LineTextFragment : FormattedTextFragment
     {
-        private readonly string mText; private readonly Font mFont; private readonly Color mFore, mBack;
-
-        internal LineTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            mText = text; mFont = font ?? PossibleWatermark.DefaultFont; mFore = foregroundColor; mBack = backgroundColor;
-        }
-
-        public override string Text { get { return mText; } }
-        public override Font Font { get { return mFont; } }
-        public override Color ForegroundColor { get { return mFore; } }
-        public override Color BackgroundColor { get { return mBack; } }
+        internal LineTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor) : base(text, font, foregroundColor, backgroundColor) { }
     }
 
     /// <summary>The fragments of a found line; changing them changes the line's text.</summary>
@@ -69,6 +84,7 @@ namespace GroupDocs.Watermark.Search
         private bool mLoading;
 
         internal LineFragmentCollection(DocLine line, FormattedTextFragment first)
+            : base(FormattedTextFragmentCollectionType.TextFragment, (t, f, fc, bc) => new LineTextFragment(t, f, fc, bc))
         {
             mLine = line;
             mLoading = true;
@@ -76,20 +92,7 @@ namespace GroupDocs.Watermark.Search
             mLoading = false;
         }
 
-        public override FormattedTextFragmentCollectionType CollectionType { get { return FormattedTextFragmentCollectionType.TextFragment; } }
-
-        public override void Add(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            if (text == null) throw new ArgumentNullException(nameof(text));
-            Add(new LineTextFragment(text, font, foregroundColor, backgroundColor));
-        }
-
-        protected override void InsertItem(int index, FormattedTextFragment item) { base.InsertItem(index, item ?? throw new ArgumentNullException(nameof(item))); Sync(); }
-        protected override void SetItem(int index, FormattedTextFragment item) { base.SetItem(index, item ?? throw new ArgumentNullException(nameof(item))); Sync(); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Sync(); }
-        protected override void ClearItems() { base.ClearItems(); Sync(); }
-
-        private void Sync()
+        internal override void Sync()
         {
             if (mLoading || mLine.IsImage) return;
             var sb = new System.Text.StringBuilder();

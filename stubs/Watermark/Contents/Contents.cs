@@ -227,4 +227,35 @@ namespace GroupDocs.Watermark.Contents
         internal const double PageHeight = 792;
         internal const double Margin = 72;
     }
+
+    internal static class PerValue
+    {
+        /// <summary>One item made for each value of the enum, in its order.</summary>
+        internal static List<T> Of<TEnum, T>(Func<TEnum, T> create) where TEnum : struct, Enum
+        {
+            var list = new List<T>();
+            foreach (TEnum value in Enum.GetValues<TEnum>()) list.Add(create(value));
+            return list;
+        }
+    }
+
+    /// <summary>A page line seen as a shape (text or image): what the formats' shapes share.</summary>
+    internal static class ShapeLine
+    {
+        internal static string GetText(DocLine line) { return line.IsImage ? string.Empty : line.Text; }
+
+        internal static void SetText(DocLine line, string value) { line.Image = null; line.Text = value ?? string.Empty; }
+
+        internal static void SetImage(DocLine line, WatermarkableImage value)
+        {
+            if (value == null) throw new ArgumentNullException(nameof(value));
+            line.Text = null;
+            line.Image = value.GetBytes();
+        }
+
+        /// <summary>The width set (if not negative), else the image's or the text's.</summary>
+        internal static double Width(DocLine line, double width) { return width >= 0 ? width : line.IsImage ? ImageHeader.Size(line.Image)[0] : line.Text.Length * Layout.CharWidth; }
+
+        internal static double Height(DocLine line) { return line.IsImage ? ImageHeader.Size(line.Image)[1] : Layout.LineHeight; }
+    }
 }

@@ -100,14 +100,14 @@ namespace GroupDocs.Watermark.Contents.Diagram
             mId = id;
             X = Layout.Margin;
             Y = Layout.Margin + page.Page.Lines.IndexOf(line) * Layout.LineHeight;
-            Height = line.IsImage ? ImageHeader.Size(line.Image)[1] : Layout.LineHeight;
+            Height = ShapeLine.Height(line);
         }
 
         public DiagramPage Page { get { return mPage; } }
 
         public double Width
         {
-            get { return mWidth >= 0 ? mWidth : Line.IsImage ? ImageHeader.Size(Line.Image)[0] : Text.Length * Layout.CharWidth; }
+            get { return ShapeLine.Width(Line, mWidth); }
             set { mWidth = value; }
         }
 
@@ -118,8 +118,8 @@ namespace GroupDocs.Watermark.Contents.Diagram
 
         public string Text
         {
-            get { return Line.IsImage ? string.Empty : Line.Text; }
-            set { Line.Image = null; Line.Text = value ?? string.Empty; }
+            get { return ShapeLine.GetText(Line); }
+            set { ShapeLine.SetText(Line, value); }
         }
 
         public DiagramFormattedTextFragmentCollection FormattedTextFragments
@@ -130,12 +130,7 @@ namespace GroupDocs.Watermark.Contents.Diagram
         public DiagramWatermarkableImage Image
         {
             get { return Line.IsImage ? new DiagramWatermarkableImage(mPage.Owner, mPage.Page, Line) : null; }
-            set
-            {
-                if (value == null) throw new ArgumentNullException(nameof(value));
-                Line.Text = null;
-                Line.Image = value.GetBytes();
-            }
+            set { ShapeLine.SetImage(Line, value); }
         }
 
         public long Id { get { return mId; } }

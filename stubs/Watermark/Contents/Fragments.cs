@@ -8,15 +8,25 @@ using GroupDocs.Watermark.Watermarks;
 
 namespace GroupDocs.Watermark.Contents
 {
-    internal static class Fragments
+    /// <summary>The fragments of a shape's line; each format's collection says its kind and makes its fragments.</summary>
+    public abstract class ContentFormattedTextFragmentCollection : FormattedTextFragmentCollection
     {
+        private readonly DocLine mLine;
+
+        internal ContentFormattedTextFragmentCollection(DocLine line, FormattedTextFragmentCollectionType type, Func<string, Font, Color, Color, FormattedTextFragment> newFragment)
+            : base(type, newFragment)
+        {
+            mLine = line;
+            if (!line.IsImage && line.Text.Length > 0) Add(line.Text);
+        }
+
         /// <summary>Writes the fragments' text back into the shape's line.</summary>
-        internal static void Sync(FormattedTextFragmentCollection fragments, DocLine line)
+        internal override void Sync()
         {
             var text = new StringBuilder();
-            foreach (FormattedTextFragment fragment in fragments) text.Append(fragment.Text);
-            line.Image = null;
-            line.Text = text.ToString();
+            foreach (FormattedTextFragment fragment in this) text.Append(fragment.Text);
+            mLine.Image = null;
+            mLine.Text = text.ToString();
         }
     }
 }
@@ -24,370 +34,97 @@ namespace GroupDocs.Watermark.Contents
 namespace GroupDocs.Watermark.Contents.WordProcessing
 {
     /// <summary>The fragments of a word-processing shape (text or WordArt).</summary>
-    public abstract class WordProcessingFormattedTextFragmentCollection : FormattedTextFragmentCollection
+    public abstract class WordProcessingFormattedTextFragmentCollection : ContentFormattedTextFragmentCollection
     {
-        internal WordProcessingFormattedTextFragmentCollection() { }
+        internal WordProcessingFormattedTextFragmentCollection(DocLine line, FormattedTextFragmentCollectionType type, Func<string, Font, Color, Color, FormattedTextFragment> newFragment) : base(line, type, newFragment) { }
     }
 
     public class WordProcessingShapeFormattedTextFragmentCollection : WordProcessingFormattedTextFragmentCollection
     {
-        private readonly DocLine mLine;
-
-        internal WordProcessingShapeFormattedTextFragmentCollection(DocLine line)
-        {
-            mLine = line;
-            if (!line.IsImage && line.Text.Length > 0) Add(line.Text);
-        }
-
-        public override FormattedTextFragmentCollectionType CollectionType { get { return FormattedTextFragmentCollectionType.TextFragment; } }
-
-        public override void Add(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            if (text == null) throw new ArgumentNullException(nameof(text));
-            Add(new WordProcessingTextFormattedTextFragment(text, font, foregroundColor, backgroundColor));
-        }
-
-        protected override void InsertItem(int index, FormattedTextFragment item) { base.InsertItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void SetItem(int index, FormattedTextFragment item) { base.SetItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Fragments.Sync(this, mLine); }
-        protected override void ClearItems() { base.ClearItems(); Fragments.Sync(this, mLine); }
+        internal WordProcessingShapeFormattedTextFragmentCollection(DocLine line) : base(line, FormattedTextFragmentCollectionType.TextFragment, (t, f, fc, bc) => new WordProcessingTextFormattedTextFragment(t, f, fc, bc)) { }
     }
 
     public class WordProcessingTextFormattedTextFragmentCollection : WordProcessingFormattedTextFragmentCollection
     {
-        private readonly DocLine mLine;
-
-        internal WordProcessingTextFormattedTextFragmentCollection(DocLine line)
-        {
-            mLine = line;
-            if (!line.IsImage && line.Text.Length > 0) Add(line.Text);
-        }
-
-        public override FormattedTextFragmentCollectionType CollectionType { get { return FormattedTextFragmentCollectionType.TextFragment; } }
-
-        public override void Add(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            if (text == null) throw new ArgumentNullException(nameof(text));
-            Add(new WordProcessingTextFormattedTextFragment(text, font, foregroundColor, backgroundColor));
-        }
-
-        protected override void InsertItem(int index, FormattedTextFragment item) { base.InsertItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void SetItem(int index, FormattedTextFragment item) { base.SetItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Fragments.Sync(this, mLine); }
-        protected override void ClearItems() { base.ClearItems(); Fragments.Sync(this, mLine); }
+        internal WordProcessingTextFormattedTextFragmentCollection(DocLine line) : base(line, FormattedTextFragmentCollectionType.TextFragment, (t, f, fc, bc) => new WordProcessingTextFormattedTextFragment(t, f, fc, bc)) { }
     }
 
     public class WordProcessingWordArtShapeFormattedTextFragmentCollection : WordProcessingFormattedTextFragmentCollection
     {
-        private readonly DocLine mLine;
-
-        internal WordProcessingWordArtShapeFormattedTextFragmentCollection(DocLine line)
-        {
-            mLine = line;
-            if (!line.IsImage && line.Text.Length > 0) Add(line.Text);
-        }
-
-        public override FormattedTextFragmentCollectionType CollectionType { get { return FormattedTextFragmentCollectionType.WordArtFragment; } }
-
-        public override void Add(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            if (text == null) throw new ArgumentNullException(nameof(text));
-            Add(new WordProcessingWordArtShapeFormattedTextFragment(text, font, foregroundColor, backgroundColor));
-        }
-
-        protected override void InsertItem(int index, FormattedTextFragment item) { base.InsertItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void SetItem(int index, FormattedTextFragment item) { base.SetItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Fragments.Sync(this, mLine); }
-        protected override void ClearItems() { base.ClearItems(); Fragments.Sync(this, mLine); }
+        internal WordProcessingWordArtShapeFormattedTextFragmentCollection(DocLine line) : base(line, FormattedTextFragmentCollectionType.WordArtFragment, (t, f, fc, bc) => new WordProcessingWordArtShapeFormattedTextFragment(t, f, fc, bc)) { }
     }
 
     public class WordProcessingTextFormattedTextFragment : FormattedTextFragment
     {
-        private readonly string mText;
-        private readonly Font mFont;
-        private readonly Color mFore;
-        private readonly Color mBack;
-
-        internal WordProcessingTextFormattedTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            mText = text;
-            mFont = font ?? PossibleWatermark.DefaultFont;
-            mFore = foregroundColor;
-            mBack = backgroundColor;
-        }
-
-        public override string Text { get { return mText; } }
-        public override Font Font { get { return mFont; } }
-        public override Color ForegroundColor { get { return mFore; } }
-        public override Color BackgroundColor { get { return mBack; } }
+        internal WordProcessingTextFormattedTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor) : base(text, font, foregroundColor, backgroundColor) { }
     }
 
     public class WordProcessingWordArtShapeFormattedTextFragment : FormattedTextFragment
     {
-        private readonly string mText;
-        private readonly Font mFont;
-        private readonly Color mFore;
-        private readonly Color mBack;
-
-        internal WordProcessingWordArtShapeFormattedTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            mText = text;
-            mFont = font ?? PossibleWatermark.DefaultFont;
-            mFore = foregroundColor;
-            mBack = backgroundColor;
-        }
-
-        public override string Text { get { return mText; } }
-        public override Font Font { get { return mFont; } }
-        public override Color ForegroundColor { get { return mFore; } }
-        public override Color BackgroundColor { get { return mBack; } }
+        internal WordProcessingWordArtShapeFormattedTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor) : base(text, font, foregroundColor, backgroundColor) { }
     }
 }
 
 namespace GroupDocs.Watermark.Contents.Spreadsheet
 {
-    public class SpreadsheetCellFormattedTextFragmentCollection : FormattedTextFragmentCollection
+    public class SpreadsheetCellFormattedTextFragmentCollection : ContentFormattedTextFragmentCollection
     {
-        private readonly DocLine mLine;
-
-        internal SpreadsheetCellFormattedTextFragmentCollection(DocLine line)
-        {
-            mLine = line;
-            if (!line.IsImage && line.Text.Length > 0) Add(line.Text);
-        }
-
-        public override FormattedTextFragmentCollectionType CollectionType { get { return FormattedTextFragmentCollectionType.TextFragment; } }
-
-        public override void Add(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            if (text == null) throw new ArgumentNullException(nameof(text));
-            Add(new SpreadsheetCellFormattedTextFragment(text, font, foregroundColor, backgroundColor));
-        }
-
-        protected override void InsertItem(int index, FormattedTextFragment item) { base.InsertItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void SetItem(int index, FormattedTextFragment item) { base.SetItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Fragments.Sync(this, mLine); }
-        protected override void ClearItems() { base.ClearItems(); Fragments.Sync(this, mLine); }
+        internal SpreadsheetCellFormattedTextFragmentCollection(DocLine line) : base(line, FormattedTextFragmentCollectionType.TextFragment, (t, f, fc, bc) => new SpreadsheetCellFormattedTextFragment(t, f, fc, bc)) { }
     }
 
-    public class SpreadsheetShapeFormattedTextFragmentCollection : FormattedTextFragmentCollection
+    public class SpreadsheetShapeFormattedTextFragmentCollection : ContentFormattedTextFragmentCollection
     {
-        private readonly DocLine mLine;
-
-        internal SpreadsheetShapeFormattedTextFragmentCollection(DocLine line)
-        {
-            mLine = line;
-            if (!line.IsImage && line.Text.Length > 0) Add(line.Text);
-        }
-
-        public override FormattedTextFragmentCollectionType CollectionType { get { return FormattedTextFragmentCollectionType.TextFragment; } }
-
-        public override void Add(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            if (text == null) throw new ArgumentNullException(nameof(text));
-            Add(new SpreadsheetShapeFormattedTextFragment(text, font, foregroundColor, backgroundColor));
-        }
-
-        protected override void InsertItem(int index, FormattedTextFragment item) { base.InsertItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void SetItem(int index, FormattedTextFragment item) { base.SetItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Fragments.Sync(this, mLine); }
-        protected override void ClearItems() { base.ClearItems(); Fragments.Sync(this, mLine); }
+        internal SpreadsheetShapeFormattedTextFragmentCollection(DocLine line) : base(line, FormattedTextFragmentCollectionType.TextFragment, (t, f, fc, bc) => new SpreadsheetShapeFormattedTextFragment(t, f, fc, bc)) { }
     }
 
-    public class SpreadsheetTextEffectFormattedTextFragmentCollection : FormattedTextFragmentCollection
+    public class SpreadsheetTextEffectFormattedTextFragmentCollection : ContentFormattedTextFragmentCollection
     {
-        private readonly DocLine mLine;
-
-        internal SpreadsheetTextEffectFormattedTextFragmentCollection(DocLine line)
-        {
-            mLine = line;
-            if (!line.IsImage && line.Text.Length > 0) Add(line.Text);
-        }
-
-        public override FormattedTextFragmentCollectionType CollectionType { get { return FormattedTextFragmentCollectionType.WordArtFragment; } }
-
-        public override void Add(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            if (text == null) throw new ArgumentNullException(nameof(text));
-            Add(new SpreadsheetTextEffectFormattedTextFragment(text, font, foregroundColor, backgroundColor));
-        }
-
-        protected override void InsertItem(int index, FormattedTextFragment item) { base.InsertItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void SetItem(int index, FormattedTextFragment item) { base.SetItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Fragments.Sync(this, mLine); }
-        protected override void ClearItems() { base.ClearItems(); Fragments.Sync(this, mLine); }
+        internal SpreadsheetTextEffectFormattedTextFragmentCollection(DocLine line) : base(line, FormattedTextFragmentCollectionType.WordArtFragment, (t, f, fc, bc) => new SpreadsheetTextEffectFormattedTextFragment(t, f, fc, bc)) { }
     }
 
     public class SpreadsheetCellFormattedTextFragment : FormattedTextFragment
     {
-        private readonly string mText;
-        private readonly Font mFont;
-        private readonly Color mFore;
-        private readonly Color mBack;
-
-        internal SpreadsheetCellFormattedTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            mText = text;
-            mFont = font ?? PossibleWatermark.DefaultFont;
-            mFore = foregroundColor;
-            mBack = backgroundColor;
-        }
-
-        public override string Text { get { return mText; } }
-        public override Font Font { get { return mFont; } }
-        public override Color ForegroundColor { get { return mFore; } }
-        public override Color BackgroundColor { get { return mBack; } }
+        internal SpreadsheetCellFormattedTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor) : base(text, font, foregroundColor, backgroundColor) { }
     }
 
     public class SpreadsheetShapeFormattedTextFragment : FormattedTextFragment
     {
-        private readonly string mText;
-        private readonly Font mFont;
-        private readonly Color mFore;
-        private readonly Color mBack;
-
-        internal SpreadsheetShapeFormattedTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            mText = text;
-            mFont = font ?? PossibleWatermark.DefaultFont;
-            mFore = foregroundColor;
-            mBack = backgroundColor;
-        }
-
-        public override string Text { get { return mText; } }
-        public override Font Font { get { return mFont; } }
-        public override Color ForegroundColor { get { return mFore; } }
-        public override Color BackgroundColor { get { return mBack; } }
+        internal SpreadsheetShapeFormattedTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor) : base(text, font, foregroundColor, backgroundColor) { }
     }
 
     public class SpreadsheetTextEffectFormattedTextFragment : FormattedTextFragment
     {
-        private readonly string mText;
-        private readonly Font mFont;
-        private readonly Color mFore;
-        private readonly Color mBack;
-
-        internal SpreadsheetTextEffectFormattedTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            mText = text;
-            mFont = font ?? PossibleWatermark.DefaultFont;
-            mFore = foregroundColor;
-            mBack = backgroundColor;
-        }
-
-        public override string Text { get { return mText; } }
-        public override Font Font { get { return mFont; } }
-        public override Color ForegroundColor { get { return mFore; } }
-        public override Color BackgroundColor { get { return mBack; } }
+        internal SpreadsheetTextEffectFormattedTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor) : base(text, font, foregroundColor, backgroundColor) { }
     }
 }
 
 namespace GroupDocs.Watermark.Contents.Presentation
 {
-    public class PresentationFormattedTextFragmentCollection : FormattedTextFragmentCollection
+    public class PresentationFormattedTextFragmentCollection : ContentFormattedTextFragmentCollection
     {
-        private readonly DocLine mLine;
-
-        internal PresentationFormattedTextFragmentCollection(DocLine line)
-        {
-            mLine = line;
-            if (!line.IsImage && line.Text.Length > 0) Add(line.Text);
-        }
-
-        public override FormattedTextFragmentCollectionType CollectionType { get { return FormattedTextFragmentCollectionType.TextFragment; } }
-
-        public override void Add(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            if (text == null) throw new ArgumentNullException(nameof(text));
-            Add(new PresentationFormattedTextFragment(text, font, foregroundColor, backgroundColor));
-        }
-
-        protected override void InsertItem(int index, FormattedTextFragment item) { base.InsertItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void SetItem(int index, FormattedTextFragment item) { base.SetItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Fragments.Sync(this, mLine); }
-        protected override void ClearItems() { base.ClearItems(); Fragments.Sync(this, mLine); }
+        internal PresentationFormattedTextFragmentCollection(DocLine line) : base(line, FormattedTextFragmentCollectionType.TextFragment, (t, f, fc, bc) => new PresentationFormattedTextFragment(t, f, fc, bc)) { }
     }
 
     public class PresentationFormattedTextFragment : FormattedTextFragment, IPresentationHyperlinkContainer
     {
-        private readonly string mText;
-        private readonly Font mFont;
-        private readonly Color mFore;
-        private readonly Color mBack;
+        internal PresentationFormattedTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor) : base(text, font, foregroundColor, backgroundColor) { }
 
-        internal PresentationFormattedTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            mText = text;
-            mFont = font ?? PossibleWatermark.DefaultFont;
-            mFore = foregroundColor;
-            mBack = backgroundColor;
-        }
+        private readonly PresentationHyperlinks mLinks = new PresentationHyperlinks();
 
-        public override string Text { get { return mText; } }
-        public override Font Font { get { return mFont; } }
-        public override Color ForegroundColor { get { return mFore; } }
-        public override Color BackgroundColor { get { return mBack; } }
-
-        private readonly System.Collections.Generic.Dictionary<PresentationHyperlinkActionType, string> mLinks = new System.Collections.Generic.Dictionary<PresentationHyperlinkActionType, string>();
-
-        public string GetHyperlink(PresentationHyperlinkActionType actionType)
-        {
-            string link;
-            return mLinks.TryGetValue(actionType, out link) ? link : null;
-        }
-
-        public void SetHyperlink(PresentationHyperlinkActionType actionType, string hyperlink)
-        {
-            if (hyperlink == null) mLinks.Remove(actionType);
-            else mLinks[actionType] = hyperlink;
-        }
+        public string GetHyperlink(PresentationHyperlinkActionType actionType) { return mLinks.Get(actionType); }
+        public void SetHyperlink(PresentationHyperlinkActionType actionType, string hyperlink) { mLinks.Set(actionType, hyperlink); }
     }
 }
 
 namespace GroupDocs.Watermark.Contents.Diagram
 {
-    public class DiagramFormattedTextFragmentCollection : FormattedTextFragmentCollection
+    public class DiagramFormattedTextFragmentCollection : ContentFormattedTextFragmentCollection
     {
-        private readonly DocLine mLine;
-
-        internal DiagramFormattedTextFragmentCollection(DocLine line)
-        {
-            mLine = line;
-            if (!line.IsImage && line.Text.Length > 0) Add(line.Text);
-        }
-
-        public override FormattedTextFragmentCollectionType CollectionType { get { return FormattedTextFragmentCollectionType.TextFragment; } }
-
-        public override void Add(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            if (text == null) throw new ArgumentNullException(nameof(text));
-            Add(new DiagramFormattedTextFragment(text, font, foregroundColor, backgroundColor));
-        }
-
-        protected override void InsertItem(int index, FormattedTextFragment item) { base.InsertItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void SetItem(int index, FormattedTextFragment item) { base.SetItem(index, item ?? throw new ArgumentNullException(nameof(item))); Fragments.Sync(this, mLine); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Fragments.Sync(this, mLine); }
-        protected override void ClearItems() { base.ClearItems(); Fragments.Sync(this, mLine); }
+        internal DiagramFormattedTextFragmentCollection(DocLine line) : base(line, FormattedTextFragmentCollectionType.TextFragment, (t, f, fc, bc) => new DiagramFormattedTextFragment(t, f, fc, bc)) { }
     }
 
     public class DiagramFormattedTextFragment : FormattedTextFragment
     {
-        private readonly string mText;
-        private readonly Font mFont;
-        private readonly Color mFore;
-        private readonly Color mBack;
-
-        internal DiagramFormattedTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor)
-        {
-            mText = text;
-            mFont = font ?? PossibleWatermark.DefaultFont;
-            mFore = foregroundColor;
-            mBack = backgroundColor;
-        }
-
-        public override string Text { get { return mText; } }
-        public override Font Font { get { return mFont; } }
-        public override Color ForegroundColor { get { return mFore; } }
-        public override Color BackgroundColor { get { return mBack; } }
+        internal DiagramFormattedTextFragment(string text, Font font, Color foregroundColor, Color backgroundColor) : base(text, font, foregroundColor, backgroundColor) { }
     }
 }

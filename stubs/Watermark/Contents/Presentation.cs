@@ -177,6 +177,22 @@ namespace GroupDocs.Watermark.Contents.Presentation
         void SetHyperlink(PresentationHyperlinkActionType actionType, string hyperlink);
     }
 
+    /// <summary>The hyperlinks of a container, one per action; setting null removes one.</summary>
+    internal sealed class PresentationHyperlinks : Dictionary<PresentationHyperlinkActionType, string>
+    {
+        internal string Get(PresentationHyperlinkActionType actionType)
+        {
+            string link;
+            return TryGetValue(actionType, out link) ? link : null;
+        }
+
+        internal void Set(PresentationHyperlinkActionType actionType, string hyperlink)
+        {
+            if (hyperlink == null) Remove(actionType);
+            else this[actionType] = hyperlink;
+        }
+    }
+
     public class PresentationWatermarkableImage : WatermarkableImage
     {
         public PresentationWatermarkableImage(byte[] imageData) : base(imageData) { }
@@ -193,7 +209,7 @@ namespace GroupDocs.Watermark.Contents.Presentation
 
     public abstract class PresentationBaseShape : IPresentationHyperlinkContainer
     {
-        private readonly Dictionary<PresentationHyperlinkActionType, string> mLinks = new Dictionary<PresentationHyperlinkActionType, string>();
+        private readonly PresentationHyperlinks mLinks = new PresentationHyperlinks();
         private readonly PresentationImageFillFormat mFill = new PresentationImageFillFormat();
         internal PresentationContent Owner;
         internal uint ShapeId;
@@ -211,17 +227,8 @@ namespace GroupDocs.Watermark.Contents.Presentation
         public virtual double Width { get; set; }
         public virtual double Height { get; set; }
 
-        public string GetHyperlink(PresentationHyperlinkActionType actionType)
-        {
-            string link;
-            return mLinks.TryGetValue(actionType, out link) ? link : null;
-        }
-
-        public void SetHyperlink(PresentationHyperlinkActionType actionType, string hyperlink)
-        {
-            if (hyperlink == null) mLinks.Remove(actionType);
-            else mLinks[actionType] = hyperlink;
-        }
+        public string GetHyperlink(PresentationHyperlinkActionType actionType) { return mLinks.Get(actionType); }
+        public void SetHyperlink(PresentationHyperlinkActionType actionType, string hyperlink) { mLinks.Set(actionType, hyperlink); }
     }
 
     /// <summary>A non-blank line of the slide seen as a shape.</summary>
@@ -240,12 +247,12 @@ namespace GroupDocs.Watermark.Contents.Presentation
             ZOrder = number - 1;
             X = Layout.Margin;
             Y = Layout.Margin + slide.Page.Lines.IndexOf(line) * Layout.LineHeight;
-            Height = line.IsImage ? ImageHeader.Size(line.Image)[1] : Layout.LineHeight;
+            Height = ShapeLine.Height(line);
         }
 
         public override double Width
         {
-            get { return mWidth >= 0 ? mWidth : Line.IsImage ? ImageHeader.Size(Line.Image)[0] : Text.Length * Layout.CharWidth; }
+            get { return ShapeLine.Width(Line, mWidth); }
             set { mWidth = value; }
         }
 
@@ -253,8 +260,8 @@ namespace GroupDocs.Watermark.Contents.Presentation
 
         public string Text
         {
-            get { return Line.IsImage ? string.Empty : Line.Text; }
-            set { Line.Image = null; Line.Text = value ?? string.Empty; }
+            get { return ShapeLine.GetText(Line); }
+            set { ShapeLine.SetText(Line, value); }
         }
 
         public PresentationFormattedTextFragmentCollection FormattedTextFragments
@@ -267,12 +274,7 @@ namespace GroupDocs.Watermark.Contents.Presentation
         public PresentationWatermarkableImage Image
         {
             get { return Line.IsImage ? new PresentationWatermarkableImage(mSlide.Owner, mSlide.Page, Line) : null; }
-            set
-            {
-                if (value == null) throw new ArgumentNullException(nameof(value));
-                Line.Text = null;
-                Line.Image = value.GetBytes();
-            }
+            set { ShapeLine.SetImage(Line, value); }
         }
     }
 

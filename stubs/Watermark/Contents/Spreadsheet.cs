@@ -150,12 +150,7 @@ namespace GroupDocs.Watermark.Contents.Spreadsheet
             get
             {
                 if (mHeadersFooters == null)
-                {
-                    var list = new List<SpreadsheetHeaderFooter>();
-                    foreach (OfficeHeaderFooterType type in Enum.GetValues(typeof(OfficeHeaderFooterType)))
-                        list.Add(new SpreadsheetHeaderFooter(this, type));
-                    mHeadersFooters = new SpreadsheetHeaderFooterCollection(list);
-                }
+                    mHeadersFooters = new SpreadsheetHeaderFooterCollection(PerValue.Of<OfficeHeaderFooterType, SpreadsheetHeaderFooter>(type => new SpreadsheetHeaderFooter(this, type)));
                 return mHeadersFooters;
             }
         }
@@ -207,7 +202,7 @@ namespace GroupDocs.Watermark.Contents.Spreadsheet
             mId = id;
             X = 0;
             Y = worksheet.Page.Lines.IndexOf(line) * Layout.LineHeight;
-            Height = line.IsImage ? ImageHeader.Size(line.Image)[1] : Layout.LineHeight;
+            Height = ShapeLine.Height(line);
         }
 
         public SpreadsheetWorksheet Worksheet { get { return mWorksheet; } }
@@ -218,8 +213,8 @@ namespace GroupDocs.Watermark.Contents.Spreadsheet
 
         public string Text
         {
-            get { return Line.IsImage ? string.Empty : Line.Text; }
-            set { Line.Image = null; Line.Text = value ?? string.Empty; }
+            get { return ShapeLine.GetText(Line); }
+            set { ShapeLine.SetText(Line, value); }
         }
 
         public SpreadsheetShapeFormattedTextFragmentCollection FormattedTextFragments
@@ -230,12 +225,7 @@ namespace GroupDocs.Watermark.Contents.Spreadsheet
         public SpreadsheetWatermarkableImage Image
         {
             get { return Line.IsImage ? new SpreadsheetWatermarkableImage(mWorksheet.Owner, mWorksheet.Page, Line) : null; }
-            set
-            {
-                if (value == null) throw new ArgumentNullException(nameof(value));
-                Line.Text = null;
-                Line.Image = value.GetBytes();
-            }
+            set { ShapeLine.SetImage(Line, value); }
         }
 
         public SpreadsheetImageFillFormat ImageFillFormat { get { return mFill; } }
@@ -256,7 +246,7 @@ namespace GroupDocs.Watermark.Contents.Spreadsheet
 
         public double Width
         {
-            get { return mWidth >= 0 ? mWidth : Line.IsImage ? ImageHeader.Size(Line.Image)[0] : Text.Length * Layout.CharWidth; }
+            get { return ShapeLine.Width(Line, mWidth); }
             set { mWidth = value; }
         }
 
@@ -396,10 +386,7 @@ namespace GroupDocs.Watermark.Contents.Spreadsheet
         {
             mWorksheet = worksheet;
             mType = type;
-            var list = new List<SpreadsheetHeaderFooterSection>();
-            foreach (SpreadsheetHeaderFooterSectionType section in Enum.GetValues(typeof(SpreadsheetHeaderFooterSectionType)))
-                list.Add(new SpreadsheetHeaderFooterSection(this, section));
-            mSections = new SpreadsheetHeaderFooterSectionCollection(list);
+            mSections = new SpreadsheetHeaderFooterSectionCollection(PerValue.Of<SpreadsheetHeaderFooterSectionType, SpreadsheetHeaderFooterSection>(section => new SpreadsheetHeaderFooterSection(this, section)));
         }
 
         public SpreadsheetWorksheet Worksheet { get { return mWorksheet; } }

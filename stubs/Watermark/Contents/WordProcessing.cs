@@ -110,12 +110,7 @@ namespace GroupDocs.Watermark.Contents.WordProcessing
             get
             {
                 if (mHeadersFooters == null)
-                {
-                    var list = new List<WordProcessingHeaderFooter>();
-                    foreach (OfficeHeaderFooterType type in Enum.GetValues(typeof(OfficeHeaderFooterType)))
-                        list.Add(new WordProcessingHeaderFooter(this, type));
-                    mHeadersFooters = new WordProcessingHeaderFooterCollection(list);
-                }
+                    mHeadersFooters = new WordProcessingHeaderFooterCollection(PerValue.Of<OfficeHeaderFooterType, WordProcessingHeaderFooter>(type => new WordProcessingHeaderFooter(this, type)));
                 return mHeadersFooters;
             }
         }
@@ -213,8 +208,8 @@ namespace GroupDocs.Watermark.Contents.WordProcessing
 
         public string Text
         {
-            get { return Line.IsImage ? string.Empty : Line.Text; }
-            set { Line.Image = null; Line.Text = value ?? string.Empty; }
+            get { return ShapeLine.GetText(Line); }
+            set { ShapeLine.SetText(Line, value); }
         }
 
         public WordProcessingFormattedTextFragmentCollection FormattedTextFragments
@@ -225,12 +220,7 @@ namespace GroupDocs.Watermark.Contents.WordProcessing
         public WordProcessingWatermarkableImage Image
         {
             get { return Line.IsImage ? new WordProcessingWatermarkableImage(mSection.Owner, mSection.PartPages[0], Line) : null; }
-            set
-            {
-                if (value == null) throw new ArgumentNullException(nameof(value));
-                Line.Text = null;
-                Line.Image = value.GetBytes();
-            }
+            set { ShapeLine.SetImage(Line, value); }
         }
 
         public WordProcessingHorizontalAlignment HorizontalAlignment { get { return WordProcessingHorizontalAlignment.Left; } }
@@ -245,13 +235,13 @@ namespace GroupDocs.Watermark.Contents.WordProcessing
 
         public double Width
         {
-            get { return mWidth >= 0 ? mWidth : Line.IsImage ? ImageHeader.Size(Line.Image)[0] : Text.Length * Layout.CharWidth; }
+            get { return ShapeLine.Width(Line, mWidth); }
             set { mWidth = value; }
         }
 
         public double Height
         {
-            get { return mHeight >= 0 ? mHeight : Line.IsImage ? ImageHeader.Size(Line.Image)[1] : Layout.LineHeight; }
+            get { return mHeight >= 0 ? mHeight : ShapeLine.Height(Line); }
             set { mHeight = value; }
         }
 

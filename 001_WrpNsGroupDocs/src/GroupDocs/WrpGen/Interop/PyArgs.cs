@@ -79,14 +79,26 @@ namespace GroupDocs.WrpGen.Interop
     }
 
     /// <summary>
-    /// Codes that list entry points return to the host, and host list callbacks return to .NET.
+    /// Is-instance and cast results: BoolCode's values, and Fail for a check that threw (the error
+    /// is already reported).
+    /// </summary>
+    internal enum InteropBool
+    {
+        Fail = -1,
+        False = BoolCode.False,
+        True = BoolCode.True,
+    }
+
+    /// <summary>
+    /// Codes that list entry points return to the host: done, an empty list (pop), an index out of
+    /// range, an error already reported. A host list callback returns them negated.
     /// </summary>
     public enum SiApiCallCode
     {
         Success = 0,
-        HostException = -1,
-        IndexError = -2,
-        ValueError = -3,
+        ValueError = 1,
+        IndexError = 2,
+        HostException = 3,
     }
 
     /// <summary>

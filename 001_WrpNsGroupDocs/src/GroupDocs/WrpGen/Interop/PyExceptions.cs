@@ -22,9 +22,10 @@ namespace GroupDocs.WrpGen.Interop
         internal static Exception CallbackInvalidOperation() => new InvalidOperationException("A host callback failed.");
 
         /// <summary>
-        /// Turns a negative SiApiCallCode from a host list callback into the exception it stands for.
+        /// Turns a host list callback's negative code (a negated SiApiCallCode) into the exception it
+        /// stands for.
         /// </summary>
-        internal static Exception FromListCallbackPyResult(int code) => (SiApiCallCode)code switch
+        internal static Exception FromListCallbackPyResult(int code) => (SiApiCallCode)(-code) switch
         {
             SiApiCallCode.IndexError => new ArgumentOutOfRangeException("index"),
             SiApiCallCode.ValueError => new ArgumentException("The host rejected the value."),

@@ -102,16 +102,16 @@ namespace GroupDocs.WrpGen.Generic
                 // without touching the out parameter; negative indexes are expected to be
                 // normalized by the caller.
                 if(index < 0 || index >= es.Count) {
-                    return (int)IndexCheck.IndexError;
+                    return (int)SiApiCallCode.IndexError;
                 }
 
                 *argOut_0 = GenericMarshaler.FromObjInstance(es[index]).ToPointer();
-                return (int)IndexCheck.OkCheck;
+                return (int)SiApiCallCode.Success;
             } catch(PyInterruptContextException) {
-                return (int)IndexCheck.ErrorCheck;
+                return (int)SiApiCallCode.HostException;
             } catch(Exception e) {
                 ExchangeHost.ReportException(e);
-                return (int)IndexCheck.ErrorCheck;
+                return (int)SiApiCallCode.HostException;
             }
         }
 
@@ -140,16 +140,16 @@ namespace GroupDocs.WrpGen.Generic
                 var es = ((List<TestClass>)h.Target);
 
                 if(index < 0 || index >= es.Count) {
-                    return (int)IndexCheck.IndexError;
+                    return (int)SiApiCallCode.IndexError;
                 }
 
                 es[index] = (TestClass)GenericMarshaler.ToObjInstance(arg_0);
-                return (int)IndexCheck.OkCheck;
+                return (int)SiApiCallCode.Success;
             } catch(PyInterruptContextException) {
-                return (int)IndexCheck.ErrorCheck;
+                return (int)SiApiCallCode.HostException;
             } catch(Exception e) {
                 ExchangeHost.ReportException(e);
-                return (int)IndexCheck.ErrorCheck;
+                return (int)SiApiCallCode.HostException;
             }
         }
 
@@ -199,16 +199,16 @@ namespace GroupDocs.WrpGen.Generic
                 var es = ((List<TestClass>)h.Target);
 
                 if(index < 0 || index >= es.Count) {
-                    return (int)IndexCheck.IndexError;
+                    return (int)SiApiCallCode.IndexError;
                 }
 
                 es.RemoveAt(index);
-                return (int)IndexCheck.OkCheck;
+                return (int)SiApiCallCode.Success;
             } catch(PyInterruptContextException) {
-                return (int)IndexCheck.ErrorCheck;
+                return (int)SiApiCallCode.HostException;
             } catch(Exception e) {
                 ExchangeHost.ReportException(e);
-                return (int)IndexCheck.ErrorCheck;
+                return (int)SiApiCallCode.HostException;
             }
         }
 
@@ -221,7 +221,7 @@ namespace GroupDocs.WrpGen.Generic
                 // Emptiness is checked before the index defaults, so pop on an empty list reports
                 // ContainerEmpty rather than IndexError.
                 if(es.Count == 0) {
-                    return (int)PopCheck.ContainerEmpty;
+                    return (int)SiApiCallCode.ValueError;
                 }
 
                 // With no index given, the last item is popped; a negative index is shifted by
@@ -235,19 +235,19 @@ namespace GroupDocs.WrpGen.Generic
                 }
 
                 if(index < 0 || index >= es.Count) {
-                    return (int)PopCheck.IndexError;
+                    return (int)SiApiCallCode.IndexError;
                 }
 
                 // The item is read before RemoveAt so it can be handed back after removal.
                 var result = es[index];
                 es.RemoveAt(index);
                 *argOut_0 = GenericMarshaler.FromObjInstance(result).ToPointer();
-                return (int)PopCheck.OkCheck;
+                return (int)SiApiCallCode.Success;
             } catch(PyInterruptContextException) {
-                return (int)PopCheck.ErrorCheck;
+                return (int)SiApiCallCode.HostException;
             } catch(Exception e) {
                 ExchangeHost.ReportException(e);
-                return (int)PopCheck.ErrorCheck;
+                return (int)SiApiCallCode.HostException;
             }
         }
 

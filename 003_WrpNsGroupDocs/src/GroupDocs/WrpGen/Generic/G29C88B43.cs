@@ -24,7 +24,7 @@ namespace GroupDocs.WrpGen.Generic
 						global::GroupDocs.Viewer.Results.Character
 					>)GCHandle.FromIntPtr(arg).Target).GetEnumerator()
 				, value);
-				return (int)(ExchangeStatus.Successed);
+				return (int)(SiApiCallCode.Success);
 			}
 			catch (PyInterruptContextException)
 			{

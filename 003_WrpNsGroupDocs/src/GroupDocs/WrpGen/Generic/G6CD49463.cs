@@ -23,7 +23,7 @@ namespace GroupDocs.WrpGen.Generic
 						global::GroupDocs.Viewer.Results.Word
 					>)GCHandle.FromIntPtr(arg).Target).GetEnumerator()
 				, value);
-				return (int)(ExchangeStatus.Successed);
+				return (int)(SiApiCallCode.Success);
 			}
 			catch (PyInterruptContextException)
 			{

@@ -23,7 +23,7 @@ namespace GroupDocs.WrpGen.Generic
 						global::GroupDocs.Viewer.Results.Page
 					>)GCHandle.FromIntPtr(arg).Target).GetEnumerator()
 				, value);
-				return (int)(ExchangeStatus.Successed);
+				return (int)(SiApiCallCode.Success);
 			}
 			catch (PyInterruptContextException)
 			{

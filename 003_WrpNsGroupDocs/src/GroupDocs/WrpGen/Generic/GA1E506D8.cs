@@ -23,7 +23,7 @@ namespace GroupDocs.WrpGen.Generic
 						global::GroupDocs.Viewer.Results.Layer
 					>)GCHandle.FromIntPtr(arg).Target).GetEnumerator()
 				, value);
-				return (int)(ExchangeStatus.Successed);
+				return (int)(SiApiCallCode.Success);
 			}
 			catch (PyInterruptContextException)
 			{

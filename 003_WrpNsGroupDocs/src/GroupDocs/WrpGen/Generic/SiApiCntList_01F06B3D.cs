@@ -267,7 +267,7 @@ namespace GroupDocs.WrpGen.Generic
                 if (typeTarget == source)
                 {
                     InplaceRepeat(typeTarget, (int)2);
-                    return (int)BTypePredicate.BTP_TRUE;
+                    return (int)InteropBool.True;
                 }
                 IEnumerable<Tile> typeEnumable = source as IEnumerable<Tile>;
                 if (typeEnumable != null)
@@ -284,22 +284,22 @@ namespace GroupDocs.WrpGen.Generic
                 {
                     // A false result means the source yields no tiles, and in that case nothing
                     // has been added.
-                    return (int)BTypePredicate.BTP_FALSE;
+                    return (int)InteropBool.False;
                 }
                 while (typeEnumer.MoveNext())
                 {
                     typeTarget.Add(typeEnumer.Current);
                 }
-                return (int)BTypePredicate.BTP_TRUE;
+                return (int)InteropBool.True;
             }
             catch (PyInterruptContextException)
             {
-                return (int)BTypePredicate.BTP_EXCEPTION;
+                return (int)InteropBool.Fail;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)BTypePredicate.BTP_EXCEPTION;
+                return (int)InteropBool.Fail;
             }
             finally
             {
@@ -384,12 +384,12 @@ namespace GroupDocs.WrpGen.Generic
                     IEnumerable<Tile> typeEnumable = source as IEnumerable<Tile>;
                     if (typeEnumable == null)
                     {
-                        return (int)BTypePredicate.BTP_FALSE;
+                        return (int)InteropBool.False;
                     }
                     typeEnumer = typeEnumable.GetEnumerator();
                     if (typeEnumer == null)
                     {
-                        return (int)BTypePredicate.BTP_FALSE;
+                        return (int)InteropBool.False;
                     }
                     // The write position starts at start and moves by step on each item. For
                     // example, start 1 with step 2 and length 3 writes to 1, 3 and 5.
@@ -411,16 +411,16 @@ namespace GroupDocs.WrpGen.Generic
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
                 }
-                return (int)BTypePredicate.BTP_TRUE;
+                return (int)InteropBool.True;
             }
             catch (PyInterruptContextException)
             {
-                return (int)BTypePredicate.BTP_EXCEPTION;
+                return (int)InteropBool.Fail;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)BTypePredicate.BTP_EXCEPTION;
+                return (int)InteropBool.Fail;
             }
             finally
             {
@@ -602,24 +602,24 @@ namespace GroupDocs.WrpGen.Generic
                 if (obj == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
-                    return (int)BTypePredicate.BTP_TRUE;
+                    return (int)InteropBool.True;
                 }
                 IList<Tile> typeTarget = obj as IList<Tile>;
                 if (typeTarget != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typeTarget).ToPointer();
-                    return (int)BTypePredicate.BTP_TRUE;
+                    return (int)InteropBool.True;
                 }
-                return (int)BTypePredicate.BTP_FALSE;
+                return (int)InteropBool.False;
             }
             catch (PyInterruptContextException)
             {
-                return (int)BTypePredicate.BTP_EXCEPTION;
+                return (int)InteropBool.Fail;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)BTypePredicate.BTP_EXCEPTION;
+                return (int)InteropBool.Fail;
             }
         }
 
@@ -633,18 +633,18 @@ namespace GroupDocs.WrpGen.Generic
                 if (target != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(target).ToPointer();
-                    return (int)BTypePredicate.BTP_TRUE;
+                    return (int)InteropBool.True;
                 }
-                return (int)BTypePredicate.BTP_FALSE;
+                return (int)InteropBool.False;
             }
             catch (PyInterruptContextException)
             {
-                return (int)BTypePredicate.BTP_EXCEPTION;
+                return (int)InteropBool.Fail;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)BTypePredicate.BTP_EXCEPTION;
+                return (int)InteropBool.Fail;
             }
         }
 
@@ -655,9 +655,9 @@ namespace GroupDocs.WrpGen.Generic
             object target = GenericMarshaler.ToVarNotNullInstance(arg_0);
             if (!(target is IList<Tile>))
             {
-                return (int)BTypePredicate.BTP_FALSE;
+                return (int)InteropBool.False;
             }
-            return (int)BTypePredicate.BTP_TRUE;
+            return (int)InteropBool.True;
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
@@ -665,17 +665,17 @@ namespace GroupDocs.WrpGen.Generic
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IList<Tile>)).ToPointer();
-                return (int)BTypePredicate.BTP_TRUE;
+                return (int)InteropBool.True;
             }
             catch (PyInterruptContextException)
             {
                 // Failures here return BTP_FALSE rather than BTP_EXCEPTION.
-                return (int)BTypePredicate.BTP_FALSE;
+                return (int)InteropBool.False;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)BTypePredicate.BTP_FALSE;
+                return (int)InteropBool.False;
             }
         }
     }

@@ -26,22 +26,22 @@ namespace GroupDocs.WrpGen.Generic
 				
 				if (index < 0 || index >= list.Count)
 				{
-					return (int)ExchangeStatus.OutOfRange;
+					return (int)SiApiCallCode.IndexError;
 				}
 				
 				{
 					*argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
 				}
-				return ((int)ExchangeStatus.Successed);
+				return ((int)SiApiCallCode.Success);
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)ExchangeStatus.ClientException;
+				return (int)SiApiCallCode.HostException;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (int)ExchangeStatus.ClientException;
+				return (int)SiApiCallCode.HostException;
 			}
 		}
 		
@@ -83,20 +83,20 @@ namespace GroupDocs.WrpGen.Generic
 				
 				if (index < 0 || index >= list.Count)
 				{
-					return (int)ExchangeStatus.OutOfRange;
+					return (int)SiApiCallCode.IndexError;
 				}
 				
 				list[index] = (global::GroupDocs.Viewer.Results.Attachment)(GenericMarshaler.ToObjInstance(arg_0));
-				return ((int)ExchangeStatus.Successed);
+				return ((int)SiApiCallCode.Success);
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)ExchangeStatus.ClientException;
+				return (int)SiApiCallCode.HostException;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (int)ExchangeStatus.ClientException;
+				return (int)SiApiCallCode.HostException;
 			}
 		}
 		
@@ -169,20 +169,20 @@ namespace GroupDocs.WrpGen.Generic
 				
 				if (index < 0 || index >= list.Count)
 				{
-					return (int)ExchangeStatus.OutOfRange;
+					return (int)SiApiCallCode.IndexError;
 				}
 				
 				list.RemoveAt(index);
-				return ((int)ExchangeStatus.Successed);
+				return ((int)SiApiCallCode.Success);
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)ExchangeStatus.ClientException;
+				return (int)SiApiCallCode.HostException;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (int)ExchangeStatus.ClientException;
+				return (int)SiApiCallCode.HostException;
 			}
 		}
 		
@@ -202,7 +202,7 @@ namespace GroupDocs.WrpGen.Generic
 				// OutOfRange.
 				if (list.Count == 0)
 				{
-					return (int)ExchangeStatus.Empty;
+					return (int)SiApiCallCode.ValueError;
 				}
 				
 				if (hasIndex == 0)
@@ -215,23 +215,23 @@ namespace GroupDocs.WrpGen.Generic
 				}
 				if (index < 0 || index >= list.Count)
 				{
-					return (int)ExchangeStatus.OutOfRange;
+					return (int)SiApiCallCode.IndexError;
 				}
 				
 				// Read before removal because RemoveAt shifts later items into this slot.
 				GroupDocs.Viewer.Results.Attachment output = list[index];
 				list.RemoveAt(index);
 				*argOut_0 = GenericMarshaler.FromObjInstance(output).ToPointer();
-				return ((int)ExchangeStatus.Successed);
+				return ((int)SiApiCallCode.Success);
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)ExchangeStatus.ClientException;
+				return (int)SiApiCallCode.HostException;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (int)ExchangeStatus.ClientException;
+				return (int)SiApiCallCode.HostException;
 			}
 		}
 		
@@ -753,7 +753,7 @@ namespace GroupDocs.WrpGen.Generic
 						global::GroupDocs.Viewer.Results.Attachment
 					>)GCHandle.FromIntPtr(arg).Target).GetEnumerator()
 				, value);
-				return (int)(ExchangeStatus.Successed);
+				return (int)(SiApiCallCode.Success);
 			}
 			catch (PyInterruptContextException)
 			{

@@ -149,7 +149,7 @@ namespace GroupDocs.WrpGen.Generic
 				self = (IList<GroupDocs.Watermark.Common.PageInfo>)handle.Target;
 				if (self.Count == 0)
 				{
-					return (int)GroupDocs.WrpGen.Interop.SiApiCallCode.IndexError;
+					return (int)GroupDocs.WrpGen.Interop.SiApiCallCode.ValueError;
 				}
 				if (hasIndex == 0)
 				{

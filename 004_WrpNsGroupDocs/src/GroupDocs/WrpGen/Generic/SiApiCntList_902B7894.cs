@@ -28,20 +28,20 @@ namespace GroupDocs.WrpGen.Generic
                 global::System.Collections.Generic.IList<global::GroupDocs.Watermark.Contents.Diagram.DiagramPage> list = (global::System.Collections.Generic.IList<global::GroupDocs.Watermark.Contents.Diagram.DiagramPage>)listHandle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ReturnStatus.IndexError;
+                    return (int)SiApiCallCode.IndexError;
                 }
                 IntPtr resVariant = GenericMarshaler.FromObjInstance(list[index]);
                 *argOut_0 = resVariant.ToPointer();
-                return (int)ReturnStatus.Success;
+                return (int)SiApiCallCode.Success;
             }
             catch (PyInterruptContextException ignoredExcept)
             {
-                return (int)ReturnStatus.SysError;
+                return (int)SiApiCallCode.HostException;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)ReturnStatus.SysError;
+                return (int)SiApiCallCode.HostException;
             }
         }
 
@@ -80,19 +80,19 @@ namespace GroupDocs.WrpGen.Generic
                 global::System.Collections.Generic.IList<global::GroupDocs.Watermark.Contents.Diagram.DiagramPage> list = (global::System.Collections.Generic.IList<global::GroupDocs.Watermark.Contents.Diagram.DiagramPage>)listHandle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ReturnStatus.IndexError;
+                    return (int)SiApiCallCode.IndexError;
                 }
                 list[index] = (global::GroupDocs.Watermark.Contents.Diagram.DiagramPage)GenericMarshaler.ToObjInstance(arg_0);
-                return (int)ReturnStatus.Success;
+                return (int)SiApiCallCode.Success;
             }
             catch (PyInterruptContextException ignoredExcept)
             {
-                return (int)ReturnStatus.SysError;
+                return (int)SiApiCallCode.HostException;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)ReturnStatus.SysError;
+                return (int)SiApiCallCode.HostException;
             }
         }
         
@@ -159,19 +159,19 @@ namespace GroupDocs.WrpGen.Generic
                 global::System.Collections.Generic.IList<global::GroupDocs.Watermark.Contents.Diagram.DiagramPage> list = (global::System.Collections.Generic.IList<global::GroupDocs.Watermark.Contents.Diagram.DiagramPage>)listHandle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ReturnStatus.IndexError;
+                    return (int)SiApiCallCode.IndexError;
                 }
                 list.RemoveAt(index);
-                return (int)ReturnStatus.Success;
+                return (int)SiApiCallCode.Success;
             }
             catch (PyInterruptContextException ignoredExcept)
             {
-                return (int)ReturnStatus.SysError;
+                return (int)SiApiCallCode.HostException;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)ReturnStatus.SysError;
+                return (int)SiApiCallCode.HostException;
             }
         }
 
@@ -187,7 +187,7 @@ namespace GroupDocs.WrpGen.Generic
                 global::System.Collections.Generic.IList<global::GroupDocs.Watermark.Contents.Diagram.DiagramPage> list = (global::System.Collections.Generic.IList<global::GroupDocs.Watermark.Contents.Diagram.DiagramPage>)listHandle.Target;
                 if (list.Count == 0)
                 {
-                    return (int)ReturnStatus.EmptyError;
+                    return (int)SiApiCallCode.ValueError;
                 }
                 // With no index supplied, the last item is popped.
                 if (hasIndex == 0)
@@ -202,7 +202,7 @@ namespace GroupDocs.WrpGen.Generic
                 }
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ReturnStatus.IndexError;
+                    return (int)SiApiCallCode.IndexError;
                 }
                 // The item is read before it is removed, because removing it first would leave a
                 // different item at that index.
@@ -210,16 +210,16 @@ namespace GroupDocs.WrpGen.Generic
                 list.RemoveAt(index);
                 IntPtr resVariant = GenericMarshaler.FromObjInstance(v);
                 *argOut_0 = resVariant.ToPointer();
-                return (int)ReturnStatus.Success;
+                return (int)SiApiCallCode.Success;
             }
             catch (PyInterruptContextException ignoredExcept)
             {
-                return (int)ReturnStatus.SysError;
+                return (int)SiApiCallCode.HostException;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)ReturnStatus.SysError;
+                return (int)SiApiCallCode.HostException;
             }
         }
         /// <summary>

@@ -10,7 +10,7 @@ namespace GroupDocs.WrpGen.Generic
 {
 	/// <summary>
 	/// Host bridge over an IList&lt;PresentationChart&gt; held by a GCHandle; each entry point
-	/// reports its outcome as a PyExc status or sentinel and never lets an exception escape to the
+	/// reports its outcome as a SiApiCallCode status or sentinel and never lets an exception escape to the
 	/// native caller.
 	/// </summary>
 	public static class SiApiCntList_C7847217
@@ -22,12 +22,12 @@ namespace GroupDocs.WrpGen.Generic
 				IList<PresentationChart> list;
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				unchecked	{ list = (IList<PresentationChart>)handle.Target; }
-				if (index < 0 || index >= list.Count) return (int)PyExc.IndexError;
+				if (index < 0 || index >= list.Count) return (int)SiApiCallCode.IndexError;
 				*argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
-				return (int)PyExc.Ok;
+				return (int)SiApiCallCode.Success;
 			}
-			catch (PyInterruptContextException) { return (int)PyExc.ExStop; }
-			catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)PyExc.ExStop; }
+			catch (PyInterruptContextException) { return (int)SiApiCallCode.HostException; }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)SiApiCallCode.HostException; }
 		}
 		/// <summary>
 		/// No bounds check here; an out-of-range index throws, which is reported, and IntPtr.Zero
@@ -54,12 +54,12 @@ namespace GroupDocs.WrpGen.Generic
 					GCHandle handle = GCHandle.FromIntPtr(listPtr);
 					unchecked	{ list = (IList<PresentationChart>)handle.Target; }
 				}
-				if (index < 0 || index >= list.Count) return (int)PyExc.IndexError;
+				if (index < 0 || index >= list.Count) return (int)SiApiCallCode.IndexError;
 				list[index] = (PresentationChart)GenericMarshaler.ToObjInstance(arg_0);
-				return (int)PyExc.Ok;
+				return (int)SiApiCallCode.Success;
 			}
-			catch (PyInterruptContextException) { return (int)PyExc.ExStop; }
-			catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)PyExc.ExStop; }
+			catch (PyInterruptContextException) { return (int)SiApiCallCode.HostException; }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)SiApiCallCode.HostException; }
 		}
 		public static void SqSetItemNoChek(IntPtr listPtr, int index, IntPtr arg_0)
 		{
@@ -109,12 +109,12 @@ namespace GroupDocs.WrpGen.Generic
 				IList<PresentationChart> list;
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				unchecked	{ list = (IList<PresentationChart>)handle.Target; }
-				if (index < 0 || index >= list.Count) return (int)PyExc.IndexError;
+				if (index < 0 || index >= list.Count) return (int)SiApiCallCode.IndexError;
 				list.RemoveAt(index);
-				return (int)PyExc.Ok;
+				return (int)SiApiCallCode.Success;
 			}
-			catch (PyInterruptContextException) { return (int)PyExc.ExStop; }
-			catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)PyExc.ExStop; }
+			catch (PyInterruptContextException) { return (int)SiApiCallCode.HostException; }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)SiApiCallCode.HostException; }
 		}
 		/// <summary>
 		/// hasIndex == 0 means no index was given, so the last item is popped. A negative index
@@ -141,16 +141,16 @@ namespace GroupDocs.WrpGen.Generic
 				{
 					index += list.Count;
 				}
-				if (index < 0 || index >= list.Count) return (int)PyExc.IndexError;
+				if (index < 0 || index >= list.Count) return (int)SiApiCallCode.IndexError;
 				result = list[index];
 				// The item is read before removal so it can still be handed back once the list has
 				// shifted.
 				list.RemoveAt(index);
 				*argOut_0 = GenericMarshaler.FromObjInstance(result).ToPointer();
-				return (int)PyExc.Ok;
+				return (int)SiApiCallCode.Success;
 			}
-			catch (PyInterruptContextException) { return (int)PyExc.ExStop; }
-			catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)PyExc.ExStop; }
+			catch (PyInterruptContextException) { return (int)SiApiCallCode.HostException; }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)SiApiCallCode.HostException; }
 		}
 
 		/// <summary>
