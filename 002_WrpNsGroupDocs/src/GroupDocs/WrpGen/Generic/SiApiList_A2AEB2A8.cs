@@ -323,20 +323,20 @@ namespace GroupDocs.WrpGen.Generic
                 // instead. For example, a list of 3 becomes 6.
                 if(tar == srcObj) {
                     InplaceRepeat(tar, 2);
-                    return (int)ListTypeCheck.OkCheck;
+                    return (int)InplaceCheckResult.DONE;
                 }
 
                 if(srcObj is IEnumerable<TestClass> seq) {
                     srcEnumerator = seq.GetEnumerator();
                     if(srcEnumerator is null) {
-                        return (int)ListTypeCheck.NotListInstance;
+                        return (int)InplaceCheckResult.NotMatch;
                     }
                 } else {
                     // A bare enumerator is accepted as a source too; it is consumed once and
                     // disposed in the finally block.
                     srcEnumerator = srcObj as IEnumerator<TestClass>;
                     if(srcEnumerator is null) {
-                        return (int)ListTypeCheck.NotListInstance;
+                        return (int)InplaceCheckResult.NotMatch;
                     }
                 }
 
@@ -346,12 +346,12 @@ namespace GroupDocs.WrpGen.Generic
                 while(srcEnumerator.MoveNext()) {
                     tar.Add(srcEnumerator.Current);
                 }
-                return (int)ListTypeCheck.OkCheck;
+                return (int)InplaceCheckResult.DONE;
             } catch(PyInterruptContextException) {
-                return (int)ListTypeCheck.ErrorCheck;
+                return (int)InplaceCheckResult.Error;
             } catch(Exception e) {
                 ExchangeHost.ReportException(e);
-                return (int)ListTypeCheck.ErrorCheck;
+                return (int)InplaceCheckResult.Error;
             } finally {
                 srcEnumerator?.Dispose();
             }
@@ -398,10 +398,10 @@ namespace GroupDocs.WrpGen.Generic
                     if(srcObj is IEnumerable<TestClass> seq) {
                         srcEnumerator = seq.GetEnumerator();
                         if(srcEnumerator is null) {
-                            return (int)ListTypeCheck.NotListInstance;
+                            return (int)InplaceCheckResult.NotMatch;
                         }
                     } else {
-                        return (int)ListTypeCheck.NotListInstance;
+                        return (int)InplaceCheckResult.NotMatch;
                     }
 
                     // start, length and step describe the slice positions. For example, start 1,
@@ -419,12 +419,12 @@ namespace GroupDocs.WrpGen.Generic
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
                 }
-                return (int)ListTypeCheck.OkCheck;
+                return (int)InplaceCheckResult.DONE;
             } catch(PyInterruptContextException) {
-                return (int)ListTypeCheck.ErrorCheck;
+                return (int)InplaceCheckResult.Error;
             } catch(Exception e) {
                 ExchangeHost.ReportException(e);
-                return (int)ListTypeCheck.ErrorCheck;
+                return (int)InplaceCheckResult.Error;
             } finally {
                 srcEnumerator?.Dispose();
             }
