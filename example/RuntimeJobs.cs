@@ -36,8 +36,9 @@ namespace Example
 
         /// <summary>
         /// R1: makes CSV options, reads their type name, type, text, hash and equality through the
-        /// object protocol, casts them, checks a type, and gives a handle that is not theirs to an
-        /// entry point, which reports the error. The host's text sets the delimiter.
+        /// object protocol, disposes them (they are not disposable: reported), casts them, checks a
+        /// type, and gives a handle that is not theirs to an entry point, and then a released one,
+        /// which report the error. The host's text sets the delimiter.
         /// </summary>
         public static List<string> Objects(string delimiter)
         {
@@ -60,6 +61,8 @@ namespace Example
             void* typeOf = null;
             WrpCs_CsvDataL_E1B566D4.btp_TypeOf(&typeOf);
             lines.Add($"type of: {ObjectHost.IsTypeOf((nint)typeOf, Host.Obj(options))}");
+            ObjectHost.Dispose(options);
+            lines.Add($"dispose: {Host.TakeError() ?? "disposed"}");
             WrpCs_Document_A001AE78.get_Options(options);
             lines.Add($"wrong handle: {Host.TakeError()}");
             ExchangeHost.ReleaseHandle(options);

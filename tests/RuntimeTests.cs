@@ -20,6 +20,7 @@ namespace Tests
             Assert.Equal("type: GroupDocs.Assembly.Data.CsvDataLoadOptions", lines[2]);
             Assert.Contains("cast: 1, is DocumentAssembler: 0", lines);
             Assert.Contains("type of: 1", lines);
+            Assert.StartsWith("dispose: System.InvalidCastException", lines[^3]);
             Assert.StartsWith("wrong handle: System.InvalidCastException", lines[^2]);
             Assert.StartsWith("released handle: System.ObjectDisposedException", lines[^1]);
         }
