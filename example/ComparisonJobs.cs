@@ -54,32 +54,23 @@ namespace Example
         }
 
         [UnmanagedCallersOnly]
-        private static int IntListGetItem(nint id, int index, int* value) => Item(id, index, o => *value = Convert.ToInt32(o));
+        private static int IntListGetItem(nint id, int index, int* value) => Host.Item(id, index, o => *value = Convert.ToInt32(o));
 
         [UnmanagedCallersOnly]
-        private static int IntSeqGetItem(nint id, int index, void** item, int* value) => Item(id, index, o => *value = Convert.ToInt32(o));
+        private static int IntSeqGetItem(nint id, int index, void** item, int* value) => Host.Item(id, index, o => *value = Convert.ToInt32(o));
 
         [UnmanagedCallersOnly]
-        private static int CharListGetItem(nint id, int index, ushort* value) => Item(id, index, o => *value = Convert.ToChar(o));
+        private static int CharListGetItem(nint id, int index, ushort* value) => Host.Item(id, index, o => *value = Convert.ToChar(o));
 
         [UnmanagedCallersOnly]
-        private static int CharSeqGetItem(nint id, int index, void** item, ushort* value) => Item(id, index, o => *value = Convert.ToChar(o));
+        private static int CharSeqGetItem(nint id, int index, void** item, ushort* value) => Host.Item(id, index, o => *value = Convert.ToChar(o));
 
         [UnmanagedCallersOnly]
-        private static int StrListGetItem(nint id, int index, PyStringArg* value) => Item(id, index, o => *value = Host.Str(Host.New((string)o)));
+        private static int StrListGetItem(nint id, int index, PyStringArg* value) => Host.Item(id, index, o => *value = Host.Str(Host.New((string)o)));
 
         [UnmanagedCallersOnly]
         private static int StrSeqGetItem(nint id, int index, void** item, PyStringArg* value) =>
-            Item(id, index, o => { var temp = Host.New((string)o); *item = (void*)temp; *value = Host.Str(temp); });
-
-        private static int Item(nint id, int index, Action<object> write)
-        {
-            var list = (IList)Host.Get(id);
-            if (index < 0 || index >= list.Count)
-                return -(int)SiApiCallCode.IndexError;
-            write(list[index]);
-            return 0;
-        }
+            Host.Item(id, index, o => { var temp = Host.New((string)o); *item = (void*)temp; *value = Host.Str(temp); });
 
         // ---- helpers: what the host does with results ----
 

@@ -164,26 +164,26 @@ namespace Example
         /// <summary>MoveNext(iter, void** item, PyStringArg* value) for iterators over strings.</summary>
         public static readonly nint StrMoveNext = (nint)(delegate* unmanaged<nint, void**, PyStringArg*, int>)&StrMoveNextImpl;
 
-        [UnmanagedCallersOnly]
-        private static int ObjListGetItemImpl(nint id, int index, void** handle)
+        /// <summary>
+        /// A list or sequence GetItem callback: writes the host item at index, or gives the negated
+        /// IndexError past the end.
+        /// </summary>
+        public static int Item(nint id, int index, Action<object> write)
         {
             var list = (IList)Get(id);
             if (index < 0 || index >= list.Count)
                 return -(int)SiApiCallCode.IndexError;
-            *handle = (void*)HandleOf(list[index]);
+            write(list[index]);
             return 0;
         }
 
         [UnmanagedCallersOnly]
-        private static int ObjSeqGetItemImpl(nint id, int index, void** item, void** handle)
-        {
-            var list = (IList)Get(id);
-            if (index < 0 || index >= list.Count)
-                return -(int)SiApiCallCode.IndexError;
-            *item = (void*)New(list[index]);
-            *handle = (void*)HandleOf(list[index]);
-            return 0;
-        }
+        private static int ObjListGetItemImpl(nint id, int index, void** handle) =>
+            Item(id, index, o => *handle = (void*)HandleOf(o));
+
+        [UnmanagedCallersOnly]
+        private static int ObjSeqGetItemImpl(nint id, int index, void** item, void** handle) =>
+            Item(id, index, o => { *item = (void*)New(o); *handle = (void*)HandleOf(o); });
 
         [UnmanagedCallersOnly]
         private static int ObjMoveNextImpl(nint id, void** item, void** handle)

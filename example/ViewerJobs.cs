@@ -66,14 +66,8 @@ namespace Example
         }
 
         [UnmanagedCallersOnly]
-        private static int FontSourceListGetItem(nint id, int index, VariantArg* value)
-        {
-            var list = (System.Collections.IList)Host.Get(id);
-            if (index < 0 || index >= list.Count)
-                return -(int)SiApiCallCode.IndexError;
-            *value = new VariantArg { Kind = VariantArgKind.Object, Value = Host.HandleOf(list[index]) };
-            return 0;
-        }
+        private static int FontSourceListGetItem(nint id, int index, VariantArg* value) =>
+            Host.Item(id, index, o => *value = new VariantArg { Kind = VariantArgKind.Object, Value = Host.HandleOf(o) });
 
         private static string PageName(HostFolder f, int page) => $"page_{page}{f.Extension}";
 
