@@ -264,7 +264,7 @@ namespace GroupDocs.WrpGen.Generic
 
 namespace GroupDocs.WrpGen.Generic
 {
-#if PART002_OWN_SCTBINDINGS // left out: part 001 keeps SctBindings; SctBindings.Rectangle.cs registers Rectangle
+#if PART002_OWN_SCTBINDINGS // left out: part 001 keeps SctBindings; nothing reads its map
     internal static class SctBindings
     {
         /// <summary>
