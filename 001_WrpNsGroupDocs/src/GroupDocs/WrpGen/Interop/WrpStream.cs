@@ -12,9 +12,13 @@ namespace GroupDocs.WrpGen.Interop
         private nint mFile;
         private readonly bool mCanSeek;
 
-        private WrpStream(nint file)
+        /// <summary>
+        /// Takes a reference of its own to a borrowed file object, or keeps a new one (addRef false).
+        /// </summary>
+        private WrpStream(nint file, bool addRef)
         {
-            ExchangeHost.PyXincRef(file);
+            if (addRef)
+                ExchangeHost.PyXincRef(file);
             mFile = file;
             mCanSeek = HostSeek(0, SeekOrigin.Current) >= 0;
         }
@@ -26,7 +30,7 @@ namespace GroupDocs.WrpGen.Interop
         {
             if (arg == null)
                 return null;
-            return arg->Kind == VariantArgKind.PyObject ? new WrpStream(arg->Value) : (Stream)GenericMarshaler.ToVarInstance(arg);
+            return arg->Kind == VariantArgKind.PyObject ? new WrpStream(arg->Value, true) : (Stream)GenericMarshaler.ToVarInstance(arg);
         }
 
         /// <summary>
@@ -36,9 +40,7 @@ namespace GroupDocs.WrpGen.Interop
         {
             if (file == 0)
                 throw new InvalidOperationException("The host gave no stream.");
-            var stream = new WrpStream(file);
-            ExchangeHost.PyXdecRef(file);
-            return stream;
+            return new WrpStream(file, false);
         }
 
         private long HostSeek(long offset, SeekOrigin origin) =>
