@@ -28,6 +28,8 @@ namespace Example
             switch (job)
             {
                 case "r1": Console.WriteLine(string.Join("\n", Objects(args.Length > 0 ? args[0] : ""))); return 0;
+                case "r2" when args.Length < 5: Console.Error.WriteLine("usage: runtime r2 <text> <date> <#colour> <encoding> <template>"); return 2;
+                case "r3" when args.Length < 1: Console.Error.WriteLine("usage: runtime r3 <item> [item …]"); return 2;
                 case "r2": Console.WriteLine(string.Join("\n", Values(args[0], args[1], args[2], args[3], args[4]))); return 0;
                 case "r3": Console.WriteLine(string.Join("\n", Collections(args))); return 0;
                 default: Console.Error.WriteLine($"unknown job: {job}"); return 2;
