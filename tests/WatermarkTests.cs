@@ -6,6 +6,7 @@ using DorveFen.WrpNs_Watermark.WrpNs_Options.WrpNs_Pdf;
 using Example;
 using GroupDocs.WrpGen.Generic;
 using GroupDocs.WrpGen.Interop;
+using SkiaSharp;
 using WrpNs_GroupDocs.WrpNs_Watermark;
 using WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Common;
 using WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Image;
@@ -94,15 +95,30 @@ namespace Tests
             Assert.Equal("Top secret plan\nnothing else", File.ReadAllText(path));
         }
 
-        [Fact]
-        public void W3_GetImagesFindsTheImagesLikeTheSample()
+        /// <summary>A 16×16 PNG: colour a in the left half (as a checker: the top-left and bottom-right quarters), else b.</summary>
+        private string Png(string name, SKColor a, SKColor b, bool checker = false)
         {
-            var png = Png();
-            var watermarker = Ok(WrpCs_Watermar_0EFDBFB3.ctor_000_Watermarker(Host.Arg(Write("c.docx", "a\ndata:image;base64," + Convert.ToBase64String(File.ReadAllBytes(png)) + "\fb"))));
-            var images = Ok(WrpCs_Watermar_0EFDBFB3.call_000_GetImages(watermarker, Ok(WrpCs_ImageDct_19F8FCFE.ctor_000_ImageDctHashSearchCriteria(Host.Arg(png)))));
-            Assert.Equal(1, ((delegate* unmanaged<nint, int>)&SiApiCntCollection_A942AA0B.SqLength)(images));
-            var image = SiApiCntList_A942AA0B.SqGetItemNoCheck(images, 0);
-            Assert.Equal(File.ReadAllBytes(png), Host.TakeBytes(Ok(WrpCs_Watermar_A942AA0B.call_000_GetBytes(image))));
+            using var bitmap = new SKBitmap(16, 16);
+            for (int y = 0; y < 16; y++)
+                for (int x = 0; x < 16; x++) bitmap.SetPixel(x, y, (x < 8) != (checker && y >= 8) ? a : b);
+            var path = Path.Combine(Dir, name);
+            using (var data = bitmap.Encode(SKEncodedImageFormat.Png, 100)) File.WriteAllBytes(path, data.ToArray());
+            return path;
+        }
+
+        [Fact]
+        public void W3_GetImagesFindsANearCopyOfTheSample_NotAnImageOfOtherColoursNorBytesThatArentAnImage()
+        {
+            var logo = Png("logo.png", new SKColor(255, 0, 0), new SKColor(0, 0, 255));
+            var near = File.ReadAllBytes(Png("near.png", new SKColor(250, 5, 0), new SKColor(0, 0, 250)));
+            var other = File.ReadAllBytes(Png("checker.png", new SKColor(0, 255, 0), new SKColor(255, 255, 0), true));
+            var watermarker = Ok(WrpCs_Watermar_0EFDBFB3.ctor_000_Watermarker(Host.Arg(Write("c.docx", "a\ndata:image;base64,aGVsbG8=\ndata:image;base64," + Convert.ToBase64String(other) + "\fdata:image;base64," + Convert.ToBase64String(near)))));
+            foreach (var criteria in new[] { WrpCs_ImageDct_19F8FCFE.ctor_000_ImageDctHashSearchCriteria(Host.Arg(logo)), WrpCs_ImageCol_0DD41241.ctor_000_ImageColorHistogramSearchCriteria(Host.Arg(logo)) })
+            {
+                var images = Ok(WrpCs_Watermar_0EFDBFB3.call_000_GetImages(watermarker, Ok(criteria)));
+                Assert.Equal(1, ((delegate* unmanaged<nint, int>)&SiApiCntCollection_A942AA0B.SqLength)(images));
+                Assert.Equal(near, Host.TakeBytes(Ok(WrpCs_Watermar_A942AA0B.call_000_GetBytes(SiApiCntList_A942AA0B.SqGetItemNoCheck(images, 0)))));
+            }
         }
 
         [Fact]
