@@ -113,11 +113,23 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly.WrpNs_Data
 		}
 
 		/// <summary>
-		/// Has no try block, so an exception thrown by the null check escapes to the native caller.
+		/// Returns 1 when the value is a DocumentTableRelation, 0 when it is not, -1 after a failure.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is DocumentTableRelation) ? (1) : (0);
+			try
+			{
+				return (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is DocumentTableRelation) ? (1) : (0);
+			}
+			catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>
