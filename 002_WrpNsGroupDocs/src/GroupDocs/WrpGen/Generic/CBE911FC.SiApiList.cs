@@ -375,7 +375,7 @@ namespace GroupDocs.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<string> list = (List<string>)listHandle.Target;
                 if (step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else {
                     for (int i = 0, pos = start; i < length; i++, pos += step) {
                         list.RemoveAt(pos);
@@ -430,7 +430,7 @@ namespace GroupDocs.WrpGen.Generic
                     end = list.Count;
 
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;
