@@ -310,7 +310,7 @@ namespace GroupDocs.WrpGen.Generic
 				}
 				if((0 > end))
 				{
-					end += (nativeArray.Length + 1);
+					end += nativeArray.Length;
 				}
 				// An end past the array is clamped, so Array.IndexOf never gets a count that
 				// overruns the array.
@@ -792,7 +792,7 @@ namespace GroupDocs.WrpGen.Generic
 				}
 				if((0 > end))
 				{
-					end += (nativeArray.Length + 1);
+					end += nativeArray.Length;
 				}
 				if((end > nativeArray.Length))
 				{
