@@ -234,9 +234,9 @@ namespace GroupDocs.WrpGen.Generic {
         if (hasEnd == 0) {
           end = list.Length;
         }
-        // A negative end becomes end + length + 1. With a length of 5, an end of -1 becomes 5.
+        // A negative end becomes end + length. With a length of 5, an end of -1 becomes 4.
         if (end < 0) {
-          end += list.Length + 1;
+          end += list.Length;
         }
         if (end > list.Length) {
           end = list.Length;
