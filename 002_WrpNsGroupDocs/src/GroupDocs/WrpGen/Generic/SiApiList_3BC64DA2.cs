@@ -532,7 +532,7 @@ namespace GroupDocs.WrpGen.Generic {
                 else {
                     for(x = 0; x < length; x++) {
                         thisInstance.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
                 return ;
