@@ -573,9 +573,9 @@ namespace GroupDocs.WrpGen.Generic
 					end = list.Count;
 				if (end < 0)
 				{
-					// A negative end gets Count + 1 added, so -1 maps to Count and the search
-					// includes the last item.
-					end += list.Count + 1;
+					// A negative end counts from the end, so -1 maps to Count - 1 and the search
+					// excludes the last item.
+					end += list.Count;
 				}
 				if (end > list.Count)
 					end = list.Count;
