@@ -509,10 +509,10 @@ namespace GroupDocs.WrpGen.Generic
                     end = es.Count;
                 }
 
-                // A negative end is shifted by Count+1, not Count. With Count 5, end -1 becomes 5.
+                // A negative end is shifted by Count. With Count 5, end -1 becomes 4.
                 // Then end is capped at Count.
                 if(end < 0) {
-                    end += es.Count + 1;
+                    end += es.Count;
                 }
 
                 if(end > es.Count) {
