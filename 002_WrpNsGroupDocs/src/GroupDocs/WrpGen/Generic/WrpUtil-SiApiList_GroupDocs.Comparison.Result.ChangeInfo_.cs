@@ -659,9 +659,9 @@ namespace GroupDocs.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end has Count + 1 added to it, not Count. For example, end -1 on
-                    // 5 items becomes 5, so the last item is still searched.
-                    end += list.Count + 1;
+                    // A negative end has Count added to it. For example, end -1 on
+                    // 5 items becomes 4, so the last item is not searched.
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
