@@ -958,11 +958,13 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison
         }
 
         /// <summary>
-        /// This check has no try/catch, so any exception from ToNotNullInstance propagates out of
-        /// the entry point instead of being reported; returns 1 for a Comparer and 0 otherwise.
+        /// Any exception from ToNotNullInstance is reported to the host and 0 is returned;
+        /// returns 1 for a Comparer and 0 otherwise.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
+            try
+            {
             var arg_0_pi = (object)GenericMarshaler.ToNotNullInstance(arg_0);
 
             System.Object temp4;
@@ -976,6 +978,16 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison
             }
 
             return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return 0;
+            }
         }
 
         /// <summary>
