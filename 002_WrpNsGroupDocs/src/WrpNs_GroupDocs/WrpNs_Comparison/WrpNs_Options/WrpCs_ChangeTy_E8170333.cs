@@ -79,8 +79,22 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Options
 		
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{	
-			// Not wrapped in try, so a throwing lookup escapes to the caller.
-			return (WrpGen_Dotnet.GenericMarshaler.ToNotNullInstance(arg_0) is ChangeType)?1:0;
+			// A throwing lookup is reported and returns -1, as in btp_CastAs.
+			try
+			{
+				return (WrpGen_Dotnet.GenericMarshaler.ToNotNullInstance(arg_0) is ChangeType)?1:0;
+			}
+#pragma warning disable 0168
+			catch (WrpGen_Dotnet.PyInterruptContextException ex_pyin)
+			{
+				return -1 ;
+			}
+#pragma warning restore 0168
+			catch (Exception ex_uncaught)
+			{
+				ExcpHost.ReportException(ex_uncaught);
+				return -1;
+			}
 		}
 		
 		
