@@ -301,8 +301,15 @@ try {
 
 // btp-is-assignable
 public static int btp_IsAssignable([In]nint arg_0) {
-	// Exceptions from resolving the handle pass through uncaught.
+try {
+	// Exceptions from resolving the handle are reported and yield -1.
 	return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Comparison.Options.StyleSettings ? 1 : 0;
+} catch(PyInterruptContextException) {
+        return -1;
+} catch(Exception ex) {
+        ExchangeHost.ReportException(ex);
+        return -1;
+}
 }
 
 // btp-reinterpret
