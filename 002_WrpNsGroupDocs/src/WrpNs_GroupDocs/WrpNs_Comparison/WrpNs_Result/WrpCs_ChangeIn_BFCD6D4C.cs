@@ -358,12 +358,17 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Result
             catch (Exception ex_) { ExchangeHost.ReportException(ex_); return -1; }
         }
         /// <summary>
-        /// There is no try block here, so an exception from ToNotNullInstance is not caught in this
-        /// method.
+        /// An exception from ToNotNullInstance is caught here, and the method then returns 0.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Result.ChangeInfo ? 1 : 0;
+            try
+            {
+                return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Result.ChangeInfo ? 1 : 0;
+            }
+            
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return 0; }
+            catch (Exception ex_) { ExchangeHost.ReportException(ex_); return 0; }
         }
         /// <summary>
         /// Casts without checking the type first. A handle that is not a ChangeInfo throws, is
