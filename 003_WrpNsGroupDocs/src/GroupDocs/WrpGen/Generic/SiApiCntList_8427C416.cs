@@ -417,12 +417,12 @@ namespace GroupDocs.WrpGen.Generic
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<Layer>)gcHandle.Target;
 
-                // Each RemoveAt shifts the later items one slot left, and j advances by step over
-                // the list as it is after the removal.
+                // Each RemoveAt shifts the later items one slot left, so with a positive step j
+                // advances by step - 1; with a negative step earlier slots are unaffected.
                 for (int i = 0, j = start; i < length; i++)
                 {
                     list.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException) {}
