@@ -455,7 +455,7 @@ namespace GroupDocs.WrpGen.Generic
 					for (int i = 0, k = start; i < length; ++i)
 					{
 						list.RemoveAt(k);
-						k += step;
+						k += (step > 0) ? (step - 1) : step;
 					}
 				}
 			}
@@ -537,7 +537,7 @@ namespace GroupDocs.WrpGen.Generic
 		
 		/// <summary>
 		/// start and end follow Python's list.index; with hasEnd 0 the end is Count. A negative end
-		/// adds Count+1, so -1 on 5 items gives 5.
+		/// adds Count, so -1 on 5 items gives 4.
 		/// </summary>
 		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
 		{
@@ -560,7 +560,7 @@ namespace GroupDocs.WrpGen.Generic
 				}
 				else if (end < 0)
 				{
-					end += (list.Count + 1);
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{
