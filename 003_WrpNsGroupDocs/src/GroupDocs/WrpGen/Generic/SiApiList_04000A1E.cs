@@ -696,8 +696,8 @@ namespace GroupDocs.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is offset by Count + 1. With Count 5, end -1 becomes 5.
-                    end += list.Count + 1;
+                    // A negative end is offset by Count. With Count 5, end -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
