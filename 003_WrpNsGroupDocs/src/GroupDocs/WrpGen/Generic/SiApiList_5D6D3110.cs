@@ -639,7 +639,7 @@ namespace GroupDocs.WrpGen.Generic
                     for (int pos = 0, ix = start; pos < length; ++pos)
                     {
                         thisInst.RemoveAt(ix);
-                        ix += step;
+                        ix += step > 0 ? step - 1 : step;
                     }
                 }
                 return;
@@ -737,10 +737,10 @@ namespace GroupDocs.WrpGen.Generic
                 {
                     end = thisInst.Count;
                 }
-                // A negative end is shifted by Count + 1. With 5 items, for example, -1 becomes 5.
+                // A negative end counts from the end. With 5 items, for example, -1 becomes 4.
                 if (end < 0)
                 {
-                    end += thisInst.Count + 1;
+                    end += thisInst.Count;
                 }
                 // The end is clamped to Count, so the IndexOf range never runs past the list.
                 if (end > thisInst.Count)
