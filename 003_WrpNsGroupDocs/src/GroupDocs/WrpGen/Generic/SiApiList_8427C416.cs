@@ -652,9 +652,8 @@ namespace GroupDocs.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end has Count plus one added to it, so -1 with a count of 5 gives
-					// 5, not 4.
-					end += list.Count + 1;
+					// A negative end counts from the end, so -1 with a count of 5 gives 4.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{
