@@ -418,7 +418,7 @@ public static class SiApiList_31491D03 {
 			List<Word> list = (List<Word>)listHandle.Target;
 			// A step of -1 arrives with start already set to the lowest index of the run, so a
 			// contiguous range can be removed in one call.
-			if (step == -1) {
+			if (step == -1 || step == 1) {
 				list.RemoveRange(start, length);
 			} else {
 				// RemoveAt shifts later items down by one, so the indices must be ordered so that
@@ -485,9 +485,9 @@ public static class SiApiList_31491D03 {
 				end = list.Count;
 			}
 			if (end < 0) {
-				// A negative end gains Count + 1 instead of Count. For example, -1 on 5 items
-				// becomes 5.
-				end += list.Count + 1;
+				// A negative end counts from the end. For example, -1 on 5 items
+				// becomes 4.
+				end += list.Count;
 			}
 			if (end > list.Count) {
 				end = list.Count;
