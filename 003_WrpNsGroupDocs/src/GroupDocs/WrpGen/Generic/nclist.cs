@@ -626,9 +626,9 @@ namespace GroupDocs.WrpGen.Generic
                 }
                 if ( end < 0 )
                 {
-                    // The +1 makes end -1 map to Count, so the last item stays in range. For
-                    // example, with 5 items, end -1 becomes 5.
-                    end += reflv.Count + 1;
+                    // A negative end counts from the end, so the last item is excluded. For
+                    // example, with 5 items, end -1 becomes 4.
+                    end += reflv.Count;
                 }
                 if ( end > reflv.Count )
                 {
