@@ -212,13 +212,24 @@ namespace WrpNs_GroupDocs
 	    /// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			// Has no try block, so any exception from resolving the handle propagates to the
-			// caller instead of being reported.
+			// Any exception from resolving the handle is reported to the host and yields 0.
+			try
+			{
 			if (GenericMarshaler.ToNotNullInstance(arg_0) is r0::Resource instance)
             {
                 return 1;
             }
             return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
         }
 
 		/// <summary>
