@@ -544,10 +544,21 @@ public static class WrpCs_Viewer_997E00BB
     // Imported by alias 'btp_IsAssignable'
     public static int btp_IsAssignable(nint arg_0)
     {
-        // This has no try block, so an exception thrown while resolving the handle is not caught
-        // here.
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is Viewer)
-            return 1;
+        // An exception thrown while resolving the handle is caught here and yields -1.
+        try
+        {
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is Viewer)
+                return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
         return 0;
     }
 
