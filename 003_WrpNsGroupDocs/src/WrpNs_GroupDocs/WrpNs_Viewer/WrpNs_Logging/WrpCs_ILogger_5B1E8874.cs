@@ -70,14 +70,21 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Logging {
             }
         }
         /// <summary>
-        /// Has no try/catch, so errors in the variant conversion propagate unreported.
+        /// Returns 1 or 0 depending on whether the value implements ILogger, and -1 on an exception.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0) {
-            var converted_0 = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            if(converted_0 is ILogger) {
-                return 1;
-            } 
-            return 0;
+            try {
+                var converted_0 = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                if(converted_0 is ILogger) {
+                    return 1;
+                } 
+                return 0;
+            } catch (PyInterruptContextException ex__) {
+                return -1;
+            } catch (System.Exception ex__) {
+                ExchangeHost.ReportException(ex__);
+                return -1;
+            }
         }
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
