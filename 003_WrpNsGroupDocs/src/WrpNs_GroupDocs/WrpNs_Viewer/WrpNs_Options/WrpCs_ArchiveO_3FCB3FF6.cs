@@ -241,16 +241,27 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
         }
         
         /// <summary>
-        /// This method has no try block, so a failure in the not-null conversion propagates to the
-        /// native caller.
+        /// A failure in the not-null conversion is reported to the host and 0 is returned.
         /// </summary>
         public static Int32 btp_IsAssignable(
             IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ArchiveOptions))
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ArchiveOptions))
+                    return 0;
+                
+                return 1;
+            }
+            catch (PyInterruptContextException ex)
+            {
                 return 0;
-            
-            return 1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
         }
         
         /// <summary>
