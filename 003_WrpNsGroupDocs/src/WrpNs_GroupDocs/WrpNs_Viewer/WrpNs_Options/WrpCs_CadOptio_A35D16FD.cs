@@ -440,14 +440,26 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
         }
 
         /// <summary>
-        /// This has no try block, so any exception from unwrapping the handle propagates to the
-        /// caller.
+        /// An exception from unwrapping the handle is reported and -1 is returned, as in the
+        /// cast-as path.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is nsViewerOpAsm.CadOptions))
-                return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is nsViewerOpAsm.CadOptions))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
