@@ -163,9 +163,17 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
         // == btp 5
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This check is unguarded, so an exception while unwrapping the handle is not reported
-            // to the host here.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Viewer.Options.MailStorageOptions) ? 1 : 0;
+            // An exception while unwrapping the handle is reported to the host and the result is 0.
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Viewer.Options.MailStorageOptions) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0;
+            }
         }
         // == btp 6
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
