@@ -283,15 +283,27 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
         }
 
         /// <summary>
-        /// There is no try/catch here, so an exception from ToNotNullInstance, such as one for a
-        /// null handle, is not caught or reported at this level.
+        /// An exception from ToNotNullInstance, such as one for a null handle, is reported and
+        /// yields -1, as in CastAs.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Viewer.Options.OutlookOptions)
-                return 1;
-            else
-                return 0;
+            try
+            {
+                if (global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Viewer.Options.OutlookOptions)
+                    return 1;
+                else
+                    return 0;
+            }
+            catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
