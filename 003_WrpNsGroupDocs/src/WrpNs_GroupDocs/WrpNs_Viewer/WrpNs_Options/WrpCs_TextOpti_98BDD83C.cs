@@ -176,10 +176,22 @@ public static class WrpCs_TextOpti_98BDD83C
     // Checks if specified object reference supports assignment to type
     public static int btp_IsAssignable(/*WrpNsGpr_GroupDocs::WrpNsGpr_Viewer::WrpNsGpr_Options::_Interop::WrpDotNetStrc_InteropObjCRef*/IntPtr arg_0)
     {
-        // Not wrapped in try, so marshaler exceptions escape this method.
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TextOptions))
-            return 0;
-        return 1;
+        // Marshaler exceptions are reported and -1 is returned.
+        try
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TextOptions))
+                return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return(-1);
+        }
+        catch (Exception __excpt_20)
+        {
+            ExchangeHost.ReportException(__excpt_20);
+            return(-1);
+        }
     }
 
     // Overrides type reinterpret request from code and script execution engines
