@@ -286,15 +286,22 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options {
             }
         }
         /// <summary>
-        /// This method has no try/catch, so any exception from the conversion propagates to the
-        /// caller rather than being reported.
+        /// Returns 1 when the target is a WordProcessingOptions and 0 otherwise; an exception from
+        /// the conversion is reported and 0 is returned.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0) {
-            var converted_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if(converted_0 is WordProcessingOptions) {
-                return 1;
-            } 
-            return 0;
+            try {
+                var converted_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if(converted_0 is WordProcessingOptions) {
+                    return 1;
+                } 
+                return 0;
+            } catch (PyInterruptContextException ex__) {
+                return default;
+            } catch (System.Exception ex__) {
+                ExchangeHost.ReportException(ex__);
+                return default;
+            }
         }
         /// <summary>
         /// Uses a hard cast, so a wrong type throws; that exception is reported and 0 is returned.
