@@ -922,13 +922,24 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
 		}
 		public unsafe static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			// This check has no try block, so any exception thrown while resolving the handle
-			// leaves this method unhandled instead of being reported.
-			if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Options.Field))
+			try
+			{
+				// Any exception thrown while resolving the handle is reported, and 0 is returned.
+				if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Options.Field))
+				{
+					return 0;
+				}
+				return 1;
+			}
+			catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
 			{
 				return 0;
 			}
-			return 1;
+			catch (System.Exception exc)
+			{
+				GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(exc);
+				return 0;
+			}
 		}
 		/// <summary>
 		/// Rewraps the object behind arg_0 as a Field handle without the soft type check done by
