@@ -266,10 +266,22 @@ public static class WrpCs_Layer_8427C416
     [DllExport]
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // No try block here, so a marshaler exception propagates straight to the native caller.
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Results.Layer))
+        // A marshaler exception is reported and yields 0, like a type mismatch.
+        try
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Results.Layer))
+                return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
             return 0;
-        return 1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return 0;
+        }
     }
 
     // btp_ReInterpretObj(void*, out void*)
