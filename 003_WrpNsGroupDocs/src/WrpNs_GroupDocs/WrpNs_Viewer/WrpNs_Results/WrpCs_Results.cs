@@ -432,12 +432,23 @@ public static class WrpCs_Page_04000A1E
     }
 
     /// <summary>
-    /// No try/catch here, so any exception from ToNotNullInstance goes straight to the caller
-    /// instead of being reported to the host.
+    /// Any exception from ToNotNullInstance is reported to the host, and 0 is returned.
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Viewer.Results.Page ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Viewer.Results.Page ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return 0;
+        }
     }
 
     /// <summary>
