@@ -382,7 +382,7 @@ namespace GroupDocs.WrpGen.Generic
 
         /// <summary>
         /// Removes length frames at start, start+step, and so on. Each removal shifts later frames
-        /// down, so the step is applied to the shortened list.
+        /// down, so a positive step is reduced by one to reach the next original frame.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -394,7 +394,7 @@ namespace GroupDocs.WrpGen.Generic
                 for (var i = 0; i < length; i++)
                 {
                     listObj.RemoveAt(idx);
-                    idx += step;
+                    idx += step > 0 ? step - 1 : step;
                 }
             }
             catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
