@@ -470,7 +470,7 @@ namespace GroupDocs.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes length items starting at start, advancing by step after each removal. Any
+        /// Removes length items at start, start+step, and so on, as placed before removal. Any
         /// failure is reported, and items removed before it stay removed.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
@@ -483,7 +483,7 @@ namespace GroupDocs.WrpGen.Generic
                 for (int k = 0, i = start; k < length; ++k)
                 {
                     self.RemoveAt(i);
-                    i += step;
+                    i += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -568,11 +568,11 @@ namespace GroupDocs.WrpGen.Generic
                     end = self.Count;
                 }
 
-                // A negative end is shifted by Count+1, so with 5 items -1 becomes 5 and -2
-                // becomes 4.
+                // A negative end counts from the end, so with 5 items -1 becomes 4 and -2
+                // becomes 3.
                 if (end < 0)
                 {
-                    end += self.Count + 1;
+                    end += self.Count;
                 }
 
                 if (end > self.Count)
