@@ -96,10 +96,19 @@ namespace GroupDocs.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable (VariantArg* arg_0)
         {
-            // Nothing is caught here, so an exception while reading the argument does not become a
-            // return code.
-            object value = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            return value is IEnumerator<global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingHeaderFooter> ? 1 : 0;
+            // An exception while reading the argument is returned as -1, as in the cast methods.
+            try {
+                object value = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                return value is IEnumerator<global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingHeaderFooter> ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                // Report the exception to the invoker and return an indicative error result
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
