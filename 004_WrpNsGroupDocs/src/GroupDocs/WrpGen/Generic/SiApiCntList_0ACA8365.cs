@@ -437,8 +437,8 @@ EndLabel:
         
         if (end < 0)
         {
-          // A negative end adds Count + 1, not Count. Example: with 5 items, end -1 becomes 5.
-          end += list.Count + 1;
+          // A negative end adds Count. Example: with 5 items, end -1 becomes 4.
+          end += list.Count;
         }
         if (end > list.Count)
         {
