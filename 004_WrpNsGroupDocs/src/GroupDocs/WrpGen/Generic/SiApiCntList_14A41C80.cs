@@ -358,7 +358,7 @@ namespace GroupDocs.WrpGen.Generic
 			{
 				var oui_0 = GCHandle.FromIntPtr(listPtr);
 				var list = (IList<ObjTypeArg>)oui_0.Target;
-				for (int i = 0, j = start; i < length; i++, j += step)
+				for (int i = 0, j = start; i < length; i++, j += step > 0 ? step - 1 : step)
 					list.RemoveAt(j);
 				return;
 			}
@@ -436,10 +436,10 @@ namespace GroupDocs.WrpGen.Generic
 				}
 				if (hasEnd == 0)
 					end = list.Count;
-				// A negative end is shifted by Count+1. With Count 5, end -1 becomes 5.
+				// A negative end is shifted by Count. With Count 5, end -1 becomes 4.
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 					end = list.Count;
