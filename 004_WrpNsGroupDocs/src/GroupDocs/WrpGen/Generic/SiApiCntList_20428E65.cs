@@ -374,7 +374,7 @@ namespace GroupDocs.WrpGen.Generic {
                 selfList = ((IList<PresentationMasterSlide>)(GCHandle.FromIntPtr(listPtr).Target));
                 for (int i = 0; (i < length); i = (i + 1)) {
                     selfList.RemoveAt(start);
-                    start = (start + step);
+                    start = ((step > 0) ? (start + step - 1) : (start + step));
                 }
             }
             catch (PyInterruptContextException ) {
