@@ -554,10 +554,10 @@ list = (IList<GroupDocs.Watermark.Contents.Email.EmailAddress>)target.Target;
 int count=0,index=start;
 while(count<length)
 {
-// Each removal shifts the later items down before index advances by step.
+// Each removal shifts the later items down, so a positive step advances by one less.
 list.RemoveAt(index);
 count+=1;
-index+=step;
+index+=step>0?step-1:step;
 }
 }
 
@@ -656,9 +656,9 @@ if(hasEnd==0)
 //shifting from end to begin
 if(end<0)
 {
- //min(end+container.length+1,container.length)
+ //end+container.length, as in Python
   // you can checkout it in specifications
- end+=list.Count+1;
+ end+=list.Count;
 }
 
 //any value that greater than length should be length
