@@ -391,7 +391,7 @@ namespace GroupDocs.WrpGen.Generic
                 }
                 if ( end < 0 )
                 {
-                    end = ( end + mainInstance.Count + 1 );
+                    end = ( end + mainInstance.Count );
                 }
                 if ( end > mainInstance.Count )
                 {
