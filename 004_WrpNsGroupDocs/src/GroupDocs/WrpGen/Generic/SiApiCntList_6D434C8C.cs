@@ -347,7 +347,8 @@ return 1;
         try
         {
 var list = (System.Collections.Generic.IList<global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetWorksheet>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-// Each RemoveAt shifts the later items down by one before the next index in the walk is computed.
+// Items are removed from the highest index down, so each RemoveAt shifts only items already passed.
+if (step > 0) { start += step * (length - 1); step = -step; }
 for (int i = 0, c = start; i < length; i++, c += step)
   list.RemoveAt(c);
         }
