@@ -328,7 +328,7 @@ namespace GroupDocs.WrpGen.Generic
 				IList<GroupDocs.Watermark.Common.PageInfo> self = (IList<GroupDocs.Watermark.Common.PageInfo>)GCHandle.FromIntPtr(listPtr).Target;
 				for (int i = 0, j = start;
 					i < length;
-					++i, j += step)
+					++i, j += step > 0 ? step - 1 : step)
 					{
 					self.RemoveAt(j);
 				}
@@ -397,7 +397,7 @@ namespace GroupDocs.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += self.Count + 1;
+					end += self.Count;
 				}
 				if (end > self.Count)
 				{
