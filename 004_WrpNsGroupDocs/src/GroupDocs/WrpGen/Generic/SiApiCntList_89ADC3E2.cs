@@ -357,10 +357,11 @@ public static void MpRemoveItems(
 
 {
     var list = (IList<ObjInstParam>) GCHandle.FromIntPtr(listPtr).Target;
-    // Each removal happens at idx, and idx then moves by step from that position.
+    // Each removal happens at idx, and idx then moves by step, less one for a positive step since
+    // later items have shifted down.
     for (int i = 0, idx = start; i < length; ++i) {
         list.RemoveAt(idx);
-        idx += step;
+        idx += step > 0 ? step - 1 : step;
     }
 }
 } catch (PyInterruptContextException) {
@@ -425,7 +426,6 @@ try {
 
     if (end < 0) {
         end += list.Count;
-        ++end;
     }
 
     if (end > list.Count)
