@@ -349,7 +349,7 @@ namespace GroupDocs.WrpGen.Generic
     /// <summary>
     /// Removes length items starting at start, moving by step. Each RemoveAt shifts later items
     /// left by one, so the step has to be counted against the shrinking list. Example: removing
-    /// indices 1 and 3 of six items calls RemoveAt(1) and then RemoveAt(3) on the five that remain.
+    /// indices 1 and 3 of six items calls RemoveAt(1) and then RemoveAt(2) on the five that remain.
     /// </summary>
     public static void MpRemoveItems(nint listPtr, int start, int length, int step)
     {
@@ -360,7 +360,7 @@ namespace GroupDocs.WrpGen.Generic
         for (int index2 = start; index1 < length; ++index1)
         {
           list.RemoveAt(index2);
-          index2 += step;
+          index2 += step > 0 ? step - 1 : step;
         }
       }
       catch (PyInterruptContextException ex)
@@ -424,7 +424,7 @@ namespace GroupDocs.WrpGen.Generic
         if (hasEnd == 0)
           end = list.Count;
         if (end < 0)
-          end += list.Count + 1;
+          end += list.Count;
         if (end > list.Count)
           end = list.Count;
         DiagramShape other = (DiagramShape) GenericMarshaler.ToObjInstance(arg_0);
