@@ -447,7 +447,7 @@ namespace GroupDocs.WrpGen.Generic
                 for (int i = 0, index = start; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException ignoredExcept)
@@ -520,10 +520,10 @@ namespace GroupDocs.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count + 1, so -1 with 5 items becomes 5.
+                // A negative end counts from the end, so -1 with 5 items becomes 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
