@@ -479,9 +479,9 @@ namespace GroupDocs.WrpGen.Generic
 					if (start < 0) start = 0;
 				}
 				if (hasEnd == 0) end = list.Count;
-				// A negative end gets Count+1 added to it. Example: with Count 5, an end of -1
-				// becomes 5.
-				if (end < 0) end += list.Count + 1;
+				// A negative end gets Count added to it. Example: with Count 5, an end of -1
+				// becomes 4.
+				if (end < 0) end += list.Count;
 				if (end > list.Count) end = list.Count;
 
 				DiagramHyperlink item = (DiagramHyperlink) GenericMarshaler.ToObjInstance(arg_0);
