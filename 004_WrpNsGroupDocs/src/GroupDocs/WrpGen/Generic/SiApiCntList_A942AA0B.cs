@@ -337,10 +337,10 @@ public static class SiApiCntList_A942AA0B {
       if (hasEnd == 0) {
         end = list.Count;
       }
-      // A negative end is offset by Count + 1, so with 5 items an end of -1 becomes 5, which
-      // differs from Python's slice rule, where -1 means 4.
+      // A negative end is offset by Count, so with 5 items an end of -1 becomes 4, as in
+      // Python's slice rule.
       if (end < 0) {
-        end += list.Count + 1;
+        end += list.Count;
       }
       if (end > list.Count) {
         end = list.Count;
