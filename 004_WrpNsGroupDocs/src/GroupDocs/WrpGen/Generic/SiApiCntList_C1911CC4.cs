@@ -379,12 +379,12 @@ public static class SiApiCntList_C1911CC4
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
             IList<WordProcessingHeaderFooter> ls = (IList<WordProcessingHeaderFooter>)gch.Target;
 
-            // Each RemoveAt shifts the later items down by one, so y is advanced by step from the
-            // shifted positions.
+            // Each RemoveAt shifts the later items down by one, so with a positive step y is
+            // advanced by step - 1 to account for the shift.
             for (int x = 0, y = start; x < length; ++x)
             {
                 ls.RemoveAt(y);
-                y += step;
+                y += step > 0 ? step - 1 : step;
             }
         }
         catch (PyInterruptContextException)
@@ -460,9 +460,9 @@ public static class SiApiCntList_C1911CC4
             {
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count+1, so -1 with 5 items gives 5. Any end
+                    // A negative end counts from the end, so -1 with 5 items gives 4. Any end
                     // beyond Count is cut to Count.
-                    end += ls.Count + 1;
+                    end += ls.Count;
                 }
                 if (end > ls.Count)
                     end = ls.Count;
