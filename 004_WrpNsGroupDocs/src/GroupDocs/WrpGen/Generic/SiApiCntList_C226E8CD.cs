@@ -408,7 +408,7 @@ namespace GroupDocs.WrpGen.Generic
                 for (; i < length; i++)
                 {
                     list.RemoveAt(num);
-                    num += step;
+                    num += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -480,9 +480,9 @@ namespace GroupDocs.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is adjusted by Count + 1 here, so with 5 items an end of -1
-                    // becomes 5.
-                    end += list.Count + 1;
+                    // A negative end counts from the end, so with 5 items an end of -1
+                    // becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
