@@ -503,9 +503,8 @@ namespace GroupDocs.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // The adjustment adds Count plus 1, so with 5 items an end of -1 becomes 5,
-                    // not 4.
-                    end += list.Count + 1;
+                    // Negative ends count from the end, so with 5 items an end of -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
