@@ -355,7 +355,7 @@ public unsafe static void MpRemoveItems(IntPtr listPtr, int start, int length, i
         var list = (IList<EmailEmbeddedObject>)(GCHandle.FromIntPtr(listPtr)).Target!;
         for (int i = 0, j = start; i < length; i++) {
             list.RemoveAt(j);
-            j += step;
+            j += step > 0 ? step - 1 : step;
         }
         return;
     } catch (PyInterruptContextException) {
@@ -411,7 +411,7 @@ public unsafe static int IndexBy(IntPtr listPtr, int hasStart, int start, int ha
             end = list.Count;
         }
         if (end < 0) {
-            end += list.Count + 1;
+            end += list.Count;
         }
         if (end > list.Count) {
             end = list.Count;
