@@ -389,7 +389,7 @@ namespace GroupDocs.WrpGen.Generic {
 				
 				if (hasEnd == 0) end = list.Count;
 				if (end < 0) {
-					end += list.Count + 1; /// +1 because list.Count is valid index here (one-past-the-end).
+					end += list.Count; /// A negative end counts from the end and is exclusive, as in Python.
 				}
 				if (end > list.Count) end = list.Count;
 				
