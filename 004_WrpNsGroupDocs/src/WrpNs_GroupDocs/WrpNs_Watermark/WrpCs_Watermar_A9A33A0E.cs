@@ -507,15 +507,24 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark
         }
 
         /// <summary>
-        /// Has no try/catch, unlike the other entry points. Any exception from ToNotNullInstance
-        /// propagates to the caller instead of being reported to ExchangeHost.
+        /// Returns 1 when the handle resolves to a Watermark and 0 otherwise. An exception from
+        /// ToNotNullInstance is reported to ExchangeHost and also gives 0.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if (!((GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Watermark))) {
+            try {
+                if (!((GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Watermark))) {
+                    return 0;
+                }
+                return 1;
+            }
+            catch (PyInterruptContextException) {
                 return 0;
             }
-            return 1;
+            catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
         }
 
         /// <summary>
