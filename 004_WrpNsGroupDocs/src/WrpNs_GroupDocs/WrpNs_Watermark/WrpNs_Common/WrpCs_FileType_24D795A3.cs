@@ -1230,18 +1230,29 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Common
 		}
 
 		/// <summary>
-		/// This member has no try/catch, unlike every other entry point in the class. Any exception
-		/// thrown by ToNotNullInstance would therefore propagate to the native caller instead of
-		/// being reported.
+		/// Like the other entry points in the class, any exception thrown by ToNotNullInstance is
+		/// caught, and -1 is returned after it is reported.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			// The result is 1 only when the object is a FileType, and 0 otherwise.
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is FileType))
+			try
 			{
-				return 0;
+				// The result is 1 only when the object is a FileType, and 0 otherwise.
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is FileType))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception i)
+			{
+				ExchangeHost.ReportException(i);
+				return -1;
+			}
 		}
 
 		/// <summary>
