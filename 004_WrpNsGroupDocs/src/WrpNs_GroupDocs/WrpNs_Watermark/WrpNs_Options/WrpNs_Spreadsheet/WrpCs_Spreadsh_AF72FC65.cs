@@ -230,13 +230,25 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Spreadsheet
         }
 
         /// <summary>
-        /// There is no exception guard here, unlike the other entry points.
+        /// Errors are reported to the host and give -1, as in CastAs.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object obj = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
+            {
+                object obj = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            return obj is SpreadsheetBackgroundWatermarkOptions ? 1 : 0;
+                return obj is SpreadsheetBackgroundWatermarkOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>
