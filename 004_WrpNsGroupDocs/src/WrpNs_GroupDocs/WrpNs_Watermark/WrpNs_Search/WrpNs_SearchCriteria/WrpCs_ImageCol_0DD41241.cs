@@ -180,13 +180,18 @@ public static unsafe int btp_CastAs( System.IntPtr arg_0 // arg0。 objRef=ptr<r
 }
 
 /// <summary>
-/// This check has no catch, so a failure in handle conversion propagates to the caller instead of
-/// being reported.
+/// A failure in handle conversion is reported to the host and yields -1.
 /// </summary>
 public static int btp_IsAssignable( System.IntPtr arg_0 // ptr<ref<SearchCriteria>>
-) {
+) {try {
     var inst = GenericMarshaler.ToNotNullInstance( arg_0 );
     return inst is GroupDocs.Watermark.Search.SearchCriteria.ImageColorHistogramSearchCriteria ? 1 : 0;
+    } catch (PyInterruptContextException) {
+        return -1;
+    } catch (Exception ex) {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }    
 }
 
 public static unsafe int btp_ReInterpretObj( IntPtr arg_0 // ptr<ref<SearchCriteria>>
