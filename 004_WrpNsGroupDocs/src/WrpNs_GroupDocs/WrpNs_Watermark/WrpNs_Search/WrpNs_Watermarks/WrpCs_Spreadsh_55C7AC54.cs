@@ -227,16 +227,28 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Watermarks
             }
         }
         /// <summary>
-        /// No try block; any exception propagates out of this entry point.
+        /// Returns 1 for a matching type, 0 for another type, and -1 for an exception.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            switch (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0))
+            try
             {
-                case GroupDocs.Watermark.Search.Watermarks.SpreadsheetHeaderFooterPossibleWatermark _:
-                    return 1;
-                default:
-                        return 0;
+                switch (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0))
+                {
+                    case GroupDocs.Watermark.Search.Watermarks.SpreadsheetHeaderFooterPossibleWatermark _:
+                        return 1;
+                    default:
+                            return 0;
+                }
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
             }
         }
         /// <summary>
