@@ -3233,14 +3233,26 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Watermarks
         /// </summary>
         public static unsafe int btp_IsAssignable(GroupDocs.WrpGen.Interop.VariantArg* arg_0) // check
         {
-            // Any non-Color instance, including one of an unrelated value type, falls into the 0
-            // branch.
-            if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
-                is GroupDocs.Watermark.Watermarks.Color))
+            try
+            {
+                // Any non-Color instance, including one of an unrelated value type, falls into the 0
+                // branch.
+                if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
+                    is GroupDocs.Watermark.Watermarks.Color))
+                {
+                    return 0;
+                }
+                return 1;
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
             {
                 return 0;
             }
-            return 1;
+            catch (System.Exception exc)
+            {
+                GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return 0;
+            }
         }
 
         /// <summary>
