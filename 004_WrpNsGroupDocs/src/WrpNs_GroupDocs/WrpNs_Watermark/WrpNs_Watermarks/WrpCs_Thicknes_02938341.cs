@@ -130,13 +130,15 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Watermarks {
         }
 
         /// <summary>
-        /// Has no try/catch, so marshaler exceptions are not reported here.
+        /// Marshaler exceptions are reported, and the call returns 0.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "btp_IsAssignable_cs_obj_GroupDocs_Watermark_Watermarks_Thickness")]
         public static int btp_IsAssignable(IntPtr arg_0) {
-            var result_5 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(result_5 is GroupDocs.Watermark.Watermarks.Thickness)) return 0;
-            return 1;
+            try {
+                var result_5 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(result_5 is GroupDocs.Watermark.Watermarks.Thickness)) return 0;
+                return 1;
+            } catch (PyInterruptContextException) { return 0; } catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
         }
 
         /// <summary>
