@@ -268,7 +268,20 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Watermarks
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "CsNs_W_33yWKxT2Q9xVxFxB9H__CsCl_TileOpti_78E11CB6____Btp_IsAssignable",CallConvs=new[]{ typeof(global::System.Runtime.CompilerServices.CallConvCdecl)})]
     [global::System.CodeDom.Compiler.GeneratedCode("GroupDocs.WrpGen", "19.10")]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
-    public static int btp_IsAssignable(global::System.IntPtr  arg_0) => WrpGen.GenericMarshaler.ToNotNullInstance(arg_0) is __TileOptions__ ? 1 : 0;
+    public static int btp_IsAssignable(global::System.IntPtr  arg_0)
+        {
+        try
+            {
+            return WrpGen.GenericMarshaler.ToNotNullInstance(arg_0) is __TileOptions__ ? 1 : 0;
+            }
+        catch (WrpGen.PyInterruptContextException) {
+            return default(int);
+            }
+        catch (global::System.Exception ex) {
+            WrpGen.ExchangeHost.ReportException(ex);
+            return default(int);
+            }
+        }
 
     /// <summary>If argument is not null, extract the underlying object and place it inside a new object for the target class.</summary>
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "CsNs_W_33yWKxT2Q9xVxFxB9H__CsCl_TileOpti_78E11CB6____Btp_ReInterpretObj",CallConvs=new[]{ typeof(global::System.Runtime.CompilerServices.CallConvCdecl)})]
