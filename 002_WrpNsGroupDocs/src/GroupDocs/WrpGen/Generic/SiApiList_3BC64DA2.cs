@@ -620,7 +620,7 @@ namespace GroupDocs.WrpGen.Generic {
                     end = count;
                 }
                 
-                if (end < 0) { end += count + 1; }
+                if (end < 0) { end += count; }
                 // end is clamped to Count so that IndexOf never gets a range past the list.
                 if (end > count) { end = count; }
 

@@ -279,9 +279,8 @@ namespace GroupDocs.WrpGen.Generic
                     end = src.Length;
                 if (end < 0)
                 {
-                    // A negative end gets length+1 added, e.g. length 5 with end -1 gives 5, not
-                    // 4.
-                    end += src.Length + 1;
+                    // A negative end gets length added, e.g. length 5 with end -1 gives 4.
+                    end += src.Length;
                 }
 
                 if (end > src.Length)

@@ -526,11 +526,11 @@ namespace GroupDocs.WrpGen.Generic
                 {
                     end = typeTarget.Count;
                 }
-                // A negative end adds Count plus one. For example, with five items, -1 becomes 5
-                // and -2 becomes 4.
+                // A negative end adds Count. For example, with five items, -1 becomes 4
+                // and -2 becomes 3.
                 if (end < 0)
                 {
-                    end += typeTarget.Count + (int)1;
+                    end += typeTarget.Count;
                 }
                 if (end > typeTarget.Count)
                 {

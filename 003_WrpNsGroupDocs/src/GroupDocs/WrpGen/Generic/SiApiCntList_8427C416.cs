@@ -488,12 +488,12 @@ namespace GroupDocs.WrpGen.Generic
                     if (start < 0)
                         start = 0;
                 }
-                // Without an end the whole tail is searched. A negative end is shifted by Count +
-                // 1, so -1 on 5 items gives 5 and the last item is still included.
+                // Without an end the whole tail is searched. A negative end is shifted by Count,
+                // so -1 on 5 items gives 4 and the last item is left out.
                 if (hasEnd == 0)
                     end = list.Count;
                 else if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
 

@@ -685,9 +685,9 @@ namespace GroupDocs.WrpGen.Generic
                 {
                     if (end < 0)
                     {
-                        // A negative end is offset by Count + 1, not Count; for example, with
-                        // Count 5 an end of -1 becomes 5.
-                        end += list.Count + 1;
+                        // A negative end is offset by Count; for example, with
+                        // Count 5 an end of -1 becomes 4.
+                        end += list.Count;
                     }
                     if (end > list.Count)
                     {

@@ -473,9 +473,9 @@ namespace GroupDocs.WrpGen.Generic
                 if (hasEnd == 0) { end = listObj.Count; }
                 if (end < 0)
                 {
-                    // A negative end is offset by count plus one, so with 5 frames an end of -1
-                    // becomes 5.
-                    end += listObj.Count + 1;
+                    // A negative end is offset by count, so with 5 frames an end of -1
+                    // becomes 4.
+                    end += listObj.Count;
                 }
                 if (end > listObj.Count) { end = listObj.Count; }
 

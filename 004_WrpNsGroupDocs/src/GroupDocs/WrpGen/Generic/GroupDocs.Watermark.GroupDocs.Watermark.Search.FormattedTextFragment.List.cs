@@ -371,9 +371,9 @@ public static int IndexBy (IntPtr listPtr, int hasStart, int start, int hasEnd, 
     if (hasEnd == 0) {
       end = list.Count;
     }
-    // A negative end gets Count + 1 added. With Count 5, an end of -1 becomes 5.
+    // A negative end gets Count added. With Count 5, an end of -1 becomes 4.
     if (end < 0) {
-      end += list.Count + 1;
+      end += list.Count;
     }
     if (end > list.Count) {
       end = list.Count;

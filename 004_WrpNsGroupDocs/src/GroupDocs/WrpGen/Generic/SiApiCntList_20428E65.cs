@@ -446,9 +446,9 @@ namespace GroupDocs.WrpGen.Generic {
                     end = selfList.Count;
                 }
                 if ((end < 0)) {
-                    // The extra +1 makes end -1 on 5 items become 5. The search therefore still
-                    // includes the last item, unlike Python's usual slice meaning.
-                    end = (end + (selfList.Count + 1));
+                    // End -1 on 5 items becomes 4. The search therefore leaves out the last
+                    // item, as in Python's usual slice meaning.
+                    end = (end + selfList.Count);
                 }
                 if ((end > selfList.Count)) {
                     end = selfList.Count;

@@ -439,9 +439,9 @@ namespace GroupDocs.WrpGen.Generic
                     if (start < 0) start = 0;
                 }
                 // Without an end, the search runs to the end of the list. A negative end is
-                // shifted by Count+1, and any end past Count is cut back to Count.
+                // shifted by Count, and any end past Count is cut back to Count.
                 if (hasEnd == 0) end = srcList.Count;
-                if (end < 0) end = end + srcList.Count + 1;
+                if (end < 0) end = end + srcList.Count;
                 if (end > srcList.Count) end = srcList.Count;
                 PresentationSlide itemObj = (PresentationSlide)GenericMarshaler.ToObjInstance(arg_0);
                 // When the range covers the whole list, the list's own IndexOf is used instead of

@@ -426,7 +426,7 @@ if(hasEnd == 0)
   end = list.Count;
 if(end < 0)
 {
-  end += list.Count + 1;
+  end += list.Count;
 }
 // An end past the list is clamped to the count.
 if(end > list.Count)

@@ -404,9 +404,9 @@ namespace GroupDocs.WrpGen.Generic
                     start += l.Count; if (start < 0) start = 0;
                 }
                 if (hasEnd == 0) end = l.Count;
-                // A negative end counts from the back with one added, so end -1 on five items
-                // becomes 5; the result is then capped at Count.
-                if (end < 0) end += l.Count + 1; if (end > l.Count) end = l.Count;
+                // A negative end counts from the back, so end -1 on five items
+                // becomes 4; the result is then capped at Count.
+                if (end < 0) end += l.Count; if (end > l.Count) end = l.Count;
                 var item = (global::GroupDocs.Watermark.Contents.Presentation.PresentationLayoutSlide)GenericMarshaler.ToObjInstance(arg_0);
                 // The whole-list case uses IndexOf; narrower ranges scan with the default equality
                 // comparer.

@@ -384,7 +384,7 @@ namespace GroupDocs.WrpGen.Generic
 
 		/// <summary>
 		/// Searches [start, end). A negative start counts from the end and is clamped at 0. A
-		/// negative end has Count + 1 added, so with four items -1 becomes 4 and -2 becomes 3.
+		/// negative end has Count added, so with four items -1 becomes 3 and -2 becomes 2.
 		/// </summary>
 		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
 		{
@@ -409,7 +409,7 @@ namespace GroupDocs.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

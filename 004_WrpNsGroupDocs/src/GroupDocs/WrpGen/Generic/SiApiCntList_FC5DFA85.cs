@@ -368,8 +368,8 @@ namespace GroupDocs.WrpGen.Generic
                     if (start < 0) start = 0;
                 }
                 if (hasEnd == 0) end = cobj.Count;
-                // A negative end adds Count + 1, so with 5 items an end of -1 becomes 5.
-                if (end < 0) end += cobj.Count + 1;
+                // A negative end adds Count, so with 5 items an end of -1 becomes 4.
+                if (end < 0) end += cobj.Count;
                 if (end > cobj.Count) end = cobj.Count;
                 
                 SpreadsheetShape value = (SpreadsheetShape)GenericMarshaler.ToObjInstance(arg_0);
