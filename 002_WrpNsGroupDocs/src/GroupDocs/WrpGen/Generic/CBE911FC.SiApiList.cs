@@ -377,7 +377,7 @@ namespace GroupDocs.WrpGen.Generic
                 if (step == -1)
                     list.RemoveRange(start - length + 1, length);
                 else {
-                    for (int i = 0, pos = start; i < length; i++, pos += step) {
+                    for (int i = 0, pos = start; i < length; i++, pos += step > 0 ? step - 1 : step) {
                         list.RemoveAt(pos);
                     }
                 }

@@ -527,7 +527,7 @@ namespace GroupDocs.WrpGen.Generic {
                 
                 if(step == -1) {
                     // treat negative direction-slices as reversed slices
-                    thisInstance.RemoveRange(start, length);
+                    thisInstance.RemoveRange(start - length + 1, length);
                 }
                 else {
                     for(x = 0; x < length; x++) {

@@ -492,20 +492,20 @@ namespace GroupDocs.WrpGen.Generic
 			{
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 				var list = (List<Document>)listHandle.Target;
-				// With step -1 the slice covers the same items as the contiguous block starting at
-				// start, so start must already be the lowest index of the slice.
+				// With step -1 the slice covers the same items as the contiguous block ending at
+				// start, so the block's lowest index is start - length + 1.
 				if (step == -1)
 				{ // not neccessary between, just remove continuously
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					// Removing shifts later items left, so start is advanced by step after each
-					// removal; this relies on the caller passing a step adjusted for that shift.
+					// Removing shifts later items left, so a positive step advances start by one
+					// less after each removal.
 					for (var i = 0; i < length; i++)
 					{ // for decreasing order
 						list.RemoveAt(start);
-						start += step;
+						start += step > 0 ? step - 1 : step;
 					}
 				}
 			}

@@ -436,14 +436,14 @@ namespace GroupDocs.WrpGen.Generic
                 var h = GCHandle.FromIntPtr(listPtr);
                 var tar = ((List<TestClass>)h.Target);
 
-                // A step of -1 is taken to cover a contiguous run, so it is removed with one
-                // RemoveRange call from start.
+                // A step of -1 is taken to cover a contiguous run down from start, so it is
+                // removed with one RemoveRange call.
                 if(step == -1) {
-                    tar.RemoveRange(start, length);
+                    tar.RemoveRange(start - length + 1, length);
                 } else {
-                    // Each RemoveAt shifts later items down by one, so k advances by step from
-                    // indexes that are already shifted.
-                    for(int i = 0, k = start; i < length; ++i, k += step) {
+                    // Each RemoveAt shifts later items down by one, so with a positive step k
+                    // advances by step - 1.
+                    for(int i = 0, k = start; i < length; ++i, k += step > 0 ? step - 1 : step) {
                         tar.RemoveAt(k);
                     }
                 }

@@ -566,22 +566,21 @@ namespace GroupDocs.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<GroupDocs.Comparison.Result.ChangeInfo> list = (List<GroupDocs.Comparison.Result.ChangeInfo>)listHandle.Target;
-                // When step is -1, the caller's start and length describe the removed block as one
-                // ascending range, so a single RemoveRange call covers it.
+                // When step is -1, the removed block runs down from start, so a single
+                // RemoveRange call from start - length + 1 covers it.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items left by one, so the running index
-                    // depends on the caller's step already allowing for that shift. The positions
-                    // are not recomputed here.
+                    // Each RemoveAt shifts the later items left by one, so with a positive step
+                    // the running index advances by step - 1.
                     int currentIdx = start;
                     for (int i = 0; i < length; i++)
                     {
                         list.RemoveAt(currentIdx);
-                        currentIdx += step;
+                        currentIdx += step > 0 ? step - 1 : step;
                     }
                 }
             }

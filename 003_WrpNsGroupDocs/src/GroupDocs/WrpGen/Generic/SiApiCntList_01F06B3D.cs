@@ -436,11 +436,11 @@ namespace GroupDocs.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 IList<Tile> typeTarget = (IList<Tile>)handle.Target;
-                // Each RemoveAt shifts every later element down by one before index advances by
-                // step.
+                // Each RemoveAt shifts every later element down by one, so a positive step
+                // advances index by one less.
                 for (int cnt = (int)0, index = start; cnt < length; cnt++) {
                     typeTarget.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

@@ -596,19 +596,19 @@ namespace GroupDocs.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<GroupDocs.Viewer.Results.Page> list = (List<GroupDocs.Viewer.Results.Page>)handle.Target;
                 // Here step -1 is given special meaning and treated as a contiguous block of
-                // length items from start.
+                // length items down from start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 Int32 i = 0, j = start;
                 while (i < length)
                 {
-                    // Each removal shifts later items down one place, so the next index relies on
-                    // the caller's step already allowing for that.
+                    // Each removal shifts later items down one place, so a positive step advances
+                    // the next index by one less.
                     list.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                     i += 1;
                 }
             }

@@ -627,10 +627,10 @@ namespace GroupDocs.WrpGen.Generic
                 System.Collections.Generic.List<GroupDocs.Viewer.Results.Layout> thisInst =
                     (System.Collections.Generic.List<GroupDocs.Viewer.Results.Layout>)(thisHnd.Target);
                 // For step -1 the slice is removed as one contiguous block of length items
-                // starting at start. In that case start is taken as the lowest index.
+                // ending at start. In that case start is the highest index.
                 if (step == -1)
                 {
-                    thisInst.RemoveRange(start, length);
+                    thisInst.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

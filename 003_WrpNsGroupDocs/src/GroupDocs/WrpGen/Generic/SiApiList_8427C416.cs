@@ -549,20 +549,20 @@ namespace GroupDocs.WrpGen.Generic
 			{
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 				List<GroupDocs.Viewer.Results.Layer> list = (List<GroupDocs.Viewer.Results.Layer>)listHandle.Target;
-				// A step of -1 is taken to mean a contiguous range starting at start, so
+				// A step of -1 is taken to mean a contiguous range ending at start, so
 				// RemoveRange removes length items in one call.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					// After each RemoveAt the following items shift down by one, so the caller's
-					// start and step must already allow for that shift.
+					// After each RemoveAt the following items shift down by one, so a positive
+					// step advances index by one less.
 					for (int i = 0, index = start; i < length; i++)
 					{
 						list.RemoveAt(index);
-						index += step;
+						index += step > 0 ? step - 1 : step;
 					}
 				}
 			}

@@ -584,17 +584,17 @@ namespace GroupDocs.WrpGen.Generic
                 List<WC_B904AA15> list = (List<WC_B904AA15>)(handle.Target);
                 if (step == -1) // No extended slices
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each removal shifts later items down, so the step is applied to indexes in
-                    // the already-shortened list.
+                    // Each removal shifts later items down, so a positive step is applied less
+                    // one to indexes in the already-shortened list.
                     int index = start;
                     for (int i = 0; i < length; ++i)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
                 return;

@@ -416,15 +416,14 @@ public static class SiApiList_31491D03 {
 		try {
 			GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 			List<Word> list = (List<Word>)listHandle.Target;
-			// A step of -1 arrives with start already set to the lowest index of the run, so a
-			// contiguous range can be removed in one call.
+			// A step of 1 or -1 covers a contiguous run up or down from start, so it can be
+			// removed in one call.
 			if (step == -1 || step == 1) {
-				list.RemoveRange(start, length);
+				list.RemoveRange(step == 1 ? start : start - length + 1, length);
 			} else {
-				// RemoveAt shifts later items down by one, so the indices must be ordered so that
-				// earlier removals do not move later targets. With start 6 and step -2 the
-				// removals are 6, 4, 2.
-				for (int i = 0, pos = start; i < length; ++i, pos += step) {
+				// RemoveAt shifts later items down by one, so a positive step advances by one
+				// less. With start 6 and step -2 the removals are 6, 4, 2.
+				for (int i = 0, pos = start; i < length; ++i, pos += step > 0 ? step - 1 : step) {
 					list.RemoveAt(pos);
 				}
 			}

@@ -538,19 +538,17 @@ namespace GroupDocs.WrpGen.Generic
             {
                 var refv = GCHandle.FromIntPtr(listPtr);
                 var reflv = (List<string>)refv.Target;
-                // A step of -1 removes the same contiguous range that step 1 would, so RemoveRange
-                // does it in one call. Here the caller is expected to pass the lowest index as
-                // start.
+                // A step of -1 removes a contiguous range down from start, so RemoveRange
+                // does it in one call from the lowest index, start - length + 1.
                 if ( step == -1 )
                 {
-                    reflv.RemoveRange(start, length);
+                    reflv.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     // Each RemoveAt shifts later items down by one. The index therefore advances
-                    // by `step` on top of that shift, and a caller wanting every other item must
-                    // pass a step that already allows for the shift.
-                    for (int i = 0, index = start; i < length; ++i, index += step)
+                    // by `step - 1` for a positive step.
+                    for (int i = 0, index = start; i < length; ++i, index += step > 0 ? step - 1 : step)
                     {
                         reflv.RemoveAt(index);
                     }

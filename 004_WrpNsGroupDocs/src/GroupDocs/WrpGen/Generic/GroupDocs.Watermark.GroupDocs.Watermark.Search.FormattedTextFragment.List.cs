@@ -312,7 +312,7 @@ public static void MpRemoveItems (IntPtr listPtr, int start, int length, int ste
     var list = (IList<FormattedTextFragment>) GCHandle.FromIntPtr (listPtr) .Target;
     for (int i = 0, index = start; i < length; i++) {
       list.RemoveAt (index);
-      index += step;
+      index += step > 0 ? step - 1 : step;
     }  // for
   }
   catch (PyInterruptContextException) {

@@ -357,12 +357,11 @@ EndLabel:
       try
       {
         var list = (IList<Watermark.Contents.Spreadsheet.SpreadsheetAttachment>)GCHandle.FromIntPtr(listPtr).Target;
-        // Indexes shift left after every removal, so step must already allow for items removed
-        // earlier in the loop.
+        // Indexes shift left after every removal, so a positive step advances by one less.
         for (int i = 0, idx = start; i < length; ++i)
         {
           list.RemoveAt(idx);
-          idx += step;
+          idx += step > 0 ? step - 1 : step;
         }
       }
       catch (PyInterruptContextException)

@@ -380,13 +380,13 @@ namespace GroupDocs.WrpGen.Generic
             try
             {
                 IList<PresentationSlide> list = (IList<PresentationSlide>)GCHandle.FromIntPtr(listPtr).Target;
-                // Each removal shifts later items down by one, and the host supplies start, length
-                // and step with that in mind.
+                // Each removal shifts later items down by one, so a positive step advances by one
+                // less.
                 int index = start;
                 for (int item_index = 0; item_index < length; item_index++)
                 {
                     list.RemoveAt(index);
-                    index = index + step;
+                    index = index + (step > 0 ? step - 1 : step);
                 }
             }
             catch (PyInterruptContextException)

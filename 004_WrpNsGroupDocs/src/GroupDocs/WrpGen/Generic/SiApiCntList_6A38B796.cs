@@ -314,10 +314,10 @@ namespace GroupDocs.WrpGen.Generic
                 }
                 for (int consumed = 0, index = start; consumed < length; ++consumed)
                 {
-                    // Each removal shifts later items down by one. The next index is therefore
-                    // start plus step measured on the list as it has already shrunk.
+                    // Each removal shifts later items down by one, so a positive step advances the
+                    // next index by one less, on the list as it has shrunk.
                     mainInstance.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
                 return;
             }

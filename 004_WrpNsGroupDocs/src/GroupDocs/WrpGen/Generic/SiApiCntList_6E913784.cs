@@ -337,9 +337,9 @@ namespace GroupDocs.WrpGen.Generic
             try
             {
                 var l = (System.Collections.Generic.IList<global::GroupDocs.Watermark.Contents.Presentation.PresentationLayoutSlide>)GCHandle.FromIntPtr(listPtr).Target;
-                // Each RemoveAt shifts later items down by one, so the caller's step and start
-                // must already allow for earlier removals.
-                for (int i = 0, j = start; i < length; i++, j += step) { l.RemoveAt(j); }
+                // Each RemoveAt shifts later items down by one, so a positive step advances by one
+                // less.
+                for (int i = 0, j = start; i < length; i++, j += step > 0 ? step - 1 : step) { l.RemoveAt(j); }
             }
             catch (PyInterruptContextException)
             {

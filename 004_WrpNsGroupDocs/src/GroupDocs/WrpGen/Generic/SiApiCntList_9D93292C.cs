@@ -397,13 +397,13 @@ namespace GroupDocs.WrpGen.Generic
 
 				gch = GCHandle.FromIntPtr(listPtr);
 				IList<DiagramHyperlink> list = (IList<DiagramHyperlink>) gch.Target;
-				// Each RemoveAt shifts the later items down by one, so index plus step relies on
-				// the caller giving a step already adjusted for earlier removals. Example:
-				// deleting items 1,3,5 from the original list needs start 1, step 1.
+				// Each RemoveAt shifts the later items down by one, so a positive step advances
+				// index by one less. Example: deleting items 1,3,5 from the original list takes
+				// start 1, step 2.
 				for (int i = 0, index = start; i < length; ++i)
 				{
 					list.RemoveAt(index);
-					index += step;
+					index += step > 0 ? step - 1 : step;
 				}
 			}
 			catch (PyInterruptContextException)

@@ -283,11 +283,11 @@ public static class SiApiCntList_A942AA0B {
     try {
       IList<GroupDocs.Watermark.Contents.Image.WatermarkableImage> v_0;
       v_0 = (IList<GroupDocs.Watermark.Contents.Image.WatermarkableImage>)GCHandle.FromIntPtr(listPtr).Target;
-      // Removing at start shifts later items down by one, so the step passed in must already
-      // account for those earlier removals.
+      // Removing at start shifts later items down by one, so a positive step advances by one
+      // less.
       for (var v_1 = 0; v_1 < length; v_1++) {
         v_0.RemoveAt(start);
-        start += step;
+        start += step > 0 ? step - 1 : step;
       }
     } catch (PyInterruptContextException) {
     } catch (Exception exAll) {

@@ -413,8 +413,8 @@ namespace GroupDocs.WrpGen.Generic
         }
 
         /// <summary>
-        /// Each RemoveAt shifts later items down by one. For a positive step the host is expected
-        /// to pass an adjusted step, or indices would drift. Bounds are not checked here, and an
+        /// Each RemoveAt shifts later items down by one, so a positive step advances by one
+        /// less. Bounds are not checked here, and an
         /// out-of-range index is reported as an exception.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
@@ -425,7 +425,7 @@ namespace GroupDocs.WrpGen.Generic
                 for (int num = 0, index = start; num < length; num++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

@@ -331,8 +331,8 @@ namespace GroupDocs.WrpGen.Generic
 			return 1;
 		}
 		/// <summary>
-		/// Each RemoveAt shifts later items down by one, so step must already account for that
-		/// shift; the indices are not corrected here.
+		/// Each RemoveAt shifts later items down by one, so a positive step advances by one
+		/// less.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
 		{
@@ -344,7 +344,7 @@ namespace GroupDocs.WrpGen.Generic
 				for (int i = 0, j = start; i < length; ++i)
 				{
 					list.RemoveAt(j);
-					j += step;
+					j += step > 0 ? step - 1 : step;
 				}
 			}
 			catch (PyInterruptContextException) { return; }

@@ -286,11 +286,11 @@ namespace GroupDocs.WrpGen.Generic {
         public static void MpRemoveItems(nint listPtr, int start, int length, int step) {
             try {
                 System.Collections.Generic.IList<GroupDocs.Watermark.Contents.WordProcessing.WordProcessingShape> listObj = (System.Collections.Generic.IList<GroupDocs.Watermark.Contents.WordProcessing.WordProcessingShape>)GCHandle.FromIntPtr(listPtr).Target;
-                // Each RemoveAt shifts the later items down by one, so curIndex must advance by a
-                // step already adjusted for that shift, not the raw slice step.
+                // Each RemoveAt shifts the later items down by one, so curIndex advances by
+                // one less than a positive step.
                 for (int i = 0, curIndex = start; i < length; ++i) {
                     listObj.RemoveAt(curIndex);
-                    curIndex += step;
+                    curIndex += step > 0 ? step - 1 : step;
                 }
             } catch (PyInterruptContextException) {
                 return; // let dotnet interruption through

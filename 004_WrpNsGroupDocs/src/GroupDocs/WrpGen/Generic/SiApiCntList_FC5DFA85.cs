@@ -310,9 +310,9 @@ namespace GroupDocs.WrpGen.Generic
                 GCHandle gcthis = GCHandle.FromIntPtr(listPtr);
                 IList<SpreadsheetShape> cobj = (IList<SpreadsheetShape>)(gcthis.Target);
 
-                // Indices are used as given and each removal shifts later items down, so the host
-                // must supply start and step that already account for that shifting.
-                for (int i=0, idx=start; i<length; i++, idx+=step) cobj.RemoveAt(idx);
+                // Each removal shifts later items down, so a positive step advances by one
+                // less.
+                for (int i=0, idx=start; i<length; i++, idx+=step>0?step-1:step) cobj.RemoveAt(idx);
 
             }
             catch (PyInterruptContextException) { return; }

@@ -315,8 +315,7 @@ namespace GroupDocs.WrpGen.Generic {
 
 		/// <summary>
 		/// Removes length elements beginning at start, advancing the index by step after each
-		/// removal; the indexes refer to the list as it shrinks, so the caller has to supply values
-		/// that account for earlier removals.
+		/// removal, less one for a positive step, as the indexes refer to the list as it shrinks.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step) {
 			try {
@@ -327,7 +326,7 @@ namespace GroupDocs.WrpGen.Generic {
 				int index = 0, listIndex = start;
 				for (; index < length; ++index) {
 					list.RemoveAt(listIndex);
-					listIndex += step;
+					listIndex += step > 0 ? step - 1 : step;
 				}
 			} catch (PyInterruptContextException) {
 				return;
