@@ -158,14 +158,24 @@ namespace WrpNs_GroupDocs
             }
             /// <summary>
             /// Returns 1 if the handle's object is a Metered or derives from it, and 0 otherwise.
-            /// There is no try block, so any marshaling exception propagates to the caller
-            /// unreported.
             /// </summary>
             public static global::System.Int32 btp_IsAssignable(global::System.IntPtr arg_0)
             {
-                object target_obj = global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-                if (target_obj is global::GroupDocs.Assembly.Metered as_type) return 1;
-                return 0;
+                try
+                {
+                    object target_obj = global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                    if (target_obj is global::GroupDocs.Assembly.Metered as_type) return 1;
+                    return 0;
+                }
+                catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException)
+                {
+                    return -1;
+                }
+                catch (global::System.Exception exc)
+                {
+                    global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                    return -1;
+                }
             }
             /// <summary>
             /// Re-wraps the handle as a Metered handle. A hard cast is used, so a wrong type

@@ -247,14 +247,23 @@ namespace WrpNs_GroupDocs
                         return -1;
                     }
                 }
-                /// <summary>
-                /// Not wrapped in try, so marshaling exceptions reach the caller unreported.
-                /// </summary>
                 public static global::System.Int32 btp_IsAssignable(global::System.IntPtr arg_0)
                 {
-                    object target_obj = global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-                    if (target_obj is global::GroupDocs.Assembly.Data.CsvDataLoadOptions as_type) return 1;
-                    return 0;
+                    try
+                    {
+                        object target_obj = global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                        if (target_obj is global::GroupDocs.Assembly.Data.CsvDataLoadOptions as_type) return 1;
+                        return 0;
+                    }
+                    catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException)
+                    {
+                        return -1;
+                    }
+                    catch (global::System.Exception exc)
+                    {
+                        global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                        return -1;
+                    }
                 }
                 /// <summary>
                 /// A hard cast: a wrong type is reported and returns 0, the same value used for any
@@ -432,14 +441,23 @@ namespace WrpNs_GroupDocs
                         return -1;
                     }
                 }
-                /// <summary>
-                /// No try block, so exceptions from ToNotNullInstance propagate unreported.
-                /// </summary>
                 public static global::System.Int32 btp_IsAssignable(global::System.IntPtr arg_0)
                 {
-                    object target_obj = global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-                    if (target_obj is global::GroupDocs.Assembly.Data.CsvDataSource as_type) return 1;
-                    return 0;
+                    try
+                    {
+                        object target_obj = global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                        if (target_obj is global::GroupDocs.Assembly.Data.CsvDataSource as_type) return 1;
+                        return 0;
+                    }
+                    catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException)
+                    {
+                        return -1;
+                    }
+                    catch (global::System.Exception exc)
+                    {
+                        global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                        return -1;
+                    }
                 }
                 /// <summary>
                 /// A hard cast: a wrong type is reported and returns 0.
@@ -694,14 +712,23 @@ namespace WrpNs_GroupDocs
                         return -1;
                     }
                 }
-                /// <summary>
-                /// No try block, so exceptions propagate unreported.
-                /// </summary>
                 public static global::System.Int32 btp_IsAssignable(global::System.IntPtr arg_0)
                 {
-                    object target_obj = global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-                    if (target_obj is global::GroupDocs.Assembly.Data.DocumentTable as_type) return 1;
-                    return 0;
+                    try
+                    {
+                        object target_obj = global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                        if (target_obj is global::GroupDocs.Assembly.Data.DocumentTable as_type) return 1;
+                        return 0;
+                    }
+                    catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException)
+                    {
+                        return -1;
+                    }
+                    catch (global::System.Exception exc)
+                    {
+                        global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                        return -1;
+                    }
                 }
                 /// <summary>
                 /// A hard cast: a wrong type is reported and returns 0.

@@ -208,13 +208,23 @@ namespace WrpNs_GroupDocs
 	    /// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			// Has no try block, so any exception while resolving the handle reaches the caller
-			// unreported.
-			if (GenericMarshaler.ToNotNullInstance(arg_0) is r0::ViewInfo instance)
-            {
-                return 1;
-            }
-            return 0;
+        	try
+        	{
+				if (GenericMarshaler.ToNotNullInstance(arg_0) is r0::ViewInfo instance)
+	            {
+	                return 1;
+	            }
+	            return 0;
+        	}
+        	catch (PyInterruptContextException)
+        	{
+                return -1;
+        	}
+        	catch (Exception ex)
+        	{
+        		ExchangeHost.ReportException(ex);
+                return -1;
+        	}
         }
 
 		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

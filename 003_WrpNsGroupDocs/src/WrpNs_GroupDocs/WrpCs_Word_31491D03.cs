@@ -365,12 +365,23 @@ namespace WrpNs_GroupDocs
 	    /// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			// Runs outside a try block, so a conversion exception is not reported to the host.
-			if (GenericMarshaler.ToNotNullInstance(arg_0) is r0::Word instance)
-            {
-                return 1;
-            }
-            return 0;
+        	try
+        	{
+				if (GenericMarshaler.ToNotNullInstance(arg_0) is r0::Word instance)
+	            {
+	                return 1;
+	            }
+	            return 0;
+        	}
+        	catch (PyInterruptContextException)
+        	{
+                return -1;
+        	}
+        	catch (Exception ex)
+        	{
+        		ExchangeHost.ReportException(ex);
+                return -1;
+        	}
         }
 
 		/// <summary>

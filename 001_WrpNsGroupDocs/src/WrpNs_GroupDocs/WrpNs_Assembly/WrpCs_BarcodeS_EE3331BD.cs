@@ -343,13 +343,21 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly
             }
         }
 
-        /// <summary>
-        /// Has no try block, so an exception from ToNotNullInstance would cross the native
-        /// boundary; callers must pass only handles that are not null.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is BarcodeSettings ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is BarcodeSettings ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_0)
+            {
+                ExchangeHost.ReportException(exc_0);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -206,12 +206,21 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly
             }
         }
 
-        /// <summary>
-        /// Not guarded by a try block; a null handle throws across the boundary.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is DataSourceInfo ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is DataSourceInfo ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_0)
+            {
+                ExchangeHost.ReportException(exc_0);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -303,12 +303,21 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly
             }
         }
 
-        /// <summary>
-        /// Has no try block; a null handle throws straight to the native caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is DocumentAssembler ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is DocumentAssembler ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_0)
+            {
+                ExchangeHost.ReportException(exc_0);
+                return -1;
+            }
         }
 
         /// <summary>

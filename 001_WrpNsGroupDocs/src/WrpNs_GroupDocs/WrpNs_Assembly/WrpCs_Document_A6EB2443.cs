@@ -52,7 +52,19 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly
         }
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            return (global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Assembly.DocumentAssemblyOptions) ? 1 : 0;
+            try
+            {
+                return (global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Assembly.DocumentAssemblyOptions) ? 1 : 0;
+            }
+            catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception exn)
+            {
+                global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(exn);
+                return -1;
+            }
         }
         public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
         {

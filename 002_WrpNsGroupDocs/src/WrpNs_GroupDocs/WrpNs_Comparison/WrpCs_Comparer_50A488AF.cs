@@ -153,9 +153,19 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison
         /// 
         public static int btp_IsAssignable(nint arg_0)
         {
-            // There is no try/catch here, so any exception from ToNotNullInstance escapes to the
-            // native caller instead of being reported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is ComparerSettings ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is ComparerSettings ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

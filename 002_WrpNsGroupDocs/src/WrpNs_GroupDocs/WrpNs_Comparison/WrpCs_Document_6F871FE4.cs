@@ -353,13 +353,21 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison
             }
         }
 
-        /// <summary>
-        /// This runs outside any try block, so an exception from the handle lookup is not caught or
-        /// reported here.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Document) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Document) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -134,12 +134,21 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison
             }
         }
 
-        /// <summary>
-        /// This is not wrapped in try, so exceptions propagate to the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.License) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.License) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -4121,13 +4121,25 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if (GenericMarshaler.ToNotNullInstance(arg_0) is FileType)
+			try
 			{
-				return 1;
+				if (GenericMarshaler.ToNotNullInstance(arg_0) is FileType)
+				{
+					return 1;
+				}
+				else
+				{
+					return 0;
+				}
 			}
-			else
+			catch (PyInterruptContextException e)
 			{
-				return 0;
+				return -1;
+			}
+			catch (System.Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
 			}
 		}
 		/// <summary>

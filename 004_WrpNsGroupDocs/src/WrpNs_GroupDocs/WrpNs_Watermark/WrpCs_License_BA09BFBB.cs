@@ -156,15 +156,25 @@ public static class WrpCs_License_BA09BFBB
     // signature: System.Int32 Backtalk_IsAssignable(object ptr)
     public static int btp_IsAssignable(nint arg_0)
     {
-        // This check has no try block, so an exception from resolving the handle propagates to the
-        // caller unreported.
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.License)
+        try
         {
-            return 1;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.License)
+            {
+                return 1;
+            }
+            else
+            {
+                return 0;
+            }
         }
-        else
+        catch (PyInterruptContextException ex)
         {
-            return 0;
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
         }
     }
 

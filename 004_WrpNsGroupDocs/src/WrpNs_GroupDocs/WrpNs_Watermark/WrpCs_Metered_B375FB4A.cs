@@ -173,15 +173,25 @@ public static class WrpCs_Metered_B375FB4A
     // signature: System.Int32 Backtalk_IsAssignable(object ptr)
     public static int btp_IsAssignable(nint arg_0)
     {
-        // No try block: if resolving the handle throws, the exception reaches the caller
-        // unreported.
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Metered)
+        try
         {
-            return 1;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Metered)
+            {
+                return 1;
+            }
+            else
+            {
+                return 0;
+            }
         }
-        else
+        catch (PyInterruptContextException ex)
         {
-            return 0;
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
         }
     }
 

@@ -73,14 +73,25 @@ public static class WrpCs_UnitOfMe_E4F6479F
     // signature: System.Int32 Backtalk_IsAssignable(object ptr)
     public static int btp_IsAssignable(nint arg_0)
     {
-        // Not wrapped in try, so a failure while resolving the handle propagates unreported.
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Common.UnitOfMeasurement)
+        try
         {
-            return 1;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Common.UnitOfMeasurement)
+            {
+                return 1;
+            }
+            else
+            {
+                return 0;
+            }
         }
-        else
+        catch (PyInterruptContextException ex)
         {
-            return 0;
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
         }
     }
 

@@ -594,20 +594,28 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark
             }
         }
 
-        /// <summary>
-        /// This method has no try/catch, so an exception from ToNotNullInstance propagates to the
-        /// native caller instead of being reported through ExchangeHost and turned into a return
-        /// code.
-        /// </summary>
         public static global::System.Int32 btp_IsAssignable(nint arg_0)
         {
-            switch (GenericMarshaler.ToNotNullInstance(arg_0))
+            try
             {
-                case global::GroupDocs.Watermark.Watermarker objInstance:
-                    return 1;
+                switch (GenericMarshaler.ToNotNullInstance(arg_0))
+                {
+                    case global::GroupDocs.Watermark.Watermarker objInstance:
+                        return 1;
                 
-                default:
-                    return 0;
+                    default:
+                        return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                
+                return -1;
             }
         }
 

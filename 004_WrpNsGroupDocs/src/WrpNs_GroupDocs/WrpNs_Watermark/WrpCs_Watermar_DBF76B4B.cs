@@ -153,15 +153,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark
             }
         }
 
-        /// <summary>
-        /// Has no exception handling, so failures from ToNotNullInstance reach the caller directly.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if (!((GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.WatermarkerSettings))) {
-                return 0;
+            try {
+                if (!((GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.WatermarkerSettings))) {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -99,12 +99,21 @@ namespace GroupDocs.WrpGen.Generic
             }
         }
     
-        /// <summary>
-        /// Not wrapped in try/catch, so exceptions propagate to the caller.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerable<string> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerable<string> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     
         public static unsafe int btp_TypeOf(void** argOut_0)
@@ -218,7 +227,19 @@ namespace GroupDocs.WrpGen.Generic
     
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<string> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<string> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     
         public static unsafe int btp_TypeOf(void** argOut_0)

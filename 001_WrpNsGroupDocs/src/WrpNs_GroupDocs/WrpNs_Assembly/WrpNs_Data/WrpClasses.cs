@@ -147,13 +147,23 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly.WrpNs_Data
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Unlike the other entry points, this check has no try block. Whatever
-            // ToNotNullInstance throws is not turned into a return code here.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is XmlDataLoadOptions)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is XmlDataLoadOptions)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception excObj)
+            {
+                ExchangeHost.ReportException(excObj);
+                return -1;
+            }
         }
         /// <summary>
         /// Wrapper for typecast method to WrpNs_Data.XmlDataLoadOptions
@@ -267,11 +277,23 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly.WrpNs_Data
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is JsonSimpleValueParseMode)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is JsonSimpleValueParseMode)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception excObj)
+            {
+                ExchangeHost.ReportException(excObj);
+                return -1;
+            }
         }
         /// <summary>
         /// Typecast method to WrpNs_Data.JsonSimpleValueParseMode
@@ -453,13 +475,23 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly.WrpNs_Data
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // This also takes a variant and has no try block. Errors from the conversion are not
-            // turned into a return code.
-            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is IDocumentTableLoadHandler)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToVarNotNullInstance(arg_0) is IDocumentTableLoadHandler)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception excObj)
+            {
+                ExchangeHost.ReportException(excObj);
+                return -1;
+            }
         }
         /// <summary>
         /// Wrapper for TypeOf method: WrpNs_Data.IDocumentTableLoadHandler.
@@ -728,11 +760,23 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly.WrpNs_Data
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is JsonDataLoadOptions)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is JsonDataLoadOptions)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception excObj)
+            {
+                ExchangeHost.ReportException(excObj);
+                return -1;
+            }
         }
         /// <summary>
         /// Wrapper for typecast method to WrpNs_Data.JsonDataLoadOptions
@@ -928,11 +972,23 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly.WrpNs_Data
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is JsonDataSource)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is JsonDataSource)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception excObj)
+            {
+                ExchangeHost.ReportException(excObj);
+                return -1;
+            }
         }
         /// <summary>
         /// Wrapper for typecast method to WrpNs_Data.JsonDataSource

@@ -240,8 +240,19 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly.WrpNs_Data
 
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			// No try block, so exceptions here reach the native caller.
-			return (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is DocumentTableRelationCollection) ? (1) : (0);
+			try
+			{
+				return (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is DocumentTableRelationCollection) ? (1) : (0);
+			}
+			catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

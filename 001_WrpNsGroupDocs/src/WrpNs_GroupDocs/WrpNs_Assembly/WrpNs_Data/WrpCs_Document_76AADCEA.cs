@@ -203,12 +203,21 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly.WrpNs_Data
 			}
 		}
 
-		/// <summary>
-		/// Not wrapped in try, so an exception here is not turned into a status code.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is DocumentTableCollection) ? (1) : (0);
+			try
+			{
+				return (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is DocumentTableCollection) ? (1) : (0);
+			}
+			catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

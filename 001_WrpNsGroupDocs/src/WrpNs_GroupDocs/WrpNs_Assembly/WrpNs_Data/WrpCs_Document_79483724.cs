@@ -173,12 +173,21 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly.WrpNs_Data
 			}
 		}
 
-		/// <summary>
-		/// No try block, so exceptions escape to the native caller.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is DocumentTableLoadArgs) ? (1) : (0);
+			try
+			{
+				return (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is DocumentTableLoadArgs) ? (1) : (0);
+			}
+			catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

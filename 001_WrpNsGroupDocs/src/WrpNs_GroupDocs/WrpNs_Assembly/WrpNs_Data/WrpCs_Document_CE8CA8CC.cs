@@ -189,12 +189,21 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly.WrpNs_Data
             }
         }
 
-        /// <summary>
-        /// Has no try/catch, so any exception here goes unreported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is DocumentTableColumn) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is DocumentTableColumn) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -231,13 +231,21 @@ namespace WrpNs_GroupDocs.WrpNs_Assembly.WrpNs_Data
             }
         }
     
-        /// <summary>
-        /// Has no try/catch, so any exception from resolving the handle propagates straight to the
-        /// caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is XmlDataSource ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is XmlDataSource ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     
         /// <summary>

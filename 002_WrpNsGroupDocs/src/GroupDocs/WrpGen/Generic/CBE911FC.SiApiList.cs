@@ -530,7 +530,14 @@ namespace GroupDocs.WrpGen.Generic
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is List<string> ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is List<string> ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

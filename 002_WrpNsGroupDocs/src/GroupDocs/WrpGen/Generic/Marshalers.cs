@@ -469,13 +469,21 @@ namespace GroupDocs.WrpGen.Generic
 				return -1;
 			}
 		}
-		/// <summary>
-		/// There is no try block here, so exceptions from the instance lookup reach the caller
-		/// unchanged.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is Int32[]) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is Int32[]) ? 1 : 0;
+			}
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// The cast throws if the object is not an Int32[]. That failure is reported and returns 0.
@@ -936,12 +944,21 @@ namespace GroupDocs.WrpGen.Generic
 				return -1;
 			}
 		}
-		/// <summary>
-		/// There is no try block, so exceptions propagate to the caller.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is Char[]) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is Char[]) ? 1 : 0;
+			}
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 		{

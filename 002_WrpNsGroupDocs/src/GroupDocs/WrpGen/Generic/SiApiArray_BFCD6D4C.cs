@@ -383,7 +383,14 @@ namespace GroupDocs.WrpGen.Generic {
     }
 
     public static int btp_IsAssignable(IntPtr arg_0) {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Result.ChangeInfo[] ? 1 : 0;
+      try {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Result.ChangeInfo[] ? 1 : 0;
+      } catch (PyInterruptContextException) {
+        return -1;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
 
     /// <summary>

@@ -172,12 +172,15 @@ namespace GroupDocs.WrpGen.Generic {
       }
     }
 
-    /// <summary>
-    /// This check has no try block, so a marshalling exception thrown here is not converted into a
-    /// status code.
-    /// </summary>
     public unsafe static int btp_IsAssignable(VariantArg* arg_0) {
-      return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerable<GroupDocs.Comparison.Result.FileType> ? 1 : 0;
+      try {
+        return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerable<GroupDocs.Comparison.Result.FileType> ? 1 : 0;
+      } catch (PyInterruptContextException) {
+        return -1;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
 
     public unsafe static int btp_TypeOf(void** argOut_0) {
@@ -293,11 +296,15 @@ namespace GroupDocs.WrpGen.Generic {
       }
     }
 
-    /// <summary>
-    /// No try block, so an exception here reaches the caller unreported.
-    /// </summary>
     public unsafe static int btp_IsAssignable(VariantArg* arg_0) {
-      return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Comparison.Words.Revision.RevisionInfo> ? 1 : 0;
+      try {
+        return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Comparison.Words.Revision.RevisionInfo> ? 1 : 0;
+      } catch (PyInterruptContextException) {
+        return -1;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
 
     public unsafe static int btp_TypeOf(void** argOut_0) {

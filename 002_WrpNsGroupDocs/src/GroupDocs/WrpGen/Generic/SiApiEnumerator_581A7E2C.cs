@@ -95,12 +95,21 @@ namespace GroupDocs.WrpGen.Generic
 			}
 		}
 		
-		/// <summary>
-		/// No try block here, so a throw from the marshaler escapes to the native caller.
-		/// </summary>
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Comparison.Result.StyleChangeInfo> ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Comparison.Result.StyleChangeInfo> ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		
 		public unsafe static int btp_TypeOf(void** argOut_0)

@@ -92,12 +92,21 @@ namespace GroupDocs.WrpGen.Generic
 			}
 		}
 		
-		/// <summary>
-		/// Nothing is caught here, so exceptions from reading the argument reach the caller.
-		/// </summary>
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Comparison.Document> ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Comparison.Document> ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		
 		/// <summary>

@@ -94,12 +94,21 @@ namespace GroupDocs.WrpGen.Generic
 			}
 		}
 		
-		/// <summary>
-		/// Unprotected: an exception here is not turned into a return code.
-		/// </summary>
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Comparison.Result.PageInfo> ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Comparison.Result.PageInfo> ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		
 		public unsafe static int btp_TypeOf(void** argOut_0)

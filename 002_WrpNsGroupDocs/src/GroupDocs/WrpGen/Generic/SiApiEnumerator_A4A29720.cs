@@ -91,12 +91,21 @@ namespace GroupDocs.WrpGen.Generic
 			}
 		}
 		
-		/// <summary>
-		/// Not wrapped in try, so marshaling errors propagate to the native caller.
-		/// </summary>
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<int> ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<int> ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		
 		public unsafe static int btp_TypeOf(void** argOut_0)

@@ -96,7 +96,19 @@ namespace GroupDocs.WrpGen.Generic
 		/// </summary>
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Comparison.Result.ChangeInfo> ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Comparison.Result.ChangeInfo> ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		
 		public unsafe static int btp_TypeOf(void** argOut_0)

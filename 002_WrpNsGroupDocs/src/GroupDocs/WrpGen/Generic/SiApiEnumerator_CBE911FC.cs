@@ -92,12 +92,21 @@ namespace GroupDocs.WrpGen.Generic
 			}
 		}
 		
-		/// <summary>
-		/// No try block, so exceptions reach the native caller directly.
-		/// </summary>
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<string> ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<string> ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		
 		public unsafe static int btp_TypeOf(void** argOut_0)

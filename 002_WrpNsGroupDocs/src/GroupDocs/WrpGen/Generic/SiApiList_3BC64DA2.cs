@@ -747,7 +747,16 @@ namespace GroupDocs.WrpGen.Generic {
         }
 
         public static int btp_IsAssignable(IntPtr arg_0) {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is System.Collections.Generic.List<RevisionInfo> ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is System.Collections.Generic.List<RevisionInfo> ? 1 : 0;
+            }
+            catch (PyInterruptContextException ) {
+                return -1;
+            }
+            catch (System.Exception exc) {
+                    ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {

@@ -685,8 +685,20 @@ namespace GroupDocs.WrpGen.Generic
 
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-			return (obj is List<Document>) ? 1 : 0;
+			try
+			{
+				var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+				return (obj is List<Document>) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

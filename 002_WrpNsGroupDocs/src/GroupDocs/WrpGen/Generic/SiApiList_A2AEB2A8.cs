@@ -617,7 +617,14 @@ namespace GroupDocs.WrpGen.Generic
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is List<TestClass> ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is List<TestClass> ? 1 : 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static int btp_ReInterpretObj(nint arg_0, void** argOut_1)

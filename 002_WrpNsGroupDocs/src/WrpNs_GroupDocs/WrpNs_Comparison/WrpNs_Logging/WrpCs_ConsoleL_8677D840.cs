@@ -122,13 +122,21 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Logging
       }
     }
 
-    /// <summary>
-    /// This has no try block, so any exception thrown while resolving the handle reaches the host
-    /// unreported.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is ConsoleLogger ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is ConsoleLogger ? 1 : 0;
+      }
+      catch (PyInterruptContextException pyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     /// <summary>

@@ -100,12 +100,21 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Logging
       }
     }
 
-    /// <summary>
-    /// There is no try block here, so a conversion failure is not routed through ReportException.
-    /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-      return GenericMarshaler.ToVarNotNullInstance(arg_0) is ILogger ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToVarNotNullInstance(arg_0) is ILogger ? 1 : 0;
+      }
+      catch (PyInterruptContextException pyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     public static unsafe int btp_TypeOf(void** argOut_0)

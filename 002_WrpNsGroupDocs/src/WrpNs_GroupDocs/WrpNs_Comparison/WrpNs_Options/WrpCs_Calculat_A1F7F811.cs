@@ -82,9 +82,21 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Options
 		
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{	
-			// No try block here, so anything thrown by ToNotNullInstance leaves this method
-			// unhandled.
-			return (WrpGen_Dotnet.GenericMarshaler.ToNotNullInstance(arg_0) is CalculateCoordinatesModeEnumeration)?1:0;
+			try
+			{
+				return (WrpGen_Dotnet.GenericMarshaler.ToNotNullInstance(arg_0) is CalculateCoordinatesModeEnumeration)?1:0;
+			}
+#pragma warning disable 0168
+			catch (WrpGen_Dotnet.PyInterruptContextException ex_pyin)
+			{
+				return -1 ;
+			}
+#pragma warning restore 0168
+			catch (Exception ex_uncaught)
+			{
+				ExcpHost.ReportException(ex_uncaught);
+				return -1;
+			}
 		}
 		
 		

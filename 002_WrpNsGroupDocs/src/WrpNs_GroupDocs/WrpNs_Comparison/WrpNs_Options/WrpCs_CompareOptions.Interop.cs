@@ -1261,7 +1261,19 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Options
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Comparison.Options.CompareOptions ? 1 : 0;
+            try
+            {
+                return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Comparison.Options.CompareOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -74,7 +74,19 @@ unsafe public static class WrpCs_Detalisa_3776212C
 
   public static int btp_IsAssignable(IntPtr arg_0)
   {
-    return ((GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) is DetalisationLevel) ? 1 : 0);
+    try
+    {
+      return ((GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) is DetalisationLevel) ? 1 : 0);
+    }
+    catch(PyInterruptContextException)
+    {
+      return -1;
+    }
+    catch(Exception ex)
+    {
+      ExchangeHost.ReportException(ex);
+      return -1;
+    }
   }
 
   /// <summary>

@@ -221,13 +221,21 @@ unsafe public static class WrpCs_FileAuth_C82D9DD8
     }
   }
 
-  /// <summary>
-  /// This has no try block, so a marshaler exception escapes to the native caller instead of
-  /// becoming a status code.
-  /// </summary>
   public static int btp_IsAssignable(IntPtr arg_0)
   {
-    return ((GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) is FileAuthorMetadata) ? 1 : 0);
+    try
+    {
+      return ((GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) is FileAuthorMetadata) ? 1 : 0);
+    }
+    catch(PyInterruptContextException)
+    {
+      return -1;
+    }
+    catch(Exception ex)
+    {
+      ExchangeHost.ReportException(ex);
+      return -1;
+    }
   }
 
   /// <summary>

@@ -71,7 +71,21 @@ unsafe public static class WrpCs_FolderCo_9890D2A3
 
   public static int btp_IsAssignable(IntPtr arg_0)
   {
-    return ((GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) is FolderComparisonExtension) ? 1 : 0);
+    try
+    {
+      return ((GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) is FolderComparisonExtension) ? 1 : 0);
+    }
+    catch(PyInterruptContextException)
+    {
+      // The interrupt was raised for the caller, so it is not reported again and only -1 is
+      // returned.
+      return -1;
+    }
+    catch(Exception ex)
+    {
+      ExchangeHost.ReportException(ex);
+      return -1;
+    }
   }
 
   /// <summary>

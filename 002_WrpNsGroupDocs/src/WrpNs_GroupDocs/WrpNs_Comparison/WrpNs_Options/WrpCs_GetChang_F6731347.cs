@@ -132,12 +132,21 @@ unsafe public static class WrpCs_GetChang_F6731347
     }
   }
 
-  /// <summary>
-  /// No try block, so a marshaler exception escapes to the native caller.
-  /// </summary>
   public static int btp_IsAssignable(IntPtr arg_0)
   {
-    return ((GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) is GetChangeOptions) ? 1 : 0);
+    try
+    {
+      return ((GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) is GetChangeOptions) ? 1 : 0);
+    }
+    catch(PyInterruptContextException)
+    {
+      return -1;
+    }
+    catch(Exception ex)
+    {
+      ExchangeHost.ReportException(ex);
+      return -1;
+    }
   }
 
   /// <summary>

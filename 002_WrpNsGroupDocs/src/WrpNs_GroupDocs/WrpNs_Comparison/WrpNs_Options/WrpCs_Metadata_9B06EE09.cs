@@ -71,7 +71,19 @@ unsafe public static class WrpCs_Metadata_9B06EE09
 
   public static int btp_IsAssignable(IntPtr arg_0)
   {
-    return ((GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) is MetadataType) ? 1 : 0);
+    try
+    {
+      return ((GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) is MetadataType) ? 1 : 0);
+    }
+    catch(PyInterruptContextException)
+    {
+      return -1;
+    }
+    catch(Exception ex)
+    {
+      ExchangeHost.ReportException(ex);
+      return -1;
+    }
   }
 
   /// <summary>

@@ -137,12 +137,16 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Options {
             }
         }
 
-        /// <summary>
-        /// No try block: an exception from the lookup leaves this method unhandled.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0) {
-            var ev = GenericMarshaler.ToNotNullInstance(arg_0);
-            return ev is OriginalSize ? 1 : 0;
+            try {
+                var ev = GenericMarshaler.ToNotNullInstance(arg_0);
+                return ev is OriginalSize ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

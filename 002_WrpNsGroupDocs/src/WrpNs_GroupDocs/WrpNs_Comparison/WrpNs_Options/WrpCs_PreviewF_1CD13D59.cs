@@ -47,12 +47,16 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Options {
             }
         }
 
-        /// <summary>
-        /// No try block, so a failing lookup escapes without a report.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0) {
-            var ev = GenericMarshaler.ToNotNullInstance(arg_0);
-            return ev is PreviewFormats ? 1 : 0;
+            try {
+                var ev = GenericMarshaler.ToNotNullInstance(arg_0);
+                return ev is PreviewFormats ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1) {

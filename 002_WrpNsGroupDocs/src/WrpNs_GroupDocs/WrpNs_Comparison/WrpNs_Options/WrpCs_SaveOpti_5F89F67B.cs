@@ -176,9 +176,14 @@ try {
 
 // btp-is-assignable
 public static int btp_IsAssignable([In]nint arg_0) {
-	// There is no try block here, so any exception from resolving the handle propagates straight
-	// to the caller.
-	return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Comparison.Options.SaveOptions ? 1 : 0;
+	try {
+		return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Comparison.Options.SaveOptions ? 1 : 0;
+	} catch(PyInterruptContextException) {
+	        return -1;
+	} catch(Exception ex) {
+	        ExchangeHost.ReportException(ex);
+	        return -1;
+	}
 }
 
 // btp-reinterpret

@@ -121,8 +121,14 @@ try {
 
 // btp-is-assignable
 public static int btp_IsAssignable([In]nint arg_0) {
-	// Unguarded; exceptions thrown while resolving the handle are not caught.
-	return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Comparison.Options.Size ? 1 : 0;
+	try {
+		return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Comparison.Options.Size ? 1 : 0;
+	} catch(PyInterruptContextException) {
+	        return -1;
+	} catch(Exception ex) {
+	        ExchangeHost.ReportException(ex);
+	        return -1;
+	}
 }
 
 // btp-reinterpret

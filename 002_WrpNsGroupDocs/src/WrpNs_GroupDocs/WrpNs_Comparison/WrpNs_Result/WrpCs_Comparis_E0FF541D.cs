@@ -42,12 +42,15 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Result
             catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
             catch (Exception ex_) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex_); return -1; }
         }
-        /// <summary>
-        /// There is no try block, so a null or invalid handle throws straight to the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is ComparisonAction ? 1 : 0;
+            try
+            {
+                return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is ComparisonAction ? 1 : 0;
+            }
+            
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch (Exception ex_) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex_); return -1; }
         }
         /// <summary>
         /// An unboxing cast: anything other than a boxed ComparisonAction throws, is reported, and

@@ -2011,11 +2011,21 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Result {
     /// ExchangeHost.ReportException.
     /// </summary>
     public static Int32 btp_IsAssignable(IntPtr arg_0) {
-      object v = GenericMarshaler.ToNotNullInstance(arg_0);
-      // This is the same `is` test that btp_CastAs relies on. Both methods agree on which objects
-      // count as a FileType.
-      if(v is GroupDocs.Comparison.Result.FileType) return true ? 1 : 0;
-      return 0;
+      try {
+        object v = GenericMarshaler.ToNotNullInstance(arg_0);
+        // This is the same `is` test that btp_CastAs relies on. Both methods agree on which objects
+        // count as a FileType.
+        if(v is GroupDocs.Comparison.Result.FileType) return true ? 1 : 0;
+        return 0;
+      }
+      catch(PyInterruptContextException) {
+        // An interrupt maps to -1 with no report, the same as in btp_CastTo.
+        return -1;
+      }
+      catch(Exception e) {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
     /// <summary>
     /// Re-wraps the object behind arg_0 as a FileType handle using a direct cast. Unlike the Cast

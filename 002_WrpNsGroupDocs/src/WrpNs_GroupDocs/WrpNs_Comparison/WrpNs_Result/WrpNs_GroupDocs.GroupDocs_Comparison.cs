@@ -174,9 +174,19 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Result {
         }
         public static int btp_IsAssignable(nint arg_0)
         {
-            // No try block: an exception from the marshaler here, such as for a null handle,
-            // escapes to the native caller instead of being reported.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Result.PageInfo) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Result.PageInfo) ? 1 : 0;
+            }
+            catch (PyInterruptContextException _)
+            {
+                return -1;
+            }
+            catch(Exception __excp)
+            {
+                ExchangeHost.ReportException(__excp);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
@@ -427,9 +437,21 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Result {
         }
         public static unsafe int btp_IsAssignable(GroupDocs.WrpGen.Interop.VariantArg* arg_0)
         {
-            // Checks the variant's own value, so a handle wrapping SiApiStruct<Rectangle> is not
-            // counted as assignable unless the marshaler unwraps it.
-            return (GenericMarshaler.ToVarNotNullInstance(arg_0) is GroupDocs.Comparison.Result.Rectangle) ? 1 : 0;
+            try
+            {
+                // Checks the variant's own value, so a handle wrapping SiApiStruct<Rectangle> is not
+                // counted as assignable unless the marshaler unwraps it.
+                return (GenericMarshaler.ToVarNotNullInstance(arg_0) is GroupDocs.Comparison.Result.Rectangle) ? 1 : 0;
+            }
+            catch (PyInterruptContextException _)
+            {
+                return -1;
+            }
+            catch(Exception __excp)
+            {
+                ExchangeHost.ReportException(__excp);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
@@ -646,9 +668,19 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Result {
         }
         public static int btp_IsAssignable(nint arg_0)
         {
-            // No try block: an exception from the marshaler here escapes to the native caller
-            // instead of being reported.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Result.StyleChangeInfo) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Result.StyleChangeInfo) ? 1 : 0;
+            }
+            catch (PyInterruptContextException _)
+            {
+                return -1;
+            }
+            catch(Exception __excp)
+            {
+                ExchangeHost.ReportException(__excp);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
@@ -819,9 +851,19 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Options {
         }
         public static int btp_IsAssignable(nint arg_0)
         {
-            // No try block: an exception from the marshaler here escapes to the native caller
-            // instead of being reported.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Options.ApplyChangeOptions) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Options.ApplyChangeOptions) ? 1 : 0;
+            }
+            catch(PyInterruptContextException _)
+            {
+                return -1;
+            }
+            catch(Exception __excp)
+            {
+                ExchangeHost.ReportException(__excp);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {

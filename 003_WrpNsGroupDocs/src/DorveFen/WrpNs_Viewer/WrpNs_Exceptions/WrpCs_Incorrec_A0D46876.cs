@@ -85,24 +85,35 @@ namespace DorveFen.WrpNs_Viewer.WrpNs_Exceptions
             }
         }
 
-        /// <summary>
-        /// Exceptions from the marshaler are not caught here.
-        /// </summary>
         public static int btp_IsAssignable(
             nint arg_0)
         {
-            #region check type ..
-
-            if ((GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Exceptions.IncorrectPasswordException) == false)
+            try
             {
-                return 0; // type is not supported as the interface type
+                #region check type ..
+
+                if ((GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Exceptions.IncorrectPasswordException) == false)
+                {
+                    return 0; // type is not supported as the interface type
+                }
+
+                #endregion
+
+                // GroupDocs.Viewer.Exceptions.IncorrectPasswordException => GroupDocs.Viewer.Exceptions.IncorrectPasswordException
+                /* the instance is already of the required interface type */
+                return 1;
             }
-
-            #endregion
-
-            // GroupDocs.Viewer.Exceptions.IncorrectPasswordException => GroupDocs.Viewer.Exceptions.IncorrectPasswordException
-            /* the instance is already of the required interface type */
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                // propagate the interrupt exception to python code
+                // don't report it to the exchange host .. this would kill the python process immediately
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

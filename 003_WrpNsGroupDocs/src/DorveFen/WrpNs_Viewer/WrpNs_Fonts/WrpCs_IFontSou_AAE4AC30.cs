@@ -84,25 +84,38 @@ namespace DorveFen.WrpNs_Viewer.WrpNs_Fonts
         }
 
         /// <summary>
-        /// Returns 1 only for a non-null object that implements IFontSource. Exceptions from the
-        /// marshaler are not caught here.
+        /// Returns 1 only for a non-null object that implements IFontSource.
         /// </summary>
         public static unsafe int btp_IsAssignable(
             VariantArg* arg_0)
         {
-            #region check type ..
-
-            if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IFontSource) == false)
+            try
             {
-                return 0; // type is not supported as the interface type
+                #region check type ..
+
+                if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IFontSource) == false)
+                {
+                    return 0; // type is not supported as the interface type
+                }
+
+                #endregion
+
+                // GroupDocs.Viewer.Fonts.IFontSource => GroupDocs.Viewer.Fonts.IFontSource
+
+                // this instance could be a child type of IFontSource or instance of type IFontSource
+                return 1;
             }
-
-            #endregion
-
-            // GroupDocs.Viewer.Fonts.IFontSource => GroupDocs.Viewer.Fonts.IFontSource
-
-            // this instance could be a child type of IFontSource or instance of type IFontSource
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                // propagate the interrupt exception to python code
+                // don't report it to the exchange host .. this would kill the python process immediately
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -149,25 +149,36 @@ namespace DorveFen.WrpNs_Viewer.WrpNs_Interfaces
             }
         }
 
-        /// <summary>
-        /// This check has no try block, so a failure inside the marshaler is not caught here.
-        /// </summary>
         public static unsafe int btp_IsAssignable(
             VariantArg* arg_0)
         {
-            #region check type ..
-
-            if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IPageStreamFactory) == false)
+            try
             {
-                return 0; // type is not supported as the interface type
+                #region check type ..
+
+                if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IPageStreamFactory) == false)
+                {
+                    return 0; // type is not supported as the interface type
+                }
+
+                #endregion
+
+                // GroupDocs.Viewer.Interfaces.IPageStreamFactory => GroupDocs.Viewer.Interfaces.IPageStreamFactory
+
+                // this instance could be a child type of IPageStreamFactory or instance of type IPageStreamFactory
+                return 1;
             }
-
-            #endregion
-
-            // GroupDocs.Viewer.Interfaces.IPageStreamFactory => GroupDocs.Viewer.Interfaces.IPageStreamFactory
-
-            // this instance could be a child type of IPageStreamFactory or instance of type IPageStreamFactory
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                // propagate the interrupt exception to python code
+                // don't report it to the exchange host .. this would kill the python process immediately
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -192,19 +192,33 @@ namespace DorveFen.WrpNs_Viewer.WrpNs_Interfaces
         public static unsafe int btp_IsAssignable(
             VariantArg* arg_0)
         {
-            #region check type ..
-
-            if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IResourceStreamFactory) == false)
+            try
             {
-                return 0; // type is not supported as the interface type
+                #region check type ..
+
+                if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IResourceStreamFactory) == false)
+                {
+                    return 0; // type is not supported as the interface type
+                }
+
+                #endregion
+
+                // GroupDocs.Viewer.Interfaces.IResourceStreamFactory => GroupDocs.Viewer.Interfaces.IResourceStreamFactory
+
+                // this instance could be a child type of IResourceStreamFactory or instance of type IResourceStreamFactory
+                return 1;
             }
-
-            #endregion
-
-            // GroupDocs.Viewer.Interfaces.IResourceStreamFactory => GroupDocs.Viewer.Interfaces.IResourceStreamFactory
-
-            // this instance could be a child type of IResourceStreamFactory or instance of type IResourceStreamFactory
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                // propagate the interrupt exception to python code
+                // don't report it to the exchange host .. this would kill the python process immediately
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

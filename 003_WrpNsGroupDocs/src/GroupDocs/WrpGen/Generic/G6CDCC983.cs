@@ -107,14 +107,26 @@ namespace GroupDocs.WrpGen.Generic
 		/// </summary>
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			var inst = (GenericMarshaler.ToVarNotNullInstance(arg_0));
-			if (!(inst is IEnumerable<
-				global::GroupDocs.Viewer.FileType
-			> r_))
+			try
 			{
-				return 0;
+				var inst = (GenericMarshaler.ToVarNotNullInstance(arg_0));
+				if (!(inst is IEnumerable<
+					global::GroupDocs.Viewer.FileType
+				> r_))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return (-1);
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return (-1);
+			}
 		}
 		
 		

@@ -596,12 +596,24 @@ namespace GroupDocs.WrpGen.Generic
 
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            // Returns 1 only when the instance is exactly an array of this element type; any other
-            // type gives 0.
-            object obj = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(obj is int[]))
-                return 0;
-            return 1;
+            try
+            {
+                // Returns 1 only when the instance is exactly an array of this element type; any other
+                // type gives 0.
+                object obj = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(obj is int[]))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
     }
 #endif
@@ -669,10 +681,22 @@ namespace GroupDocs.WrpGen.Generic
 
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            object obj = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(obj is GroupDocs.Viewer.Fonts.IFontSource[]))
-                return 0;
-            return 1;
+            try
+            {
+                object obj = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(obj is GroupDocs.Viewer.Fonts.IFontSource[]))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
     }
 }

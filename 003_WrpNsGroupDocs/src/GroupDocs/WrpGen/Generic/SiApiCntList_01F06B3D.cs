@@ -650,14 +650,24 @@ namespace GroupDocs.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // There is no try block here, so anything thrown while reading the value propagates to
-            // the caller.
-            object target = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            if (!(target is IList<Tile>))
+            try
             {
-                return (int)InteropBool.False;
+                object target = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                if (!(target is IList<Tile>))
+                {
+                    return (int)InteropBool.False;
+                }
+                return (int)InteropBool.True;
             }
-            return (int)InteropBool.True;
+            catch (PyInterruptContextException)
+            {
+                return (int)InteropBool.Fail;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return (int)InteropBool.Fail;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

@@ -613,17 +613,25 @@ namespace GroupDocs.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Has no try block, so an exception from the marshaler is not turned into a status code
-        /// here.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is IList<Layer>))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is IList<Layer>))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

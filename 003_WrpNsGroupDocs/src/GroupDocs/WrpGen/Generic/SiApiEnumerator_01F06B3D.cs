@@ -77,11 +77,13 @@ namespace GroupDocs.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // This has no try block, so any exception from the unmarshaling reaches the caller
-            // instead of being reported to the host.
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Viewer.Options.Tile>))
-                return 0;
-            return 1;
+            try {
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Viewer.Options.Tile>))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

@@ -75,10 +75,13 @@ namespace GroupDocs.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // Exceptions from unmarshaling are not caught here and reach the caller.
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Viewer.Results.Attachment>))
-                return 0;
-            return 1;
+            try {
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Viewer.Results.Attachment>))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

@@ -104,16 +104,27 @@ namespace GroupDocs.WrpGen.Generic
         }
 
         /// <summary>
-        /// There is no try block here, so an exception from the conversion reaches the caller
-        /// unhandled. Returns 1 when assignable, 0 otherwise.
+        /// Returns 1 when assignable, 0 otherwise.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Viewer.Results.Line>)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<GroupDocs.Viewer.Results.Line>)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -100,16 +100,25 @@ namespace GroupDocs.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Has no exception handling, so conversion errors propagate to the caller.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<string>)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<string>)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

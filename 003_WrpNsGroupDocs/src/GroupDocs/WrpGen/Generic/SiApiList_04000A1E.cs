@@ -824,16 +824,25 @@ namespace GroupDocs.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Has no exception handling, so conversion errors reach the caller.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is List<GroupDocs.Viewer.Results.Page>)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is List<GroupDocs.Viewer.Results.Page>)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -889,19 +889,27 @@ namespace GroupDocs.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// This has no try block, so any exception from the marshaler propagates to the caller
-        /// uncaught.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
-                is System.Collections.Generic.List<GroupDocs.Viewer.Results.Layout>)
+            try
             {
-                return 1;
-            }
+                if (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                    is System.Collections.Generic.List<GroupDocs.Viewer.Results.Layout>)
+                {
+                    return 1;
+                }
             
-            return 0;
+                return 0;
+            }
+            catch(GroupDocs.WrpGen.Interop.PyInterruptContextException) 
+            { 
+                return -1; 
+            }
+            catch(System.Exception x) 
+            { 
+                GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(x); 
+                return -1;
+            }
         }
         
         /// <summary>

@@ -790,11 +790,21 @@ namespace GroupDocs.WrpGen.Generic
 		
 		public static int btp_IsAssignable(IntPtr argPtr_0)
 		{
-			// This method has no try block, so an exception from ToNotNullInstance goes to the
-			// caller.
-			if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(argPtr_0) is List<GroupDocs.Viewer.Results.Layer>))
-				return 0;
-			return 1;
+			try
+			{
+				if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(argPtr_0) is List<GroupDocs.Viewer.Results.Layer>))
+					return 0;
+				return 1;
+			}
+			catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception x2)
+			{
+				GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(x2);
+				return -1;
+			}
 		}
 		
 		public static unsafe int btp_ReInterpretObj(IntPtr argPtr_0, void** argOutPtr_1)

@@ -830,7 +830,19 @@ namespace GroupDocs.WrpGen.Generic
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is List<WC_B904AA15> ? 1 : 0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is List<WC_B904AA15> ? 1 : 0);
+            }
+            catch (PyInterruptContextException PyInterruptCtxEx)
+            {
+                return -1; // Error
+            }
+            catch (Exception ex)
+            {
+                GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1; // Error
+            }
         }
 
         /// <summary>

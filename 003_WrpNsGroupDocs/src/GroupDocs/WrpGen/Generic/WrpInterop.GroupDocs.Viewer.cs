@@ -581,11 +581,18 @@ public static class SiApiList_31491D03 {
 	}
 
 	public static int btp_IsAssignable(IntPtr arg_0) {
-		object value = GenericMarshaler.ToNotNullInstance(arg_0);
-		if (value is List<Word>) {
-			return 1;
+		try {
+			object value = GenericMarshaler.ToNotNullInstance(arg_0);
+			if (value is List<Word>) {
+				return 1;
+			}
+			return 0;
+		} catch (PyInterruptContextException) {
+			return -1;
+		} catch (Exception exc) {
+			ExchangeHost.ReportException(exc);
+			return -1;
 		}
-		return 0;
 	}
 
 	/// <summary>

@@ -754,12 +754,22 @@ namespace GroupDocs.WrpGen.Generic
         }
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // There is no try/catch here, unlike the other entry points, so an exception from this
-            // method is not turned into a return code.
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(obj is List<string>))
-                return 0;
-            return 1;
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(obj is List<string>))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {

@@ -391,7 +391,19 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Caching
 		[System.Security.SuppressUnmanagedCodeSecurity]
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(arg_0) is FileCache ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is FileCache ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		[System.Security.SuppressUnmanagedCodeSecurity]
@@ -535,9 +547,21 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Caching
 		[System.Security.SuppressUnmanagedCodeSecurity]
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			// A null input is left to ToVarNotNullInstance; otherwise the result is 1 only when
-			// the object implements ICache.
-			return GenericMarshaler.ToVarNotNullInstance(arg_0) is GroupDocs.Viewer.Caching.ICache ? 1 : 0;
+			try
+			{
+				// A null input is left to ToVarNotNullInstance; otherwise the result is 1 only when
+				// the object implements ICache.
+				return GenericMarshaler.ToVarNotNullInstance(arg_0) is GroupDocs.Viewer.Caching.ICache ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		[System.Security.SuppressUnmanagedCodeSecurity]

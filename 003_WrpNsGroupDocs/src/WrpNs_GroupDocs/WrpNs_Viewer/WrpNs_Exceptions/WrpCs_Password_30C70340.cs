@@ -75,7 +75,19 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Exceptions
 		[System.Security.SuppressUnmanagedCodeSecurity]
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(arg_0) is PasswordRequiredException ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is PasswordRequiredException ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		[System.Security.SuppressUnmanagedCodeSecurity]

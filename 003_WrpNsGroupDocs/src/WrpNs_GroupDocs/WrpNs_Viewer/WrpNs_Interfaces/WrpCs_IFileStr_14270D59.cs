@@ -79,16 +79,19 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Interfaces {
                 return -1;
             }
         }
-        /// <summary>
-        /// Unlike the other methods here, this has no exception handler, so conversion errors
-        /// propagate.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0) {
-            var converted_0 = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            if(converted_0 is IFileStreamFactory) {
-                return 1;
-            } 
-            return 0;
+            try {
+                var converted_0 = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                if(converted_0 is IFileStreamFactory) {
+                    return 1;
+                } 
+                return 0;
+            } catch (PyInterruptContextException ex__) {
+                return -1;
+            } catch (System.Exception ex__) {
+                ExchangeHost.ReportException(ex__);
+                return -1;
+            }
         }
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {

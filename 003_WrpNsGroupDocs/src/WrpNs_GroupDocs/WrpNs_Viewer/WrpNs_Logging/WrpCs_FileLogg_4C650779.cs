@@ -87,15 +87,19 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Logging {
                 return -1;
             }
         }
-        /// <summary>
-        /// Has no exception handler, so conversion errors reach the caller directly.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0) {
-            var converted_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if(converted_0 is FileLogger) {
-                return 1;
-            } 
-            return 0;
+            try {
+                var converted_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if(converted_0 is FileLogger) {
+                    return 1;
+                } 
+                return 0;
+            } catch (PyInterruptContextException ex__) {
+                return -1;
+            } catch (System.Exception ex__) {
+                ExchangeHost.ReportException(ex__);
+                return -1;
+            }
         }
         /// <summary>
         /// The hard cast throws on a wrong type; the error is reported and 0 is returned.

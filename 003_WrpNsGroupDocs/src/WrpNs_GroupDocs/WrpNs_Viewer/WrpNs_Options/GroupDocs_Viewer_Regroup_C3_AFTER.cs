@@ -235,18 +235,29 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
 
         /// <summary>
         /// This returns 1 only when the handle resolves to a Resolution, including subclasses,
-        /// since "is" matches derived types. It has no try/catch, so whatever ToNotNullInstance
-        /// does on a bad handle is not converted to a return code.
+        /// since "is" matches derived types.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            object x = GenericMarshaler.ToNotNullInstance(arg_0);
-            if(!(x is Resolution))
+            try
             {
-                return 0;
-            }
+                object x = GenericMarshaler.ToNotNullInstance(arg_0);
+                if(!(x is Resolution))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception t)
+            {
+                ExchangeHost.ReportException(t);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -363,13 +374,25 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
 
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            object x = GenericMarshaler.ToNotNullInstance(arg_0);
-            if(!(x is Rotation))
+            try
             {
-                return 0;
-            }
+                object x = GenericMarshaler.ToNotNullInstance(arg_0);
+                if(!(x is Rotation))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception t)
+            {
+                ExchangeHost.ReportException(t);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -660,13 +683,25 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
 
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            object x = GenericMarshaler.ToNotNullInstance(arg_0);
-            if(!(x is Security))
+            try
             {
-                return 0;
-            }
+                object x = GenericMarshaler.ToNotNullInstance(arg_0);
+                if(!(x is Security))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception t)
+            {
+                ExchangeHost.ReportException(t);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
@@ -872,18 +907,29 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
         }
 
         /// <summary>
-        /// "is" matches subclasses too. As in the other wrappers, this method has no try/catch
-        /// around ToNotNullInstance.
+        /// "is" matches subclasses too.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            object x = GenericMarshaler.ToNotNullInstance(arg_0);
-            if(!(x is Size))
+            try
             {
-                return 0;
-            }
+                object x = GenericMarshaler.ToNotNullInstance(arg_0);
+                if(!(x is Size))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception t)
+            {
+                ExchangeHost.ReportException(t);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -773,17 +773,25 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
             }
         }
         
-        /// <summary>
-        /// This method has no try block, so exceptions from the conversion reach the native caller
-        /// unhandled.
-        /// </summary>
         public static Int32 btp_IsAssignable(
             IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is BaseViewOptions))
-                return 0;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is BaseViewOptions))
+                    return 0;
             
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -212,14 +212,23 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
             }
         }
 
-        /// <summary>
-        /// There is no exception guard here, so an unwrap failure escapes to the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is nsViewerOpAsm.EmailOptions))
-                return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is nsViewerOpAsm.EmailOptions))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

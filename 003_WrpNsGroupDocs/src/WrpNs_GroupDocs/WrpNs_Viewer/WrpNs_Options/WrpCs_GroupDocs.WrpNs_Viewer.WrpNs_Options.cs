@@ -167,13 +167,18 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
 		}
 
 
-		/// <summary>
-		/// This has no try/catch, so an exception from ToNotNullInstance propagates to the native
-		/// caller instead of being reported through ExchangeHost.
-		/// </summary>
 		public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Options.Tile ? (1) : 0);
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Options.Tile ? (1) : 0);
+			}
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (Exception __exc) {
+				ExchangeHost.ReportException(__exc); return -1;
+			}
 		}
 
 
@@ -268,7 +273,16 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
 
 		public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Options.TimeUnit ? (1) : 0);
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Options.TimeUnit ? (1) : 0);
+			}
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (Exception __exc) {
+				ExchangeHost.ReportException(__exc); return -1;
+			}
 		}
 
 
@@ -647,7 +661,16 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
 
 		public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Options.ViewInfoOptions ? (1) : 0);
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Options.ViewInfoOptions ? (1) : 0);
+			}
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (Exception __exc) {
+				ExchangeHost.ReportException(__exc); return -1;
+			}
 		}
 
 
@@ -775,7 +798,16 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
 
 		public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Options.ViewOptions ? (1) : 0);
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Options.ViewOptions ? (1) : 0);
+			}
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (Exception __exc) {
+				ExchangeHost.ReportException(__exc); return -1;
+			}
 		}
 
 

@@ -574,13 +574,21 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
             }
         }
 
-        /// <summary>
-        /// This method has no try block, so any exception from ToNotNullInstance is not caught
-        /// here.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Options.HtmlViewOptions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Options.HtmlViewOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception py_exception)
+            {
+                ExchangeHost.ReportException(py_exception);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -149,13 +149,21 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
             }
         }
 
-        /// <summary>
-        /// This method has no exception handler, so a failure inside ToVarNotNullInstance is not
-        /// converted into a return code here.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is GroupDocs.Viewer.Options.IMaxSizeOptions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is GroupDocs.Viewer.Options.IMaxSizeOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception py_exception)
+            {
+                ExchangeHost.ReportException(py_exception);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

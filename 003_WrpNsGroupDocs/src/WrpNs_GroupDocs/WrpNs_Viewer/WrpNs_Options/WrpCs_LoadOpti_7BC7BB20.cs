@@ -300,9 +300,16 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
         // == btp 5
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This check has no exception handling, so errors from unwrapping the handle go
-            // unreported.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Viewer.Options.LoadOptions) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Viewer.Options.LoadOptions) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         // == btp 6
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -518,16 +518,24 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
             }
         }
 
-        /// <summary>
-        /// There is no exception handling here, so a failure in ToNotNullInstance is not reported
-        /// at this level.
-        /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Viewer.Options.PdfOptimizationOptions)
-                return 1;
-            else
-                return 0;
+            try
+            {
+                if (global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Viewer.Options.PdfOptimizationOptions)
+                    return 1;
+                else
+                    return 0;
+            }
+            catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -312,17 +312,25 @@ public static class WrpCs_PngViewO_F19884D1
 		}
 	}
 
-	/// <summary>
-	/// There is no try/catch here, so any exception from ToNotNullInstance propagates to the caller
-	/// unreported.
-	/// </summary>
 	public static int btp_IsAssignable(IntPtr arg_0)
 	{
-		if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Gr::Options.PngViewOptions))
+		try
 		{
-			return 0;
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Gr::Options.PngViewOptions))
+			{
+				return 0;
+			}
+			return 1;
 		}
-		return 1;
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 
 	/// <summary>

@@ -66,11 +66,23 @@ public static class WrpCs_Position_A4D5083C
 
 	public static int btp_IsAssignable(IntPtr arg_0)
 	{
-		if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Gr::Options.Position))
+		try
 		{
-			return 0;
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Gr::Options.Position))
+			{
+				return 0;
+			}
+			return 1;
 		}
-		return 1;
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 
 	public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)

@@ -227,11 +227,23 @@ public static class WrpCs_ProjectM_BB4068CC
 
 	public static int btp_IsAssignable(IntPtr arg_0)
 	{
-		if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Gr::Options.ProjectManagementOptions))
+		try
 		{
-			return 0;
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Gr::Options.ProjectManagementOptions))
+			{
+				return 0;
+			}
+			return 1;
 		}
-		return 1;
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 
 	public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

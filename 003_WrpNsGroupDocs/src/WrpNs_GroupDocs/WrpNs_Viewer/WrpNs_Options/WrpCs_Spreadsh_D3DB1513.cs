@@ -694,10 +694,21 @@ public static class WrpCs_Spreadsh_D3DB1513
     // Checks if specified object reference supports assignment to type
     public static int btp_IsAssignable(/*WrpNsGpr_GroupDocs::WrpNsGpr_Viewer::WrpNsGpr_Options::_Interop::WrpDotNetStrc_InteropObjCRef*/IntPtr arg_0)
     {
-        // Not wrapped in try, so a failure in the marshaler is not caught or reported here.
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SpreadsheetOptions))
-            return 0;
-        return 1;
+        try
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SpreadsheetOptions))
+                return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return(-1);
+        }
+        catch (Exception __excpt_20)
+        {
+            ExchangeHost.ReportException(__excpt_20);
+            return(-1);
+        }
     }
 
     // Overrides type reinterpret request from code and script execution engines

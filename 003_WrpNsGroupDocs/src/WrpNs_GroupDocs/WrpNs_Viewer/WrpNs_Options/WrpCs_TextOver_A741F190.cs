@@ -85,10 +85,21 @@ public static class WrpCs_TextOver_A741F190
 
     public static int btp_IsAssignable(/*WrpNsGpr_GroupDocs::WrpNsGpr_Viewer::WrpNsGpr_Options::_Interop::WrpDotNetStrc_InteropObjCRef*/IntPtr arg_0)
     {
-        // Not wrapped in try, so exceptions from the marshaler are not reported here.
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TextOverflowMode))
-            return 0;
-        return 1;
+        try
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TextOverflowMode))
+                return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return(-1);
+        }
+        catch (Exception __excpt_08)
+        {
+            ExchangeHost.ReportException(__excpt_08);
+            return(-1);
+        }
     }
 
     // Overrides type reinterpret request from code and script execution engines

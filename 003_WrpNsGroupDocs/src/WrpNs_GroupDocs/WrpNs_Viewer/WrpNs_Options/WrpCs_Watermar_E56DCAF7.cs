@@ -183,15 +183,16 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
             catch (System.Exception e) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
         }
 
-        /// <summary>
-        /// There is no exception guard, so an invalid handle is not turned into a reported error
-        /// here.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            var inObj = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            if (inObj is GroupDocs.Viewer.Options.Watermark) return 1;
-            return 0;
+            try
+            {
+                var inObj = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                if (inObj is GroupDocs.Viewer.Options.Watermark) return 1;
+                return 0;
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch (System.Exception e) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
         }
 
         /// <summary>

@@ -181,15 +181,16 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
             catch (System.Exception e) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
         }
 
-        /// <summary>
-        /// Runs outside a try block, so a failure inside ToNotNullInstance reaches the caller
-        /// without being reported.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            var inObj = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            if (inObj is GroupDocs.Viewer.Options.WebDocumentOptions) return 1;
-            return 0;
+            try
+            {
+                var inObj = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                if (inObj is GroupDocs.Viewer.Options.WebDocumentOptions) return 1;
+                return 0;
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch (System.Exception e) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
         }
 
         /// <summary>

@@ -121,11 +121,23 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
 		}
 		public unsafe static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Options.FileName))
+			try
 			{
-				return 0;
+				if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Options.FileName))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception exc)
+			{
+				GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(exc);
+				return -1;
+			}
 		}
 		public unsafe static int btp_ReInterpretObj(System.IntPtr arg_0, void **argOut_1)
 		{

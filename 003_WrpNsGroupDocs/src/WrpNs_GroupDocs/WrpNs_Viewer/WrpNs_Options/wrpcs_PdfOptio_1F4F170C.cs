@@ -431,17 +431,25 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
 			}
 		}
 
-		/// <summary>
-		/// Not wrapped in try/catch, so any exception from resolving the handle is not reported
-		/// through the host here.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			if ((GenericMarshaler.ToNotNullInstance(arg_0) as PdfOptions) == null)
+			try
 			{
-				return 0;
+				if ((GenericMarshaler.ToNotNullInstance(arg_0) as PdfOptions) == null)
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception retEx)
+			{
+				ExchangeHost.ReportException(retEx);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -430,17 +430,25 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
 			}
 		}
 
-		/// <summary>
-		/// Has no try/catch, so a failure while resolving the handle is not reported through the
-		/// host.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			if ((GenericMarshaler.ToNotNullInstance(arg_0) as PdfViewOptions) == null)
+			try
 			{
-				return 0;
+				if ((GenericMarshaler.ToNotNullInstance(arg_0) as PdfViewOptions) == null)
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception retEx)
+			{
+				ExchangeHost.ReportException(retEx);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -63,11 +63,23 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Options
 
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Permissions))
+			try
 			{
-				return 0;
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Permissions))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception retEx)
+			{
+				ExchangeHost.ReportException(retEx);
+				return -1;
+			}
 		}
 
 		/// <summary>

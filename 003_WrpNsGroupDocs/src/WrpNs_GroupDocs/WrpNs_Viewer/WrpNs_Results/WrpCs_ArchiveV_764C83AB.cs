@@ -186,10 +186,21 @@ public static class WrpCs_ArchiveV_764C83AB
     // Imported by alias 'btp_IsAssignable'
     public static int btp_IsAssignable(nint arg_0)
     {
-        // This has no try block, so exceptions from resolving the handle are not caught here.
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is ArchiveViewInfo)
-            return 1;
-        return 0;
+        try
+        {
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is ArchiveViewInfo)
+                return 1;
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     // Imported by alias 'btp_ReInterpretObj'

@@ -469,20 +469,28 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Results
 
 
 
-		/// <summary>
-		/// This method has no try block, so any exception from ToNotNullInstance propagates
-		/// straight to the caller.
-		/// </summary>
 		public static int btp_IsAssignable(
 			nint arg_0
 		)
 		{
-			var _ = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
-				arg_0
-			) as GroupDocs.Viewer.Results.Attachment;
-			if (_ == null) return 0;
-			return
-				1;
+			try
+			{
+				var _ = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
+					arg_0
+				) as GroupDocs.Viewer.Results.Attachment;
+				if (_ == null) return 0;
+				return
+					1;
+			}
+			catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception ex)
+			{
+				GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 

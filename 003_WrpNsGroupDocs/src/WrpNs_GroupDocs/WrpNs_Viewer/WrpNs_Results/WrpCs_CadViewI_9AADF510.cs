@@ -220,13 +220,24 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Results
 			nint arg_0
 		)
 		{
-			// This has no exception handling, so marshaling errors reach the caller directly.
-			var _ = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
-				arg_0
-			) as GroupDocs.Viewer.Results.CadViewInfo;
-			if (_ == null) return 0;
-			return
-				1;
+			try
+			{
+				var _ = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
+					arg_0
+				) as GroupDocs.Viewer.Results.CadViewInfo;
+				if (_ == null) return 0;
+				return
+					1;
+			}
+			catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception ex)
+			{
+				GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 

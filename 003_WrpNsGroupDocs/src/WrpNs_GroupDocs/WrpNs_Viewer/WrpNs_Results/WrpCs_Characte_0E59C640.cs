@@ -356,13 +356,24 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Results
 			nint arg_0
 		)
 		{
-			// There is no try block here, so exceptions are not turned into a host report.
-			var _ = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
-				arg_0
-			) as GroupDocs.Viewer.Results.Character;
-			if (_ == null) return 0;
-			return
-				1;
+			try
+			{
+				var _ = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
+					arg_0
+				) as GroupDocs.Viewer.Results.Character;
+				if (_ == null) return 0;
+				return
+					1;
+			}
+			catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception ex)
+			{
+				GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 

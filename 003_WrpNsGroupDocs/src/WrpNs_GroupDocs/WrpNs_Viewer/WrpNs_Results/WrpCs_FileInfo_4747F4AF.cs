@@ -221,10 +221,21 @@ public static class WrpCs_FileInfo_4747F4AF
     [DllExport]
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // Runs outside any try, so an exception from the marshaler is not caught or reported here.
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Results.FileInfo))
-            return 0;
-        return 1;
+        try
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Results.FileInfo))
+                return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     // btp_ReInterpretObj(void*, out void*)

@@ -282,10 +282,21 @@ public static class WrpCs_Layout_5D6D3110
     [DllExport]
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // Outside any try, so errors from the marshaler are neither caught nor reported.
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Results.Layout))
-            return 0;
-        return 1;
+        try
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Viewer.Results.Layout))
+                return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     // btp_ReInterpretObj(void*, out void*)

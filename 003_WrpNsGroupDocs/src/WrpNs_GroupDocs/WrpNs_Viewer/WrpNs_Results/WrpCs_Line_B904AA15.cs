@@ -341,16 +341,27 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer.WrpNs_Results
 		}
 
 		public static Int32 btp_IsAssignable(IntPtr arg_0)
-		{ /*<ses_cfg:btp_IsAssignable>*/
-			{ /*<fwd_btp_cs:btp_IsAssignable/>*/
-				// This check has no try block, so any exception thrown by ToNotNullInstance is not
-				// caught in this method.
-				if (GenericMarshaler.ToNotNullInstance(arg_0) is swgp.Line)
-				{
-					return 1;
-				}
-				return 0;
-			} /*</fwd_btp_cs:btp_IsAssignable/>*/
+		{
+			try
+			{
+				/*<ses_cfg:btp_IsAssignable>*/
+				{ /*<fwd_btp_cs:btp_IsAssignable/>*/
+					if (GenericMarshaler.ToNotNullInstance(arg_0) is swgp.Line)
+					{
+						return 1;
+					}
+					return 0;
+				} /*</fwd_btp_cs:btp_IsAssignable/>*/
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ipgV_log_exp037)
+			{
+				ExchangeHost.ReportException(ipgV_log_exp037);
+				return -1;
+			}
 		}
 
 		public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, void **argOut_1)

@@ -632,8 +632,19 @@ public static class WrpCs_PdfViewI_D66586C3
 
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // Not wrapped in try/catch, unlike the other entry points.
-        return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Viewer.Results.PdfViewInfo ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Viewer.Results.PdfViewInfo ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
@@ -844,12 +855,21 @@ public static class WrpCs_ProjectM_12A9415F
         }
     }
 
-    /// <summary>
-    /// Exceptions propagate uncaught here.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Viewer.Results.ProjectManagementViewInfo ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Viewer.Results.ProjectManagementViewInfo ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

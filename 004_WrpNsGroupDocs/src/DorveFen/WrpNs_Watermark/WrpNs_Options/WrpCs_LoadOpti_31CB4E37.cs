@@ -112,12 +112,14 @@ namespace DorveFen.WrpNs_Watermark.WrpNs_Options
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
-        /// <summary>
-        /// Not wrapped in try, so any exception from the conversion escapes to the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is LoadOptions) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is LoadOptions) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
         /// <summary>

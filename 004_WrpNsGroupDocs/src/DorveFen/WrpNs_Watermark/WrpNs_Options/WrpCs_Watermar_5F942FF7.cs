@@ -73,12 +73,14 @@ namespace DorveFen.WrpNs_Watermark.WrpNs_Options
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
-        /// <summary>
-        /// Any conversion exception escapes, as there is no try block.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is WatermarkOptions) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is WatermarkOptions) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
         /// <summary>

@@ -96,10 +96,18 @@ namespace GroupDocs.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable (VariantArg* arg_0)
         {
-            // Nothing is caught here, so an exception while reading the argument does not become a
-            // return code.
-            object value = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            return value is IEnumerator<global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingSection> ? 1 : 0;
+            try {
+                object value = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                return value is IEnumerator<global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingSection> ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                // Report the exception to the invoker and return an indicative error result
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -525,7 +525,19 @@ namespace GroupDocs.WrpGen.Generic
 
         public static int btp_IsAssignable([In]nint arg_0)
         {
-            return arg_0.ToNotNullInstance() is int[] ? 1 : 0;
+            try
+            {
+                return arg_0.ToNotNullInstance() is int[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -503,12 +503,24 @@ namespace GroupDocs.WrpGen.Generic
 		}
 		public unsafe static int btp_IsAssignable(WrpGen.Interop.VariantArg* arg_0)
 		{
-			if(WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is 
-				IList<GroupDocs.Watermark.Common.PageInfo>)
+			try
 			{
-				return 1;
+				if(WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is 
+					IList<GroupDocs.Watermark.Common.PageInfo>)
+				{
+					return 1;
+				}
+				return 0;
 			}
-			return 0;
+			catch (WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception _exc)
+			{
+				WrpGen.Interop.ExchangeHost.ReportException(_exc);
+				return -1;
+			}
 		}
 		public unsafe static int btp_TypeOf(void** argOut_0)
 		{

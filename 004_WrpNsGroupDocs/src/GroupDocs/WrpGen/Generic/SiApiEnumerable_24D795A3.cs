@@ -80,15 +80,18 @@ namespace GroupDocs.WrpGen.Generic {
 			}
 		}
 
-		/// <summary>
-		/// Has no exception handler, so anything thrown while unwrapping the argument goes straight
-		/// back to the caller.
-		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0) {
-			object handleTarget = GenericMarshaler.ToVarNotNullInstance(arg_0);
-			if (!(handleTarget is IEnumerable<GroupDocs.Watermark.Common.FileType>))
-				return 0;
-			return 1;
+			try {
+				object handleTarget = GenericMarshaler.ToVarNotNullInstance(arg_0);
+				if (!(handleTarget is IEnumerable<GroupDocs.Watermark.Common.FileType>))
+					return 0;
+				return 1;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception ex) {
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

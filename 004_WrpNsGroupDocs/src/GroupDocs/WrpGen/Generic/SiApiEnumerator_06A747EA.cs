@@ -104,17 +104,25 @@ namespace GroupDocs.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Has no try/catch, so an exception from ToVarNotNullInstance is not caught or reported
-        /// here.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<ImageFrame>))
+            try
             {
-                return 1;
+                if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<ImageFrame>))
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -102,16 +102,25 @@ namespace GroupDocs.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Has no try/catch; an exception while reading the argument leaves this method uncaught.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<SpreadsheetAttachment>))
+            try
             {
-                return 1;
+                if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<SpreadsheetAttachment>))
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

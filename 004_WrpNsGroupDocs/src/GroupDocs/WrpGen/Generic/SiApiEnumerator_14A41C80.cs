@@ -100,17 +100,25 @@ namespace GroupDocs.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Not wrapped in try/catch, so exceptions from reading the argument are not reported to
-        /// the host.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<PossibleWatermark>))
+            try
             {
-                return 1;
+                if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<PossibleWatermark>))
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

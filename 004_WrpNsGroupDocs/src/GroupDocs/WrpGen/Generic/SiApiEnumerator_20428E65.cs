@@ -102,17 +102,25 @@ namespace GroupDocs.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Without try/catch, an exception while reading the argument is not reported through
-        /// ExchangeHost.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<PresentationMasterSlide>))
+            try
             {
-                return 1;
+                if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<PresentationMasterSlide>))
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -101,17 +101,25 @@ namespace GroupDocs.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// No exception handling, so a failure while reading the argument escapes this method
-        /// uncaught.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<FileType>))
+            try
             {
-                return 1;
+                if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<FileType>))
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -65,13 +65,15 @@ namespace GroupDocs.WrpGen.Generic
 			catch (global::System.Exception e) { global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
 		}
 		
-		/// <summary>
-		/// Has no try block, so unmarshaling exceptions are not converted into a status code.
-		/// </summary>
 		public static unsafe int btp_IsAssignable(global::GroupDocs.WrpGen.Interop.VariantArg* arg_0)
 		{
-			if (!((object) GenericMarshaler.ToVarNotNullInstance((VariantArg*) arg_0) is global::System.Collections.Generic.IEnumerator<global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetShape>)) return 0;
-			return 1;
+			try
+			{
+				if (!((object) GenericMarshaler.ToVarNotNullInstance((VariantArg*) arg_0) is global::System.Collections.Generic.IEnumerator<global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetShape>)) return 0;
+				return 1;
+			} 
+			catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
+			catch (global::System.Exception e) { global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
 		}
 		
 		/// <summary>

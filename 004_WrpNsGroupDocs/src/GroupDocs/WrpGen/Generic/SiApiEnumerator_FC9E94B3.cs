@@ -66,13 +66,15 @@ namespace GroupDocs.WrpGen.Generic
 			catch (global::System.Exception e) { global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
 		}
 		
-		/// <summary>
-		/// No exception handling, so unmarshaling failures propagate to the caller.
-		/// </summary>
 		public static unsafe int btp_IsAssignable(global::GroupDocs.WrpGen.Interop.VariantArg* arg_0)
 		{
-			if (!((object) GenericMarshaler.ToVarNotNullInstance((VariantArg*) arg_0) is global::System.Collections.Generic.IEnumerator<global::GroupDocs.Watermark.Contents.Presentation.PresentationShape>)) return 0;
-			return 1;
+			try
+			{
+				if (!((object) GenericMarshaler.ToVarNotNullInstance((VariantArg*) arg_0) is global::System.Collections.Generic.IEnumerator<global::GroupDocs.Watermark.Contents.Presentation.PresentationShape>)) return 0;
+				return 1;
+			} 
+			catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
+			catch (global::System.Exception e) { global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
 		}
 		
 		/// <summary>

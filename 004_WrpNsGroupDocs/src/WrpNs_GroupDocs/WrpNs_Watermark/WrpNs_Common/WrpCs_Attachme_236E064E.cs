@@ -147,11 +147,13 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Common
             catch (System.Exception ex) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
         }
 
-        /// <summary>
-        /// This call has no try/catch, so any exception from ToNotNullInstance propagates to the
-        /// caller.
-        /// </summary>
-        public static int btp_IsAssignable(global::System.IntPtr arg_0) { return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Common.Attachment ? 1 : 0; }
+        public static int btp_IsAssignable(global::System.IntPtr arg_0) {
+            try {
+                return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Common.Attachment ? 1 : 0;
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException ex) { return -1; }
+            catch (System.Exception ex) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
+        }
 
         /// <summary>
         /// Casts without a type test. A wrong type throws InvalidCastException, which is reported,

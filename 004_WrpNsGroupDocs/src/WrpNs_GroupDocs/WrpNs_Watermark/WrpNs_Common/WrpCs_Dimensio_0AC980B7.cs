@@ -40,10 +40,13 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Common
             catch (System.Exception ex) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
         }
 
-        /// <summary>
-        /// Not wrapped in try/catch, so exceptions reach the caller unreported.
-        /// </summary>
-        public static int btp_IsAssignable(global::System.IntPtr arg_0) { return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Common.Dimension ? 1 : 0; }
+        public static int btp_IsAssignable(global::System.IntPtr arg_0) {
+            try {
+                return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Common.Dimension ? 1 : 0;
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException ex) { return -1; }
+            catch (System.Exception ex) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
+        }
 
         /// <summary>
         /// Unboxes to Dimension without checking the type first. A mismatch is reported and the

@@ -68,16 +68,22 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Common
                 return -1;
             }
         }
-        /// <summary>
-        /// Not wrapped in try, so an exception from the null check escapes to the caller instead of
-        /// being reported.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is FormatFamily))
+        try
         {
-            return false ? 1 : 0;
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is FormatFamily))
+            {
+                return false ? 1 : 0;
+            }
+            return true ? 1 : 0;
         }
-        return true ? 1 : 0;
+        catch (Exception ex)
+        {
+            if (ex is PyInterruptContextException)
+                return -1;
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
         /// <summary>
         /// Casts without a type test, so a wrong type lands in the catch and gives 0, not -1.
@@ -202,11 +208,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Common
             }
         }
         public static int btp_IsAssignable(nint arg_0) {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is HorizontalAlignment))
+        try
         {
-            return false ? 1 : 0;
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is HorizontalAlignment))
+            {
+                return false ? 1 : 0;
+            }
+            return true ? 1 : 0;
         }
-        return true ? 1 : 0;
+        catch (Exception ex)
+        {
+            if (ex is PyInterruptContextException)
+                return -1;
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
         public unsafe static int btp_ReInterpretObj(nint arg_0, int* argOut_1) {
         try
@@ -411,15 +427,22 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Common
                 return -1;
             }
         }
-        /// <summary>
-        /// Like the enum checks, this has no try block.
-        /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* arg_0) {
-        if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is IDocumentInfo))
+        try
         {
-            return false ? 1 : 0;
+            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is IDocumentInfo))
+            {
+                return false ? 1 : 0;
+            }
+            return true ? 1 : 0;
         }
-        return true ? 1 : 0;
+        catch (Exception ex)
+        {
+            if (ex is PyInterruptContextException)
+                return -1;
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
         public unsafe static int btp_TypeOf(void* * argOut_0) {
         try
@@ -540,11 +563,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Common
             }
         }
         public static int btp_IsAssignable(nint arg_0) {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is PageInfo))
+        try
         {
-            return false ? 1 : 0;
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is PageInfo))
+            {
+                return false ? 1 : 0;
+            }
+            return true ? 1 : 0;
         }
-        return true ? 1 : 0;
+        catch (Exception ex)
+        {
+            if (ex is PyInterruptContextException)
+                return -1;
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
         /// <summary>
         /// A wrong type throws an invalid cast, which is reported and gives 0.
@@ -631,11 +664,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Common
             }
         }
         public static int btp_IsAssignable(nint arg_0) {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is VerticalAlignment))
+        try
         {
-            return false ? 1 : 0;
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is VerticalAlignment))
+            {
+                return false ? 1 : 0;
+            }
+            return true ? 1 : 0;
         }
-        return true ? 1 : 0;
+        catch (Exception ex)
+        {
+            if (ex is PyInterruptContextException)
+                return -1;
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
         public unsafe static int btp_ReInterpretObj(nint arg_0, int* argOut_1) {
         try

@@ -95,13 +95,17 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents {
             return -1;
         }
     }
-    /// <summary>
-    /// Has no exception handling, so a failure to resolve the handle escapes to the caller.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0) {
-        if (!((GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.ContentPart) && true))
-        return 0;
-        return 1;
+        try {
+            if (!((GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.ContentPart) && true))
+            return 0;
+            return 1;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception e) {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     /// <summary>
     /// Uses a hard cast, so a wrong type is reported and returns 0, the same value as a plain

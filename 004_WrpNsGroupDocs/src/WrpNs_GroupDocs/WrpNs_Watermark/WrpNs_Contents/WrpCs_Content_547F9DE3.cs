@@ -44,10 +44,17 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents {
         }
     }
     public static int btp_IsAssignable(IntPtr arg_0) {
-        // Any subclass of Content also counts as assignable.
-        if (!((GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Content) && true))
-        return 0;
-        return 1;
+        try {
+            // Any subclass of Content also counts as assignable.
+            if (!((GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Content) && true))
+            return 0;
+            return 1;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception e) {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {
         try {

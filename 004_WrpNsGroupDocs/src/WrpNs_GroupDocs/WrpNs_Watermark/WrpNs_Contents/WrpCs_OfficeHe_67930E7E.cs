@@ -37,8 +37,15 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents {
         }
     }
     public static int btp_IsAssignable(IntPtr arg_0) {
-        if (!((GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.OfficeHeaderFooterType) && true)) return 0;
-        return 1;
+        try {
+            if (!((GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.OfficeHeaderFooterType) && true)) return 0;
+            return 1;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception e) {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     /// <summary>
     /// Unboxing fails for any other type, which is reported and yields 0.

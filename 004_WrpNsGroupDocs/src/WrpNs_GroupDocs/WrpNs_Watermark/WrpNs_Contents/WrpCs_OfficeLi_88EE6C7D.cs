@@ -248,14 +248,20 @@ public static class WrpCs_OfficeLi_88EE6C7D {
     }
   }
 
-  /// <summary>
-  /// Has no try block, so an exception from ToNotNullInstance propagates to the caller.
-  /// </summary>
   public static int btp_IsAssignable(nint arg_0) {
-    if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is OfficeLineFormat)) {
-      return 0;
-    } else {
-      return 1;
+    try {
+      if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is OfficeLineFormat)) {
+        return 0;
+      } else {
+        return 1;
+      }
+    }
+    catch (PyInterruptContextException) {
+      return -1;
+    }
+    catch (Sys.Exception rest) {
+      ExchangeHost.ReportException(rest);
+      return -1;
     }
   }
 

@@ -60,14 +60,20 @@ public static class WrpCs_OfficeLi_DCA812D0 {
     }
   }
 
-  /// <summary>
-  /// Has no try block; any marshalling exception reaches the caller.
-  /// </summary>
   public static int btp_IsAssignable(nint arg_0) {
-    if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is OfficeLineStyle)) {
-      return 0;
-    } else {
-      return 1;
+    try {
+      if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is OfficeLineStyle)) {
+        return 0;
+      } else {
+        return 1;
+      }
+    }
+    catch (PyInterruptContextException) {
+      return -1;
+    }
+    catch (Sys.Exception rest) {
+      ExchangeHost.ReportException(rest);
+      return -1;
     }
   }
 

@@ -119,14 +119,20 @@ public static class WrpCs_OfficeSh_2F294BAC {
     }
   }
 
-  /// <summary>
-  /// Exceptions are not caught here and reach the caller directly.
-  /// </summary>
   public static int btp_IsAssignable(nint arg_0) {
-    if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is OfficeShapeSettings)) {
-      return 0;
-    } else {
-      return 1;
+    try {
+      if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is OfficeShapeSettings)) {
+        return 0;
+      } else {
+        return 1;
+      }
+    }
+    catch (PyInterruptContextException) {
+      return -1;
+    }
+    catch (Sys.Exception rest) {
+      ExchangeHost.ReportException(rest);
+      return -1;
     }
   }
 

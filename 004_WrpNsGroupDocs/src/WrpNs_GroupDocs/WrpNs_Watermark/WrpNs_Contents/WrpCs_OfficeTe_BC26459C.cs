@@ -96,14 +96,20 @@ public static class WrpCs_OfficeTe_BC26459C {
     }
   }
 
-  /// <summary>
-  /// Not wrapped in try, so failures propagate to the caller.
-  /// </summary>
   public static int btp_IsAssignable(nint arg_0) {
-    if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is OfficeTextEffects)) {
-      return 0;
-    } else {
-      return 1;
+    try {
+      if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is OfficeTextEffects)) {
+        return 0;
+      } else {
+        return 1;
+      }
+    }
+    catch (PyInterruptContextException) {
+      return -1;
+    }
+    catch (Sys.Exception rest) {
+      ExchangeHost.ReportException(rest);
+      return -1;
     }
   }
 

@@ -69,13 +69,15 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Exceptions
             catch (WrpGen::PyInterruptContextException) { return -1; }
             catch (System.Exception _x_) { WrpGen::ExchangeHost.ReportException(_x_); return -1; }
         }
-        /// <summary>
-        /// Has no try block, so any exception from the marshaler reaches the caller unreported.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(WrpGen::GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Exceptions.ImageEffectsForTextWatermarkException)) return 0;
-            return 1;
+            try
+            {
+                if (!(WrpGen::GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Exceptions.ImageEffectsForTextWatermarkException)) return 0;
+                return 1;
+            }
+            catch (WrpGen::PyInterruptContextException) { return -1; }
+            catch (System.Exception _x_) { WrpGen::ExchangeHost.ReportException(_x_); return -1; }
         }
         /// <summary>
         /// A hard cast: a wrong type throws InvalidCastException, which is reported and gives 0,

@@ -66,13 +66,15 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Exceptions
             catch (WrpGen::PyInterruptContextException) { return -1; }
             catch (System.Exception _x_) { WrpGen::ExchangeHost.ReportException(_x_); return -1; }
         }
-        /// <summary>
-        /// No try block here, so a marshaler exception propagates to the caller unreported.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(WrpGen::GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Exceptions.InvalidPasswordException)) return 0;
-            return 1;
+            try
+            {
+                if (!(WrpGen::GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Exceptions.InvalidPasswordException)) return 0;
+                return 1;
+            }
+            catch (WrpGen::PyInterruptContextException) { return -1; }
+            catch (System.Exception _x_) { WrpGen::ExchangeHost.ReportException(_x_); return -1; }
         }
         /// <summary>
         /// Uses a hard cast, so a mismatched type throws, is reported, and gives 0 instead of -1.

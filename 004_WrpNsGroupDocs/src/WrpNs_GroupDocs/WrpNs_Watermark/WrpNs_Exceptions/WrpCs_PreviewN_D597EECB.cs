@@ -66,13 +66,15 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Exceptions
             catch (WrpGen::PyInterruptContextException) { return -1; }
             catch (System.Exception _x_) { WrpGen::ExchangeHost.ReportException(_x_); return -1; }
         }
-        /// <summary>
-        /// Lacks exception handling, so marshaler errors escape to the caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(WrpGen::GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Exceptions.PreviewNotSupportedException)) return 0;
-            return 1;
+            try
+            {
+                if (!(WrpGen::GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Exceptions.PreviewNotSupportedException)) return 0;
+                return 1;
+            }
+            catch (WrpGen::PyInterruptContextException) { return -1; }
+            catch (System.Exception _x_) { WrpGen::ExchangeHost.ReportException(_x_); return -1; }
         }
         /// <summary>
         /// A direct cast throws on a wrong type; that failure is reported and returns 0, not -1.

@@ -65,13 +65,15 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Exceptions
             catch (WrpGen::PyInterruptContextException) { return -1; }
             catch (System.Exception _x_) { WrpGen::ExchangeHost.ReportException(_x_); return -1; }
         }
-        /// <summary>
-        /// No exception handling here, so marshaler errors escape to the caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(WrpGen::GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Exceptions.UnknownLoadOptionsTypeException)) return 0;
-            return 1;
+            try
+            {
+                if (!(WrpGen::GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Exceptions.UnknownLoadOptionsTypeException)) return 0;
+                return 1;
+            }
+            catch (WrpGen::PyInterruptContextException) { return -1; }
+            catch (System.Exception _x_) { WrpGen::ExchangeHost.ReportException(_x_); return -1; }
         }
         /// <summary>
         /// A hard cast: a mismatch throws, is reported and returns 0.

@@ -66,13 +66,15 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Exceptions
             catch (WrpGen::PyInterruptContextException) { return -1; }
             catch (System.Exception _x_) { WrpGen::ExchangeHost.ReportException(_x_); return -1; }
         }
-        /// <summary>
-        /// Has no try block, so exceptions from the marshaler reach the caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(WrpGen::GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Exceptions.UnknownWatermarkOptionsTypeException)) return 0;
-            return 1;
+            try
+            {
+                if (!(WrpGen::GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Exceptions.UnknownWatermarkOptionsTypeException)) return 0;
+                return 1;
+            }
+            catch (WrpGen::PyInterruptContextException) { return -1; }
+            catch (System.Exception _x_) { WrpGen::ExchangeHost.ReportException(_x_); return -1; }
         }
         /// <summary>
         /// A direct cast throws on a wrong type; the error is reported and 0 is returned, not -1.

@@ -72,11 +72,16 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Exceptions {
         }
     }
     public static int btp_IsAssignable(IntPtr arg_0) {
-        // Throws rather than returning a status if the handle cannot be resolved, since this
-        // method has no try block.
-        if (!((GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Exceptions.WatermarkException) && true))
-        return 0;
-        return 1;
+        try {
+            if (!((GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Exceptions.WatermarkException) && true))
+            return 0;
+            return 1;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception e) {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     /// <summary>
     /// Returns 1 or 0 here, not -1, so any failure, including a wrong type, reads as 0.

@@ -96,12 +96,23 @@ public static class WrpCs_Detached_05BCA582
     ///</summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // This check has no exception guard.
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is DetachedImageException)
+        try
         {
-            return 1;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is DetachedImageException)
+            {
+                return 1;
+            }
+            return 0;
         }
-        return 0;
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     ///<summary>

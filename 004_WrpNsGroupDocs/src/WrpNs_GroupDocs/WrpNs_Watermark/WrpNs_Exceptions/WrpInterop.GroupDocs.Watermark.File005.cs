@@ -96,12 +96,23 @@ public static class WrpCs_Encrypti_D270ABE2
     ///</summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // This check has no exception guard, unlike the other helpers.
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is EncryptionIsNotSupportedException)
+        try
         {
-            return 1;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is EncryptionIsNotSupportedException)
+            {
+                return 1;
+            }
+            return 0;
         }
-        return 0;
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     ///<summary>

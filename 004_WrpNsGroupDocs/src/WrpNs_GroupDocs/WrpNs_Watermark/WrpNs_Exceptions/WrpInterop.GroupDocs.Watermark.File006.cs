@@ -140,12 +140,23 @@ public static class WrpCs_FontNotF_1CA821AB
     ///</summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // This check runs without a try block.
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is FontNotFoundException)
+        try
         {
-            return 1;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is FontNotFoundException)
+            {
+                return 1;
+            }
+            return 0;
         }
-        return 0;
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     ///<summary>

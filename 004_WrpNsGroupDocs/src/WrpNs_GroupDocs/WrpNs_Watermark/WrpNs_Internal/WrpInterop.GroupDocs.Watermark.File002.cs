@@ -158,12 +158,23 @@ public static class WrpCs_AddWater_88EB3D02
     ///</summary>
     public static unsafe int btp_IsAssignable(VariantArg * arg_0)
     {
-        // This check is not guarded; exceptions from the marshaler leave this method uncaught.
-        if (GenericMarshaler.ToVarNotNullInstance(arg_0) is AddWatermarkResult)
+        try
         {
-            return 1;
+            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is AddWatermarkResult)
+            {
+                return 1;
+            }
+            return 0;
         }
-        return 0;
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     ///<summary>

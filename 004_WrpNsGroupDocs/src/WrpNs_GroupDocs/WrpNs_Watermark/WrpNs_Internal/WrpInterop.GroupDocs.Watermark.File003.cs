@@ -208,12 +208,23 @@ public static class WrpCs_Watermar_D9735396
     ///</summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // This check is outside any try block, so exceptions from the marshaler are not caught.
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is WatermarkResult)
+        try
         {
-            return 1;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is WatermarkResult)
+            {
+                return 1;
+            }
+            return 0;
         }
-        return 0;
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     ///<summary>

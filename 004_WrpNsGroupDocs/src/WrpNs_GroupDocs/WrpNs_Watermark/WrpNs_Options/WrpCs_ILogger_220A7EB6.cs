@@ -111,20 +111,29 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options
             }
         }
 
-        /// <summary>
-        /// Has no try block, so a null variant or a conversion error throws through to the caller.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            object inst1898 = GenericMarshaler.ToVarNotNullInstance(arg_0);
+            try
+            {
+                object inst1898 = GenericMarshaler.ToVarNotNullInstance(arg_0);
 
-            if (inst1898 is ILogger)
-            {
-                return 1;
+                if (inst1898 is ILogger)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (Exception e1897)
+            {
+                ExchangeHost.ReportException(e1897);
+                return -1;
             }
         }
 

@@ -178,7 +178,20 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "CsNs_W_33yWKxT2Q9xVxFxB9H__CsCl_Formatte_3A3E38CC____Btp_IsAssignable",CallConvs=new[]{ typeof(global::System.Runtime.CompilerServices.CallConvCdecl)})]
     [global::System.CodeDom.Compiler.GeneratedCode("GroupDocs.WrpGen", "19.10")]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
-    public static int btp_IsAssignable(global::System.IntPtr  arg_0) => WrpGen.GenericMarshaler.ToNotNullInstance(arg_0) is __FormattedTe__ ? 1 : 0;
+    public static int btp_IsAssignable(global::System.IntPtr  arg_0)
+    {
+        try
+        {
+            return WrpGen.GenericMarshaler.ToNotNullInstance(arg_0) is __FormattedTe__ ? 1 : 0;
+        }
+        catch (WrpGen.PyInterruptContextException) {
+            return -1;
+            }
+        catch (global::System.Exception ex) {
+            WrpGen.ExchangeHost.ReportException(ex);
+            return -1;
+            }
+    }
 
     /// <summary>If argument is not null, extract the underlying object and place it inside a new object for the target class.</summary>
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "CsNs_W_33yWKxT2Q9xVxFxB9H__CsCl_Formatte_3A3E38CC____Btp_ReInterpretObj",CallConvs=new[]{ typeof(global::System.Runtime.CompilerServices.CallConvCdecl)})]

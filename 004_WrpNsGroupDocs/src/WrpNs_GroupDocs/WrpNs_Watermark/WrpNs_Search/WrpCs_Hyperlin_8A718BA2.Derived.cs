@@ -181,11 +181,16 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search {
     }
 
     public static System.Int32 btp_IsAssignable(System.IntPtr arg_0) {
-      // This has no try block, so any exception from the unwrap propagates to the caller
-      // unreported.
-      bool ret = GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.HyperlinkPossibleWatermark;
-      if (!ret) return 0;
-      return 1;
+      try {
+        bool ret = GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.HyperlinkPossibleWatermark;
+        if (!ret) return 0;
+        return 1;
+      } catch (PyInterruptContextException) {
+        return -1;
+      } catch (System.Exception ex) {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     /// <summary>

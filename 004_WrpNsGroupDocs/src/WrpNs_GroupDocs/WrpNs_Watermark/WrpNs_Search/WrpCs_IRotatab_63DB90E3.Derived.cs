@@ -71,10 +71,16 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search {
     }
 
     public unsafe static System.Int32 btp_IsAssignable(VariantArg* arg_0) {
-      // Has no try block, so unwrap failures are not reported through the host.
-      bool ret = GenericMarshaler.ToVarNotNullInstance(arg_0) is GroupDocs.Watermark.Search.IRotatableTwoDObject;
-      if (!ret) return 0;
-      return 1;
+      try {
+        bool ret = GenericMarshaler.ToVarNotNullInstance(arg_0) is GroupDocs.Watermark.Search.IRotatableTwoDObject;
+        if (!ret) return 0;
+        return 1;
+      } catch (PyInterruptContextException) {
+        return -1;
+      } catch (System.Exception ex) {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     public unsafe static System.Int32 btp_TypeOf(void** argOut_0) {

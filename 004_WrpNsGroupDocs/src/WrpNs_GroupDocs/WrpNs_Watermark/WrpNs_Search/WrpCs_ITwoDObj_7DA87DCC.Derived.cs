@@ -104,10 +104,16 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search {
     }
 
     public unsafe static System.Int32 btp_IsAssignable(VariantArg* arg_0) {
-      // Exceptions from the unwrap escape unreported because there is no handler here.
-      bool ret = GenericMarshaler.ToVarNotNullInstance(arg_0) is GroupDocs.Watermark.Search.ITwoDObject;
-      if (!ret) return 0;
-      return 1;
+      try {
+        bool ret = GenericMarshaler.ToVarNotNullInstance(arg_0) is GroupDocs.Watermark.Search.ITwoDObject;
+        if (!ret) return 0;
+        return 1;
+      } catch (PyInterruptContextException) {
+        return -1;
+      } catch (System.Exception ex) {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     public unsafe static System.Int32 btp_TypeOf(void** argOut_0) {

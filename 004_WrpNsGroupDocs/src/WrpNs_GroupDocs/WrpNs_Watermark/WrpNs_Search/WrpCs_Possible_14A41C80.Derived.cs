@@ -203,10 +203,16 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search {
     }
 
     public static System.Int32 btp_IsAssignable(System.IntPtr arg_0) {
-      // Has no exception handling; any failure in the unwrap reaches the caller directly.
-      bool ret = GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.PossibleWatermark;
-      if (!ret) return 0;
-      return 1;
+      try {
+        bool ret = GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.PossibleWatermark;
+        if (!ret) return 0;
+        return 1;
+      } catch (PyInterruptContextException) {
+        return -1;
+      } catch (System.Exception ex) {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     /// <summary>

@@ -50,10 +50,16 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search {
     }
 
     public static System.Int32 btp_IsAssignable(System.IntPtr arg_0) {
-      // Unguarded; an unwrap exception is not routed through ReportException.
-      bool ret = GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.PossibleWatermarkCollection;
-      if (!ret) return 0;
-      return 1;
+      try {
+        bool ret = GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.PossibleWatermarkCollection;
+        if (!ret) return 0;
+        return 1;
+      } catch (PyInterruptContextException) {
+        return -1;
+      } catch (System.Exception ex) {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     public unsafe static System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1) {

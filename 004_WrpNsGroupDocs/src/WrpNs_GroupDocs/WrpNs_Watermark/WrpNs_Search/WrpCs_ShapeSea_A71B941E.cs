@@ -49,15 +49,17 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search
       { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
     }
 
-    /// <summary>
-    /// This method has no try/catch, so an exception from ToNotNullInstance is not caught or
-    /// reported here.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      GroupDocs.Watermark.Search.ShapeSearchAdapter o = GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Search.ShapeSearchAdapter;
-      if (o != null) { return 1; }
-      return 0;
+      try
+      {
+        GroupDocs.Watermark.Search.ShapeSearchAdapter o = GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Search.ShapeSearchAdapter;
+        if (o != null) { return 1; }
+        return 0;
+      }
+      catch (PyInterruptContextException) { return -1; }
+      catch (Exception ex)
+      { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
     }
 
     /// <summary>

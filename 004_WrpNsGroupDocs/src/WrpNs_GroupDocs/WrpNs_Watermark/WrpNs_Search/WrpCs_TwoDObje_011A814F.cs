@@ -113,14 +113,17 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search
       { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
     }
 
-    /// <summary>
-    /// There is no exception guard here, unlike the other entry points.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      TwoDObjectPossibleWatermark o = GenericMarshaler.ToNotNullInstance(arg_0) as TwoDObjectPossibleWatermark;
-      if (o != null) { return 1; }
-      return 0;
+      try
+      {
+        TwoDObjectPossibleWatermark o = GenericMarshaler.ToNotNullInstance(arg_0) as TwoDObjectPossibleWatermark;
+        if (o != null) { return 1; }
+        return 0;
+      }
+      catch (PyInterruptContextException) { return -1; }
+      catch (Exception ex)
+      { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
     }
 
     /// <summary>

@@ -327,12 +327,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Watermarks
 
 		public static  int  btp_IsAssignable(IntPtr arg_0)
 		{
-			// Outside try, so a bad handle throws across the boundary instead of returning 0.
-			object native = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (!(native is GroupDocs.Watermark.Watermarks.Font))
-				return 0;
-			return 1;
+			try
+			{
+				object native = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (!(native is GroupDocs.Watermark.Watermarks.Font))
+					return 0;
+				return 1;
 
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		// btp_ReInterpret< object >
 		// exec mode: Native

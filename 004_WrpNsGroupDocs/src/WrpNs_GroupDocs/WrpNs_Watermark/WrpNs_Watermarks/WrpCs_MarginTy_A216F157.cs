@@ -77,20 +77,28 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Watermarks
             }
         }
 
-        /// <summary>
-        /// No try block here, so any exception thrown by ToNotNullInstance propagates to the caller
-        /// instead of being reported to the host.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            Object notNullArg = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (notNullArg is MarginType)
+            try
             {
-                return 1;
+                Object notNullArg = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (notNullArg is MarginType)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
             }
         }
 

@@ -185,14 +185,26 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Watermarks
 
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            Object notNullArg = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (notNullArg is MeasureValue)
+            try
             {
-                return 1;
+                Object notNullArg = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (notNullArg is MeasureValue)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
             }
         }
 

@@ -419,19 +419,28 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Watermarks
             }
         }
 
-        /// <summary>
-        /// Not wrapped in try, so exceptions escape to the caller.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            Object notNullArg = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (notNullArg is PagesSetup)
+            try
             {
-                return 1;
+                Object notNullArg = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (notNullArg is PagesSetup)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
             }
         }
 

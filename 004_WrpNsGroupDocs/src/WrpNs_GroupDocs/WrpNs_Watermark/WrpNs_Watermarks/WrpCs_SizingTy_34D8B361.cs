@@ -71,20 +71,28 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Watermarks
             }
         }
 
-        /// <summary>
-        /// Any exception from ToNotNullInstance propagates to the caller unreported, since there is
-        /// no try block.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            Object notNullArg = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (notNullArg is SizingType)
+            try
             {
-                return 1;
+                Object notNullArg = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (notNullArg is SizingType)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
             }
         }
 

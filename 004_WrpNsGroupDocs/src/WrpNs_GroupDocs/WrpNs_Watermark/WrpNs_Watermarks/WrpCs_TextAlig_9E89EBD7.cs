@@ -41,15 +41,13 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Watermarks {
             } catch (PyInterruptContextException) { return -1; } catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
         }
 
-        /// <summary>
-        /// Runs outside try/catch, so an exception from the marshaler is not reported to the host
-        /// here.
-        /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "btp_IsAssignable_cs_enum_GroupDocs_Watermark_Watermarks_TextAlignment")]
         public static int btp_IsAssignable(IntPtr arg_0) {
-            var result_5 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(result_5 is TextAlignment)) return 0;
-            return 1;
+            try {
+                var result_5 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(result_5 is TextAlignment)) return 0;
+                return 1;
+            } catch (PyInterruptContextException) { return -1; } catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
         }
 
         /// <summary>

@@ -159,14 +159,13 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Watermarks {
             } catch (PyInterruptContextException) { return -1; } catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
         }
 
-        /// <summary>
-        /// No try/catch, unlike the other entry points.
-        /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "btp_IsAssignable_cs_obj_GroupDocs_Watermark_Watermarks_TextWatermark")]
         public static int btp_IsAssignable(IntPtr arg_0) {
-            var result_5 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(result_5 is GroupDocs.Watermark.Watermarks.TextWatermark)) return 0;
-            return 1;
+            try {
+                var result_5 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(result_5 is GroupDocs.Watermark.Watermarks.TextWatermark)) return 0;
+                return 1;
+            } catch (PyInterruptContextException) { return -1; } catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
         }
 
         /// <summary>

@@ -37,14 +37,13 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Watermarks {
             } catch (PyInterruptContextException) { return -1; } catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
         }
 
-        /// <summary>
-        /// Not wrapped in try/catch.
-        /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "btp_IsAssignable_cs_enum_GroupDocs_Watermark_Watermarks_TileMeasureType")]
         public static int btp_IsAssignable(IntPtr arg_0) {
-            var result_5 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(result_5 is TileMeasureType)) return 0;
-            return 1;
+            try {
+                var result_5 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(result_5 is TileMeasureType)) return 0;
+                return 1;
+            } catch (PyInterruptContextException) { return -1; } catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
         }
 
         /// <summary>

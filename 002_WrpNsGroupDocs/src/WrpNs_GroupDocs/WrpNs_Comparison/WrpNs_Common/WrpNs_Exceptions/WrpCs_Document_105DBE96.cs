@@ -86,12 +86,21 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Common.WrpNs_Exceptions
       }
     }
 
-    /// <summary>
-    /// Unguarded: an exception raised here is not passed to ReportException.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is DocumentComparisonException ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is DocumentComparisonException ? 1 : 0;
+      }
+      catch (PyInterruptContextException pyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     /// <summary>

@@ -85,12 +85,21 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Common.WrpNs_Exceptions
       }
     }
 
-    /// <summary>
-    /// There is no try block, so conversion errors escape unreported.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is FileFormatException ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is FileFormatException ? 1 : 0;
+      }
+      catch (PyInterruptContextException pyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     /// <summary>

@@ -99,13 +99,22 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Common.WrpNs_Exceptions
 			}
 		}
 
-		/// <summary>
-		/// No try block: an exception here is not turned into a return code.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
+			try
+			{
 
-			return GenericMarshaler.ToNotNullInstance(arg_0) is p.PasswordProtectedFileException ? 1 : 0;
+				return GenericMarshaler.ToNotNullInstance(arg_0) is p.PasswordProtectedFileException ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

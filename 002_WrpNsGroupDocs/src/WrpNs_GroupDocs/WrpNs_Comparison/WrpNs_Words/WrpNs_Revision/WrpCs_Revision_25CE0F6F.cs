@@ -81,12 +81,21 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Words.WrpNs_Revision
             }
         }
 
-        /// <summary>
-        /// This is not wrapped in try, so exceptions propagate.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Words.Revision.RevisionType) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Words.Revision.RevisionType) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -204,14 +204,22 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Words.WrpNs_Revision
             }
         }
 
-        /// <summary>
-        /// Has no try/catch, so anything thrown while resolving the handle propagates to the caller
-        /// instead of becoming a 0.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // btp<GroupDocs.Comparison.Words.Revision.RevisionInfo>::IsAssignable;
-            return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Words.Revision.RevisionInfo ? 1 : 0;
+            try
+            {
+                // btp<GroupDocs.Comparison.Words.Revision.RevisionInfo>::IsAssignable;
+                return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Words.Revision.RevisionInfo ? 1 : 0;
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -438,8 +446,20 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Words.WrpNs_Revision
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            // btp<GroupDocs.Comparison.Words.Revision.RevisionHandler>::IsAssignable;
-            return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Words.Revision.RevisionHandler ? 1 : 0;
+            try
+            {
+                // btp<GroupDocs.Comparison.Words.Revision.RevisionHandler>::IsAssignable;
+                return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Words.Revision.RevisionHandler ? 1 : 0;
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
@@ -542,8 +562,20 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Words.WrpNs_Revision
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            // btp<GroupDocs.Comparison.Words.Revision.RevisionAction>::IsAssignable
-            return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Words.Revision.RevisionAction ? 1 : 0;
+            try
+            {
+                // btp<GroupDocs.Comparison.Words.Revision.RevisionAction>::IsAssignable
+                return GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Comparison.Words.Revision.RevisionAction ? 1 : 0;
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)

@@ -184,10 +184,22 @@ namespace DorveFen.WrpNs_Watermark.WrpNs_Options.WrpNs_Pdf
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is PdfAnnotationWatermarkOptions __vType0)
-                return (int)InteropBool.True;
-            else
-                return (int)InteropBool.False;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is PdfAnnotationWatermarkOptions __vType0)
+                    return (int)InteropBool.True;
+                else
+                    return (int)InteropBool.False;
+            }
+            catch (PyInterruptContextException)
+            {
+                return (int)InteropBool.Fail;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return (int)InteropBool.Fail;
+            }
         }
 
         

@@ -139,10 +139,22 @@ namespace DorveFen.WrpNs_Watermark.WrpNs_Options.WrpNs_Pdf
         
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is PdfLoadOptions __vType0)
-                return (int)InteropBool.True;
-            else
-                return (int)InteropBool.False;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is PdfLoadOptions __vType0)
+                    return (int)InteropBool.True;
+                else
+                    return (int)InteropBool.False;
+            }
+            catch (PyInterruptContextException)
+            {
+                return (int)InteropBool.Fail;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return (int)InteropBool.Fail;
+            }
         }
 
         

@@ -105,17 +105,26 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Diagram
 				return -1;
 			}
 		}
-		/// <summary>
-		/// Has no try block, so any failure inside ToNotNullInstance is not caught here.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			var o = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (!(o is GroupDocs.Watermark.Contents.Diagram.DiagramContent))
+			try
 			{
-				return 0;
+				var o = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (!(o is GroupDocs.Watermark.Contents.Diagram.DiagramContent))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception x)
+			{
+				ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Uses a hard cast, so a wrong type throws, is reported, and yields 0 rather than -1.

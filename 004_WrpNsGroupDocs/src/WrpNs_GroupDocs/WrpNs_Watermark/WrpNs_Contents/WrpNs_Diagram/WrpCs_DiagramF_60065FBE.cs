@@ -140,17 +140,26 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Diagram
 				return -1;
 			}
 		}
-		/// <summary>
-		/// Called without a try block, so failures in the marshaler propagate to the caller.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			var o = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (!(o is GroupDocs.Watermark.Contents.Diagram.DiagramFormattedTextFragment))
+			try
 			{
-				return 0;
+				var o = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (!(o is GroupDocs.Watermark.Contents.Diagram.DiagramFormattedTextFragment))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception x)
+			{
+				ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// The hard cast throws on a wrong type; that is reported and 0 is returned.

@@ -64,17 +64,26 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Diagram
 				return -1;
 			}
 		}
-		/// <summary>
-		/// No exception handling here, unlike the other exports.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			var o = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (!(o is GroupDocs.Watermark.Contents.Diagram.DiagramFormattedTextFragmentCollection))
+			try
 			{
-				return 0;
+				var o = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (!(o is GroupDocs.Watermark.Contents.Diagram.DiagramFormattedTextFragmentCollection))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception x)
+			{
+				ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// A wrong type makes the cast throw; the error is reported and 0 returned.

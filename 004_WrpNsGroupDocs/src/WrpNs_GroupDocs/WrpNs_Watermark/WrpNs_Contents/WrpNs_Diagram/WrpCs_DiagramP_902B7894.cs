@@ -113,10 +113,17 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Diagram
         /// <returns>Return 0 if the object is not compatible or 1 otherwise.</returns>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // There is no try/catch here, so an exception from resolving the handle is not
-            // reported through ExchangeHost.
-            var fromObjInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (fromObjInstance is DiagramPage)? 1: 0;
+            try
+            {
+                var fromObjInstance = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (fromObjInstance is DiagramPage)? 1: 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception _Exception)
+            {
+                ExchangeHost.ReportException(_Exception);
+                return -1;
+            }
         }
         // --end-btf_IsAssignable-line-50--
 

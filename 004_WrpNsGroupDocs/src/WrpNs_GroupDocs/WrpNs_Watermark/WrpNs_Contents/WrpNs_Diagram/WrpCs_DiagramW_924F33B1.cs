@@ -53,14 +53,20 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Diagram {
                 return -1;
             }
         }
-        /// <summary>
-        /// Has no try block, so any exception from the marshaler propagates to the caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Contents.Diagram.DiagramWatermarkPlacementType) {
-                return 1;
+            try {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Contents.Diagram.DiagramWatermarkPlacementType) {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// The unboxing cast throws for any other boxed type, including a boxed Int32, which makes

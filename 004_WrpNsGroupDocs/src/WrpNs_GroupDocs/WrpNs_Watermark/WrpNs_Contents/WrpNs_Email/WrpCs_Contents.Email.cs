@@ -123,13 +123,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Email
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            const int wrp_res = 0;
+            try
+            {
+                const int wrp_res = 0;
 
-            // This method has no try/catch. An exception from ToNotNullInstance is neither
-            // reported nor turned into a return code, and reaches the caller as it is.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Email.EmailAttachment ?
-                 1 :
-                 wrp_res;
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Email.EmailAttachment ?
+                     1 :
+                     wrp_res;
+            }
+            catch (PyInterruptContextException _)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -262,13 +272,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Email
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            const int wrp_res = 0;
+            try
+            {
+                const int wrp_res = 0;
 
-            // There is no exception handling here. A failure in ToNotNullInstance reaches the
-            // caller unreported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Email.EmailAttachmentCollection ?
-                 1 :
-                 wrp_res;
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Email.EmailAttachmentCollection ?
+                     1 :
+                     wrp_res;
+            }
+            catch (PyInterruptContextException _)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -378,12 +398,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Email
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            const int wrp_res = 0;
+            try
+            {
+                const int wrp_res = 0;
 
-            // There is no try/catch here. An exception from ToNotNullInstance is not reported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Email.EmailBodyType ?
-                 1 :
-                 wrp_res;
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Email.EmailBodyType ?
+                     1 :
+                     wrp_res;
+            }
+            catch (PyInterruptContextException _)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
@@ -772,12 +803,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Email
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            const int wrp_res = 0;
+            try
+            {
+                const int wrp_res = 0;
 
-            // There is no exception handling here. A failure reaches the caller unreported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Email.EmailContent ?
-                 1 :
-                 wrp_res;
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Email.EmailContent ?
+                     1 :
+                     wrp_res;
+            }
+            catch (PyInterruptContextException _)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -906,12 +948,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Email
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            const int wrp_res = 0;
+            try
+            {
+                const int wrp_res = 0;
 
-            // There is no try/catch here, so an exception is not reported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Email.EmailEmbeddedObjectCollection ?
-                 1 :
-                 wrp_res;
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Email.EmailEmbeddedObjectCollection ?
+                     1 :
+                     wrp_res;
+            }
+            catch (PyInterruptContextException _)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -1022,12 +1075,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Email
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            const int wrp_res = 0;
+            try
+            {
+                const int wrp_res = 0;
 
-            // There is no try/catch here, so an exception is not reported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Email.EmailEmbeddedObject ?
-                 1 :
-                 wrp_res;
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Email.EmailEmbeddedObject ?
+                     1 :
+                     wrp_res;
+            }
+            catch (PyInterruptContextException _)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -124,12 +124,19 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Email
 			}
 		}
 		/// <summary>
-		/// Returns 1 for an EmailAddress or a subclass; exceptions are not caught here.
+		/// Returns 1 for an EmailAddress or a subclass.
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0) {
-			var vo = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-			if (!(vo is GroupDocs.Watermark.Contents.Email.EmailAddress)) return 0;
-			return 1;
+			try {
+				var vo = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+				if (!(vo is GroupDocs.Watermark.Contents.Email.EmailAddress)) return 0;
+				return 1;
+			} catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			} catch (System.Exception ex) {
+				GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// An unchecked cast; on failure the error is reported and 0 is returned.

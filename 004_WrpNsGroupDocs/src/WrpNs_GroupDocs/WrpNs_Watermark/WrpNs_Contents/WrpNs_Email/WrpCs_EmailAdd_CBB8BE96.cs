@@ -51,13 +51,17 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Email
 				return -1;
 			}
 		}
-		/// <summary>
-		/// Has no exception handling, so errors reach the caller directly.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0) {
-			var vo = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-			if (!(vo is GroupDocs.Watermark.Contents.Email.EmailAddressCollection)) return 0;
-			return 1;
+			try {
+				var vo = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+				if (!(vo is GroupDocs.Watermark.Contents.Email.EmailAddressCollection)) return 0;
+				return 1;
+			} catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			} catch (System.Exception ex) {
+				GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// The direct cast throws on a mismatch; the error is reported and 0 is returned.

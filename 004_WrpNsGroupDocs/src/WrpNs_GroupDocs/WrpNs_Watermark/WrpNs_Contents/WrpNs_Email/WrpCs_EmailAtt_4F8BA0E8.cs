@@ -102,13 +102,17 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Email
 				return -1;
 			}
 		}
-		/// <summary>
-		/// Exceptions from ToNotNullInstance are not caught here.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0) {
-			var vo = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-			if (!(vo is GroupDocs.Watermark.Contents.Email.EmailAttachmentBase)) return 0;
-			return 1;
+			try {
+				var vo = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+				if (!(vo is GroupDocs.Watermark.Contents.Email.EmailAttachmentBase)) return 0;
+				return 1;
+			} catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			} catch (System.Exception ex) {
+				GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// A wrong type is reported and the method returns 0.

@@ -105,16 +105,25 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Image
             }
         }
 
-        /// <summary>
-        /// Not wrapped in try, unlike the other entry points.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if ((global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::GroupDocs.Watermark.Contents.Image.ImageContent) == null)
+            try
             {
-                return 0;
+                if ((global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::GroupDocs.Watermark.Contents.Image.ImageContent) == null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

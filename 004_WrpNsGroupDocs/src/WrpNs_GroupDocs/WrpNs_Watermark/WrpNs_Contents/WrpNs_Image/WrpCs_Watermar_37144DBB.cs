@@ -54,13 +54,19 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Image
 			}
 		}
 		/// <summary>
-		/// Returns 1 for an instance of the type or any subclass, 0 otherwise; there is no
-		/// exception handling.
+		/// Returns 1 for an instance of the type or any subclass, 0 otherwise.
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0) {
-			var vo = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-			if (!(vo is GroupDocs.Watermark.Contents.Image.WatermarkableImageCollection)) return 0;
-			return 1;
+			try {
+				var vo = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+				if (!(vo is GroupDocs.Watermark.Contents.Image.WatermarkableImageCollection)) return 0;
+				return 1;
+			} catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			} catch (System.Exception ex) {
+				GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Casts without checking; a mismatch is reported through ExchangeHost and the method

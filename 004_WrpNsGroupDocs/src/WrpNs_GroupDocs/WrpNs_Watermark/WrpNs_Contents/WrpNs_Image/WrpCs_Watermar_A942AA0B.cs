@@ -111,13 +111,17 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Image
 				return -1;
 			}
 		}
-		/// <summary>
-		/// Has no try block, so exceptions from the marshaler propagate to the caller unreported.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0) {
-			var vo = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-			if (!(vo is GroupDocs.Watermark.Contents.Image.WatermarkableImage)) return 0;
-			return 1;
+			try {
+				var vo = GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+				if (!(vo is GroupDocs.Watermark.Contents.Image.WatermarkableImage)) return 0;
+				return 1;
+			} catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			} catch (System.Exception ex) {
+				GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// A wrong type throws during the cast, which is reported, and 0 is returned.

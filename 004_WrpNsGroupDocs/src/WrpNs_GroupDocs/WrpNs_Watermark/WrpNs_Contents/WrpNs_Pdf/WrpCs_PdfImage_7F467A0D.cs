@@ -64,16 +64,25 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Pdf
             }
         }
 
-        /// <summary>
-        /// Not wrapped in try; exceptions from ToNotNullInstance escape this method.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Pdf.PdfImageConversionFormat))
+            try
             {
-                return 0;
+                if (!(global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Pdf.PdfImageConversionFormat))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

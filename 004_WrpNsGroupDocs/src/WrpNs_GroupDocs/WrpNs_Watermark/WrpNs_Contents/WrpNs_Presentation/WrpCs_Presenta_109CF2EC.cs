@@ -73,20 +73,28 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation
             }
         }
 
-        /// <summary>
-        /// Not wrapped in try/catch, so failures while resolving the handle are neither caught nor
-        /// reported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-
-            var var_isIn_arg_0 = GenericMarshaler.ToNotNullInstance(arg_0) as PresentationLayoutSlideCollection;
-            if (var_isIn_arg_0 == null)
+            try
             {
-                return 0;
-            }
-            return 1;
 
+                var var_isIn_arg_0 = GenericMarshaler.ToNotNullInstance(arg_0) as PresentationLayoutSlideCollection;
+                if (var_isIn_arg_0 == null)
+                {
+                    return 0;
+                }
+                return 1;
+
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

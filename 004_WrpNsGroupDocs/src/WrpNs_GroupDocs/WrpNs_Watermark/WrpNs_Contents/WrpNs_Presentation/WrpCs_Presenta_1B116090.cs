@@ -73,12 +73,24 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(obj_0 is PresentationHyperlinkActionType))
+            try
             {
-                return 0;
+                var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(obj_0 is PresentationHyperlinkActionType))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException ex)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -73,20 +73,28 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation
             }
         }
 
-        /// <summary>
-        /// Has no exception handler; anything thrown by ToNotNullInstance reaches the caller
-        /// unreported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-
-            var var_isIn_arg_0 = GenericMarshaler.ToNotNullInstance(arg_0) as PresentationMasterSlide;
-            if (var_isIn_arg_0 == null)
+            try
             {
-                return 0;
-            }
-            return 1;
 
+                var var_isIn_arg_0 = GenericMarshaler.ToNotNullInstance(arg_0) as PresentationMasterSlide;
+                if (var_isIn_arg_0 == null)
+                {
+                    return 0;
+                }
+                return 1;
+
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -72,20 +72,28 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation
             }
         }
 
-        /// <summary>
-        /// There is no try/catch, so an exception raised while resolving the handle escapes to the
-        /// native caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-
-            var var_isIn_arg_0 = GenericMarshaler.ToNotNullInstance(arg_0) as PresentationShapeCollection;
-            if (var_isIn_arg_0 == null)
+            try
             {
-                return 0;
-            }
-            return 1;
 
+                var var_isIn_arg_0 = GenericMarshaler.ToNotNullInstance(arg_0) as PresentationShapeCollection;
+                if (var_isIn_arg_0 == null)
+                {
+                    return 0;
+                }
+                return 1;
+
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -132,16 +132,25 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation {
                 return -1;
             }
         }
-        /// <summary>
-        /// There is no try block, so an invalid handle throws straight to the caller.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if ((GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is gdContents::Presentation.PresentationSlide))
+            try
             {
-                return 1;
+                if ((GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is gdContents::Presentation.PresentationSlide))
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// The explicit cast throws for a wrong type; the exception is reported and 0 is returned.

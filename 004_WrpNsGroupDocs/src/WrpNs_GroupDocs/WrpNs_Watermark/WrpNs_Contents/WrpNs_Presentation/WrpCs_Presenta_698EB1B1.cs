@@ -72,16 +72,25 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation {
                 return -1;
             }
         }
-        /// <summary>
-        /// This method is unguarded, so exceptions from resolving the handle are not caught.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if ((GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is gdContents::Presentation.PresentationChartCollection))
+            try
             {
-                return 1;
+                if ((GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is gdContents::Presentation.PresentationChartCollection))
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// A wrong type makes the cast throw, and the method then returns 0 after reporting it.

@@ -91,16 +91,25 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation {
                 return -1;
             }
         }
-        /// <summary>
-        /// Not wrapped in try, so resolution errors propagate.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if ((GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is gdContents::Presentation.PresentationLayoutSlide))
+            try
             {
-                return 1;
+                if ((GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is gdContents::Presentation.PresentationLayoutSlide))
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// The hard cast reports and returns 0 on a type mismatch.

@@ -205,17 +205,25 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation
 			}
 		}
 
-		/// <summary>
-		/// No try/catch here, so anything thrown by ToNotNullInstance escapes to the native caller
-		/// unreported.
-		/// </summary>
 		public static unsafe System.Int32 btp_IsAssignable(System.IntPtr arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Presentation.PresentationFormattedTextFragment))
+			try
 			{
-				return 0;
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Presentation.PresentationFormattedTextFragment))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e_)
+			{
+				ExchangeHost.ReportException(e_);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -76,12 +76,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation
 
 		public static unsafe System.Int32 btp_IsAssignable(System.IntPtr arg_0)
 		{
-			// Unguarded: an exception thrown while unwrapping is not caught here.
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Presentation.PresentationShapeType))
+			try
 			{
-				return 0;
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Presentation.PresentationShapeType))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e_)
+			{
+				ExchangeHost.ReportException(e_);
+				return -1;
+			}
 		}
 
 		public static unsafe System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, System.Int32* argOut_1)

@@ -243,16 +243,25 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation
             }
         }
 
-        /// <summary>
-        /// Has no try block, so any exception from ToNotNullInstance leaves this method uncaught.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if ((global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::GroupDocs.Watermark.Contents.Presentation.PresentationShape) == null)
+            try
             {
-                return 0;
+                if ((global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::GroupDocs.Watermark.Contents.Presentation.PresentationShape) == null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

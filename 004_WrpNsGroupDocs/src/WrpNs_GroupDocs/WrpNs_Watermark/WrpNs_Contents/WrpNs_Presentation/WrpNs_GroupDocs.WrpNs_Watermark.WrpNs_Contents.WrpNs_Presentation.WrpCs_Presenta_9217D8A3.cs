@@ -201,18 +201,19 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation
             catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
             catch (System.Exception e) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
         }
-        /// <summary>
-        /// This method has no try/catch, so an exception from ToNotNullInstance propagates to the
-        /// caller instead of being reported.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
-                is GroupDocs.Watermark.Contents.Presentation.PresentationContent))
+            try
             {
-                return 0;
+                if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                    is GroupDocs.Watermark.Contents.Presentation.PresentationContent))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch (System.Exception e) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
         }
         /// <summary>
         /// Returns 1 on success and 0 on any failure. A wrong type throws InvalidCastException and

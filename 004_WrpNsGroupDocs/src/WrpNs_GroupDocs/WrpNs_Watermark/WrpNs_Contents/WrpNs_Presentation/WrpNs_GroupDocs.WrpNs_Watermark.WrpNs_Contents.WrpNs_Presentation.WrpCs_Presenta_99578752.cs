@@ -87,17 +87,19 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation
             catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
             catch (System.Exception e) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
         }
-        /// <summary>
-        /// No exception guard: a failing handle lookup escapes to the caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
-                is GroupDocs.Watermark.Contents.Presentation.PresentationBaseSlide))
+            try
             {
-                return 0;
+                if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                    is GroupDocs.Watermark.Contents.Presentation.PresentationBaseSlide))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch (System.Exception e) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
         }
         /// <summary>
         /// An incompatible object throws InvalidCastException, which is reported, and the method

@@ -49,17 +49,19 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation
             catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
             catch (System.Exception e) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
         }
-        /// <summary>
-        /// Not wrapped in try/catch, so a lookup exception propagates to the caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
-                is GroupDocs.Watermark.Contents.Presentation.PresentationNotesSlide))
+            try
             {
-                return 0;
+                if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                    is GroupDocs.Watermark.Contents.Presentation.PresentationNotesSlide))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch (System.Exception e) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
         }
         /// <summary>
         /// A wrong type throws InvalidCastException; it is reported and the method returns 0.

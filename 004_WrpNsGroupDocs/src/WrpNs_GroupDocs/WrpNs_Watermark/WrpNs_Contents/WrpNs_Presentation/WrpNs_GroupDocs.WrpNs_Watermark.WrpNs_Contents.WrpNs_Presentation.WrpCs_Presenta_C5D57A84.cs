@@ -48,17 +48,19 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation
             catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
             catch (System.Exception e) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
         }
-        /// <summary>
-        /// No try/catch here, unlike the other exports, so an exception reaches the caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
-                is GroupDocs.Watermark.Contents.Presentation.PresentationMasterHandoutSlide))
+            try
             {
-                return 0;
+                if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                    is GroupDocs.Watermark.Contents.Presentation.PresentationMasterHandoutSlide))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch (System.Exception e) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
         }
         /// <summary>
         /// A direct cast: a wrong-type handle throws, is reported, and the method returns 0.

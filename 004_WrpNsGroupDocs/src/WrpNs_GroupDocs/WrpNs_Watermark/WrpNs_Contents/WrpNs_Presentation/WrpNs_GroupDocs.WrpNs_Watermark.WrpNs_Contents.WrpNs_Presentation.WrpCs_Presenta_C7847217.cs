@@ -48,17 +48,19 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation
             catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
             catch (System.Exception e) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
         }
-        /// <summary>
-        /// Unguarded: an exception from the handle lookup propagates out of this method.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
-                is GroupDocs.Watermark.Contents.Presentation.PresentationChart))
+            try
             {
-                return 0;
+                if (!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                    is GroupDocs.Watermark.Contents.Presentation.PresentationChart))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch (System.Exception e) { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
         }
         /// <summary>
         /// A wrong-type handle throws InvalidCastException; it is reported and the method returns

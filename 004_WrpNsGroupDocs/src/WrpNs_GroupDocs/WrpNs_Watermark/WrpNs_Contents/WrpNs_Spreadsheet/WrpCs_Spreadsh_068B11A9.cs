@@ -85,19 +85,27 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 			}
 		}
 
-		/// <summary>
-		/// No exception handling here, so a failure in ToNotNullInstance reaches the caller
-		/// unchanged.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if ((GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetWatermarkableImage) == null)
+			try
 			{
-				return 0;
+				if ((GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetWatermarkableImage) == null)
+				{
+					return 0;
+				}
+				else
+				{
+					return 1;
+				}
 			}
-			else
+			catch (PyInterruptContextException)
 			{
-				return 1;
+				return -1;
+			}
+			catch (Exception exception)
+			{
+				ExchangeHost.ReportException(exception);
+				return -1;
 			}
 		}
 

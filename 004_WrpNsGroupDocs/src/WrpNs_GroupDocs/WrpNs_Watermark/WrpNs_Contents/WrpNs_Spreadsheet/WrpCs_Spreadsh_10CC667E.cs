@@ -184,18 +184,27 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 			}
 		}
 
-		/// <summary>
-		/// Has no exception handling, unlike the other helpers.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if ((GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetImageFillFormat) == null)
+			try
 			{
-				return 0;
+				if ((GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetImageFillFormat) == null)
+				{
+					return 0;
+				}
+				else
+				{
+					return 1;
+				}
 			}
-			else
+			catch (PyInterruptContextException)
 			{
-				return 1;
+				return -1;
+			}
+			catch (Exception exception)
+			{
+				ExchangeHost.ReportException(exception);
+				return -1;
 			}
 		}
 

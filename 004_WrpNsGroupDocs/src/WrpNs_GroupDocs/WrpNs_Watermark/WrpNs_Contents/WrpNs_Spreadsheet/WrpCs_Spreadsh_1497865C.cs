@@ -62,13 +62,16 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
         /// <param name="arg_0">A pointer to a <c>GcHndSTOA</c> of the object to test.</param>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This method has no try block, so an exception from reading the handle escapes to the
-            // caller and is never reported to the host.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetTextEffectFormattedTextFragmentCollection)
+            try
             {
-                return 0;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is not GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetTextEffectFormattedTextFragmentCollection)
+                {
+                    return 0;
+                }
+                else return 1;
             }
-            else return 1;
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         /// <summary>Casts an object instance to the <see cref="GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetTextEffectFormattedTextFragmentCollection"/> type.</summary>
         /// <param name="arg_0">A pointer to a <c>GcHndSTOA</c> of the object being re-interpreted.</param>

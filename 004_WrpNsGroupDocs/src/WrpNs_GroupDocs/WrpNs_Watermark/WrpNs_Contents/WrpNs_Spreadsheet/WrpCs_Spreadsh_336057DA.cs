@@ -59,13 +59,16 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
         /// <param name="arg_0">A pointer to a <c>GcHndSTOA</c> of the object to test.</param>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This runs outside any try block, so an exception thrown while reading the handle is
-            // not turned into a return code.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetWorksheetCollection)
+            try
             {
-                return 0;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is not GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetWorksheetCollection)
+                {
+                    return 0;
+                }
+                else return 1;
             }
-            else return 1;
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         /// <summary>Casts an object instance to the <see cref="GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetWorksheetCollection"/> type.</summary>
         /// <param name="arg_0">A pointer to a <c>GcHndSTOA</c> of the object being re-interpreted.</param>

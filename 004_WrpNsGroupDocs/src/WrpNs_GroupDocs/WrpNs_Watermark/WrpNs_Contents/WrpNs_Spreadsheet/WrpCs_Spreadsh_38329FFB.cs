@@ -52,13 +52,16 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
         /// <param name="arg_0">A pointer to a <c>GcHndSTOA</c> of the object to test.</param>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This check has no try block, so an exception thrown while reading the handle
-            // propagates to the caller.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetHeaderFooterSectionType)
+            try
             {
-                return 0;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is not GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetHeaderFooterSectionType)
+                {
+                    return 0;
+                }
+                else return 1;
             }
-            else return 1;
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         /// <summary>Casts an object instance to the <see cref="GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetHeaderFooterSectionType"/> type.
         /// If the object does not represent a valid enumeration value, an error is returned.</summary>

@@ -134,12 +134,16 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
         /// <param name="arg_0">A pointer to a <c>GcHndSTOA</c> of the object to test.</param>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This method has no exception handling, unlike the other entry points in this class.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetCellFormattedTextFragment)
+            try
             {
-                return 0;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is not GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetCellFormattedTextFragment)
+                {
+                    return 0;
+                }
+                else return 1;
             }
-            else return 1;
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         /// <summary>Casts an object instance to the <see cref="GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetCellFormattedTextFragment"/> type.</summary>
         /// <param name="arg_0">A pointer to a <c>GcHndSTOA</c> of the object being re-interpreted.</param>

@@ -55,13 +55,17 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet {
   }
  }
 
- /// <summary>
- /// No try block here, so any exception from ToNotNullInstance reaches the caller unreported.
- /// </summary>
  public static int btp_IsAssignable(IntPtr arg_0) {
-  if ((GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChartCollection) == null)
-   return 0;
-  return 1;
+  try {
+   if ((GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChartCollection) == null)
+    return 0;
+   return 1;
+  } catch(PyInterruptContextException) {
+   return -1;
+  } catch (Exception ex) {
+   ExchangeHost.ReportException(ex);
+   return -1;
+  }
  }
 
  /// <summary>

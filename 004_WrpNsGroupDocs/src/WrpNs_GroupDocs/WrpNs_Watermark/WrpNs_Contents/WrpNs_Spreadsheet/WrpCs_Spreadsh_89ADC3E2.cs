@@ -91,13 +91,17 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet {
   }
  }
 
- /// <summary>
- /// Exceptions are not caught here, unlike the other entry points.
- /// </summary>
  public static int btp_IsAssignable(IntPtr arg_0) {
-  if ((GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetHeaderFooter) == null)
-   return 0;
-  return 1;
+  try {
+   if ((GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetHeaderFooter) == null)
+    return 0;
+   return 1;
+  } catch(PyInterruptContextException) {
+   return -1;
+  } catch (Exception ex) {
+   ExchangeHost.ReportException(ex);
+   return -1;
+  }
  }
 
  /// <summary>

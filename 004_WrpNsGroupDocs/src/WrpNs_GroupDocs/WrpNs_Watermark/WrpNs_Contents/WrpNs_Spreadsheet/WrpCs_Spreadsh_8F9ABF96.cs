@@ -120,13 +120,17 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet {
   }
  }
 
- /// <summary>
- /// There is no exception handling here, so errors from ToNotNullInstance escape to the caller.
- /// </summary>
  public static int btp_IsAssignable(IntPtr arg_0) {
-  if ((GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetPageSetup) == null)
-   return 0;
-  return 1;
+  try {
+   if ((GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetPageSetup) == null)
+    return 0;
+   return 1;
+  } catch(PyInterruptContextException) {
+   return -1;
+  } catch (Exception ex) {
+   ExchangeHost.ReportException(ex);
+   return -1;
+  }
  }
 
  /// <summary>

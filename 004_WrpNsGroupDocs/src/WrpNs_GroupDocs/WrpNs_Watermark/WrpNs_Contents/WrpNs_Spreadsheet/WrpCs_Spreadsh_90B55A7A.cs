@@ -189,9 +189,20 @@ public static class WrpCs_Spreadsh_90B55A7A
 
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
-        // Uncaught exceptions pass straight to the caller.
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetHeaderFooterSection)) return 0;
-        return 1;
+        try
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetHeaderFooterSection)) return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception err)
+        {
+            ExchangeHost.ReportException(err);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -135,9 +135,20 @@ public static class WrpCs_Spreadsh_92C69A7A
 
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
-        // There is no exception handling here, so errors propagate to the caller.
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetContent)) return 0;
-        return 1;
+        try
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetContent)) return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception err)
+        {
+            ExchangeHost.ReportException(err);
+            return -1;
+        }
     }
 
     /// <summary>

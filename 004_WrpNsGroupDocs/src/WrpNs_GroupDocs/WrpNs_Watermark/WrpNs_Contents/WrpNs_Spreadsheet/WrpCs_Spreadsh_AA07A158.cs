@@ -159,14 +159,22 @@ public static class WrpCs_Spreadsh_AA07A158
         }
     }
 
-    /// <summary>
-    /// This member has no try block, so any exception from the marshaler propagates to the caller
-    /// instead of being reported.
-    /// </summary>
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetTextEffectFormattedTextFragment)) return 0;
-        return 1;
+        try
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetTextEffectFormattedTextFragment)) return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception err)
+        {
+            ExchangeHost.ReportException(err);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -117,13 +117,22 @@ public static class WrpCs_Spreadsh_B41F47E6
         }
     }
 
-    /// <summary>
-    /// Marshaler exceptions escape this method, because it has no handler.
-    /// </summary>
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachmentCollection)) return 0;
-        return 1;
+        try
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetAttachmentCollection)) return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception err)
+        {
+            ExchangeHost.ReportException(err);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -157,13 +157,22 @@ public static class WrpCs_Spreadsh_B7DCC7ED
         }
     }
 
-    /// <summary>
-    /// Exceptions here are not caught and not reported, unlike the other entry points.
-    /// </summary>
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetShapeFormattedTextFragment)) return 0;
-        return 1;
+        try
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetShapeFormattedTextFragment)) return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception err)
+        {
+            ExchangeHost.ReportException(err);
+            return -1;
+        }
     }
 
     /// <summary>

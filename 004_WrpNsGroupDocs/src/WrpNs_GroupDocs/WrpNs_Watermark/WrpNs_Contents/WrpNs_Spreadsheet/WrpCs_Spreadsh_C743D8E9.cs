@@ -336,19 +336,28 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 			}
 		}
 
-		/// <summary>
-		/// Like the other btp_IsAssignable methods, it catches nothing.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			// parameter(s)
-			object WrpParClsVar_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-			// continue
-			if(WrpParClsVar_0 is global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)
+			try
 			{
-				return 1;
+				// parameter(s)
+				object WrpParClsVar_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+				// continue
+				if(WrpParClsVar_0 is global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)
+				{
+					return 1;
+				}
+				return 0;
 			}
-			return 0;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch(Exception WrpTmpVar_exception)
+			{
+				ExchangeHost.ReportException(WrpTmpVar_exception);
+				return -1;
+			}
 		}
 
 		/// <summary>

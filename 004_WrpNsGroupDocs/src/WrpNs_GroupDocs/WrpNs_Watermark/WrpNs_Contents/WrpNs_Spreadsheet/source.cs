@@ -497,16 +497,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
                 return -1;
             }
         }
-        /// <summary>
-        /// There is no try block, so an exception from ToNotNullInstance, for example on a null
-        /// handle, travels straight to the native caller instead of being turned into a return
-        /// code.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
+            try
             {
-                var isObj_SpreadsheetShape = GenericMarshaler.ToNotNullInstance(arg_0) is SpreadsheetShape;
-                return isObj_SpreadsheetShape ? 1 : 0;
+                {
+                    var isObj_SpreadsheetShape = GenericMarshaler.ToNotNullInstance(arg_0) is SpreadsheetShape;
+                    return isObj_SpreadsheetShape ? 1 : 0;
+                }
+            }
+            catch (PyInterruptContextException _py_ctx)
+            {
+                return -1;
+            }
+            catch (Exception _x)
+            {
+                ExchangeHost.ReportException(_x);
+                return -1;
             }
         }
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
@@ -598,9 +605,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
         }
         public static int btp_IsAssignable(nint arg_0)
         {
+            try
             {
-                var isObj_SpreadsheetHeaderFooterSectionCollection = GenericMarshaler.ToNotNullInstance(arg_0) is SpreadsheetHeaderFooterSectionCollection;
-                return isObj_SpreadsheetHeaderFooterSectionCollection ? 1 : 0;
+                {
+                    var isObj_SpreadsheetHeaderFooterSectionCollection = GenericMarshaler.ToNotNullInstance(arg_0) is SpreadsheetHeaderFooterSectionCollection;
+                    return isObj_SpreadsheetHeaderFooterSectionCollection ? 1 : 0;
+                }
+            }
+            catch (PyInterruptContextException _py_ctx)
+            {
+                return -1;
+            }
+            catch (Exception _x)
+            {
+                ExchangeHost.ReportException(_x);
+                return -1;
             }
         }
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
@@ -719,15 +738,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation
                 return -1;
             }
         }
-        /// <summary>
-        /// As with the other IsAssignable helpers, this has no exception handling, so a null or bad
-        /// variant throws to the caller.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
+            try
             {
-                var isObj_IPresentationHyperlinkContainer = GenericMarshaler.ToVarNotNullInstance(arg_0) is IPresentationHyperlinkContainer;
-                return isObj_IPresentationHyperlinkContainer ? 1 : 0;
+                {
+                    var isObj_IPresentationHyperlinkContainer = GenericMarshaler.ToVarNotNullInstance(arg_0) is IPresentationHyperlinkContainer;
+                    return isObj_IPresentationHyperlinkContainer ? 1 : 0;
+                }
+            }
+            catch (PyInterruptContextException _py_ctx)
+            {
+                return -1;
+            }
+            catch (Exception _x)
+            {
+                ExchangeHost.ReportException(_x);
+                return -1;
             }
         }
         public static unsafe int btp_TypeOf(void** argOut_0)
@@ -812,9 +839,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Presentation
         }
         public static int btp_IsAssignable(nint arg_0)
         {
+            try
             {
-                var isObj_PresentationWatermarkableImage = GenericMarshaler.ToNotNullInstance(arg_0) is PresentationWatermarkableImage;
-                return isObj_PresentationWatermarkableImage ? 1 : 0;
+                {
+                    var isObj_PresentationWatermarkableImage = GenericMarshaler.ToNotNullInstance(arg_0) is PresentationWatermarkableImage;
+                    return isObj_PresentationWatermarkableImage ? 1 : 0;
+                }
+            }
+            catch (PyInterruptContextException _py_ctx)
+            {
+                return -1;
+            }
+            catch (Exception _x)
+            {
+                ExchangeHost.ReportException(_x);
+                return -1;
             }
         }
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

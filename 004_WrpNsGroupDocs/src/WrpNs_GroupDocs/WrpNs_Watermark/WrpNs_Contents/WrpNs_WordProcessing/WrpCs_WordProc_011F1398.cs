@@ -63,14 +63,20 @@ public static class WrpCs_WordProc_011F1398 {
     }
   }
 
-  /// <summary>
-  /// Has no exception handling, unlike the other entry points in this class.
-  /// </summary>
   public static int btp_IsAssignable(nint arg_0) {
-    if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is GroupDocs.Watermark.Contents.WordProcessing.WordProcessingShapeFormattedTextFragmentCollection)) {
-      return 0;
-    } else {
-      return 1;
+    try {
+      if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is GroupDocs.Watermark.Contents.WordProcessing.WordProcessingShapeFormattedTextFragmentCollection)) {
+        return 0;
+      } else {
+        return 1;
+      }
+    }
+    catch (PyInterruptContextException) {
+      return -1;
+    }
+    catch (Sys.Exception rest) {
+      ExchangeHost.ReportException(rest);
+      return -1;
     }
   }
 

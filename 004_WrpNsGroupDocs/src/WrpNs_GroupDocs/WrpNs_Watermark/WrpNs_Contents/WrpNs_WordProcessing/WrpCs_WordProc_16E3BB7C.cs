@@ -72,10 +72,20 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_WordProcessing
 
     public static int btp_IsAssignable(nint arg_0)
     {
-      var vsrc = GenericMarshaler.ToNotNullInstance(arg_0);  
-      // No try block here, so a failure inside the marshaler reaches the caller unhandled.
-      if (vsrc is not WordProcessingVerticalAlignment) {return 0;}
-      return 1;
+      try
+      {
+        var vsrc = GenericMarshaler.ToNotNullInstance(arg_0);  
+        if (vsrc is not WordProcessingVerticalAlignment) {return 0;}
+        return 1;
+      }
+      catch(PyInterruptContextException) {
+					return -1;
+				}
+			catch ( Exception ex_die )
+      {
+				ExchangeHost.ReportException(ex_die);
+        return -1;
+      }
     }
 
     public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)

@@ -249,10 +249,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_WordProcessing
 
     public static int btp_IsAssignable(nint arg_0)
     {
-      var vsrc = GenericMarshaler.ToNotNullInstance(arg_0);  
-      // Subclasses of WordProcessingPageSetup also count as assignable.
-      if (vsrc is not WordProcessingPageSetup) {return 0;}
-      return 1;
+      try
+      {
+        var vsrc = GenericMarshaler.ToNotNullInstance(arg_0);  
+        // Subclasses of WordProcessingPageSetup also count as assignable.
+        if (vsrc is not WordProcessingPageSetup) {return 0;}
+        return 1;
+      }
+      catch(PyInterruptContextException) {
+					return -1;
+				}
+			catch ( Exception ex_die )
+      {
+				ExchangeHost.ReportException(ex_die);
+        return -1;
+      }
     }
 
     /// <summary>

@@ -91,9 +91,19 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_WordProcessing
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Has no try/catch, so any exception from the conversion escapes to the caller instead
-            // of being reported to the host.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is WordProcessingSectionCollection ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is WordProcessingSectionCollection ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

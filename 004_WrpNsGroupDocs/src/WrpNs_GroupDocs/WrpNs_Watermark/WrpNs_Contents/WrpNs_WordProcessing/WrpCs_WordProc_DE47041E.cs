@@ -185,8 +185,19 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_WordProcessing
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Without try/catch, a conversion error propagates to the caller.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is WordProcessingWordArtShapeFormattedTextFragment ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is WordProcessingWordArtShapeFormattedTextFragment ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

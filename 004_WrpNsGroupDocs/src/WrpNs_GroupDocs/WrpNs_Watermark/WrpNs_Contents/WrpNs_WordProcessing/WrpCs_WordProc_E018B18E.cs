@@ -87,8 +87,19 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_WordProcessing
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Has no exception handling, unlike the other entry points.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is WordProcessingWordArtShapeFormattedTextFragmentCollection ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is WordProcessingWordArtShapeFormattedTextFragmentCollection ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -80,11 +80,11 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_WordProcessing
         /// a successful result here; a non-matching type returns 0.
         /// </summary>
         unsafe public static int btp_CastAs(global::System.IntPtr arg_0, void** argOut_1) { try { global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingShape arg_na_obj = WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingShape; if (arg_na_obj != null) { *argOut_1 = WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_na_obj).ToPointer(); return 1; } } catch (WrpGen.Interop.PyInterruptContextException) { return -1; } catch (global::System.Exception ex) { WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; } return 0; }
-        /// <summary>
-        /// This method has no try block, so any exception from ToNotNullInstance escapes to the
-        /// native caller, unlike the other entry points.
-        /// </summary>
-        unsafe public static int btp_IsAssignable(global::System.IntPtr arg_0) { object arg_na_obj = WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0); return arg_na_obj is global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingShape ? 1 : 0; }
+        unsafe public static int btp_IsAssignable(global::System.IntPtr arg_0) {
+            try {
+                object arg_na_obj = WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0); return arg_na_obj is global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingShape ? 1 : 0;
+            } catch (WrpGen.Interop.PyInterruptContextException) { return -1; } catch (global::System.Exception ex) { WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
+        }
         /// <summary>
         /// Returns 1 on success and 0 on any failure, including a wrong type; there is no -1 code
         /// here, unlike the cast methods.

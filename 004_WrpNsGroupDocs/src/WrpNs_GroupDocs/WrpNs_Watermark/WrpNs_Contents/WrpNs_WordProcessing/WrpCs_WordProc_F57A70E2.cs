@@ -31,7 +31,11 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_WordProcessing
         /// </summary>
         unsafe public static int btp_CastTo(WrpGen.Interop.VariantArg* arg_0, void** argOut_1) { try { object arg_var_obj = WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0); if (arg_var_obj == null) { *argOut_1 = WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_var_obj).ToPointer(); return 1; } global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingTextFormattedTextFragment arg_var_Cs = arg_var_obj as global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingTextFormattedTextFragment; if (arg_var_Cs != null) { *argOut_1 = WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_var_Cs).ToPointer(); return 1; } } catch (WrpGen.Interop.PyInterruptContextException) { return -1; } catch (global::System.Exception ex) { WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; } return 0; }
         unsafe public static int btp_CastAs(global::System.IntPtr arg_0, void** argOut_1) { try { global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingTextFormattedTextFragment arg_na_obj = WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingTextFormattedTextFragment; if (arg_na_obj != null) { *argOut_1 = WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_na_obj).ToPointer(); return 1; } } catch (WrpGen.Interop.PyInterruptContextException) { return -1; } catch (global::System.Exception ex) { WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; } return 0; }
-        unsafe public static int btp_IsAssignable(global::System.IntPtr arg_0) { object arg_na_obj = WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0); return arg_na_obj is global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingTextFormattedTextFragment ? 1 : 0; }
+        unsafe public static int btp_IsAssignable(global::System.IntPtr arg_0) {
+            try {
+                object arg_na_obj = WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0); return arg_na_obj is global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingTextFormattedTextFragment ? 1 : 0;
+            } catch (WrpGen.Interop.PyInterruptContextException) { return -1; } catch (global::System.Exception ex) { WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
+        }
         /// <summary>
         /// A handle of the wrong type makes the cast throw, and the method then reports the error
         /// and returns 0.

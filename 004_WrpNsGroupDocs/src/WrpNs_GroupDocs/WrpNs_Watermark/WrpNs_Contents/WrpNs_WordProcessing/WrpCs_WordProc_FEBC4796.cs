@@ -90,19 +90,27 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_WordProcessing
 			}
 		}
 
-		/// <summary>
-		/// This method has no try block, so any exception from ToNotNullInstance propagates to the
-		/// caller.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if ((GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Contents.WordProcessing.WordProcessingWatermarkableImage) == null)
+			try
 			{
-				return 0;
+				if ((GenericMarshaler.ToNotNullInstance(arg_0) as GroupDocs.Watermark.Contents.WordProcessing.WordProcessingWatermarkableImage) == null)
+				{
+					return 0;
+				}
+				else
+				{
+					return 1;
+				}
 			}
-			else
+			catch (PyInterruptContextException)
 			{
-				return 1;
+				return -1;
+			}
+			catch (Exception exception)
+			{
+				ExchangeHost.ReportException(exception);
+				return -1;
 			}
 		}
 

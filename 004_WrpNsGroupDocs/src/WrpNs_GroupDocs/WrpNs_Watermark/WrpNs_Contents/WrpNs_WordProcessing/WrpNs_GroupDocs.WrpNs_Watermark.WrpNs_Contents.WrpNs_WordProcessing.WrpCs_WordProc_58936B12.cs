@@ -60,11 +60,21 @@ public static class WrpCs_WordProc_58936B12
     // ---------- IsAssignable ---------- 
     public static int btp_IsAssignable(  IntPtr arg_0 ) 
     {
-        if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is WordProcessingRelativeHorizontalPosition)   )
+        try
         {
-            return 0;
+            if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is WordProcessingRelativeHorizontalPosition)   )
+            {
+                return 0;
+            }
+            return 1;
         }
-        return 1;
+        catch (PyInterruptContextException) 
+        { return -1; }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     // ---------- ReInterpretObj ---------- 
     public unsafe static int btp_ReInterpretObj(IntPtr arg_0, Int32* argOut_1)

@@ -63,11 +63,21 @@ public static class WrpCs_WordProc_5A1686CA
     // ---------- IsAssignable ---------- 
     public static int btp_IsAssignable(  IntPtr arg_0 ) 
     {
-        if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is GroupDocs.Watermark.Contents.WordProcessing.WordProcessingShapeCollection)   )
+        try
         {
-            return 0;
+            if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is GroupDocs.Watermark.Contents.WordProcessing.WordProcessingShapeCollection)   )
+            {
+                return 0;
+            }
+            return 1;
         }
-        return 1;
+        catch (PyInterruptContextException) 
+        { return -1; }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     // ---------- ReInterpretObj ---------- 
     public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

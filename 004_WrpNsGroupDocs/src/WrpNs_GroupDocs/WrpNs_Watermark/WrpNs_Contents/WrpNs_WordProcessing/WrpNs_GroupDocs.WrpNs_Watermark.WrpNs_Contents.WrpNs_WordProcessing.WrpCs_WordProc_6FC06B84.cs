@@ -77,11 +77,21 @@ public static class WrpCs_WordProc_6FC06B84
     // ---------- IsAssignable ---------- 
     public static int btp_IsAssignable(  IntPtr arg_0 ) 
     {
-        if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is GroupDocs.Watermark.Contents.WordProcessing.WordProcessingHeaderFooterCollection)   )
+        try
         {
-            return 0;
+            if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is GroupDocs.Watermark.Contents.WordProcessing.WordProcessingHeaderFooterCollection)   )
+            {
+                return 0;
+            }
+            return 1;
         }
-        return 1;
+        catch (PyInterruptContextException) 
+        { return -1; }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     // ---------- ReInterpretObj ---------- 
     public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

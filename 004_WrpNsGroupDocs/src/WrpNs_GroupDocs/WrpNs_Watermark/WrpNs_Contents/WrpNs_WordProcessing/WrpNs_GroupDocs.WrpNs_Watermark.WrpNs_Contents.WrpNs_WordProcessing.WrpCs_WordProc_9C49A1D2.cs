@@ -60,11 +60,21 @@ public static class WrpCs_WordProc_9C49A1D2
     // ---------- IsAssignable ---------- 
     public static int btp_IsAssignable(  IntPtr arg_0 ) 
     {
-        if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is WordProcessingShapeType)   )
+        try
         {
-            return 0;
+            if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is WordProcessingShapeType)   )
+            {
+                return 0;
+            }
+            return 1;
         }
-        return 1;
+        catch (PyInterruptContextException) 
+        { return -1; }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     // ---------- ReInterpretObj ---------- 
     public unsafe static int btp_ReInterpretObj(IntPtr arg_0, Int32* argOut_1)

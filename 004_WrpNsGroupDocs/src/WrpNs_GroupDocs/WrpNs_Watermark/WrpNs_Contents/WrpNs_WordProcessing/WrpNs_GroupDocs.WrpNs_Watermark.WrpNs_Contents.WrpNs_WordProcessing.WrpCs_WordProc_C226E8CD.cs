@@ -108,11 +108,21 @@ public static class WrpCs_WordProc_C226E8CD
     // ---------- IsAssignable ---------- 
     public static int btp_IsAssignable(  IntPtr arg_0 ) 
     {
-        if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is GroupDocs.Watermark.Contents.WordProcessing.WordProcessingSection)   )
+        try
         {
-            return 0;
+            if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is GroupDocs.Watermark.Contents.WordProcessing.WordProcessingSection)   )
+            {
+                return 0;
+            }
+            return 1;
         }
-        return 1;
+        catch (PyInterruptContextException) 
+        { return -1; }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     // ---------- ReInterpretObj ---------- 
     public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -130,12 +130,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Diagram
             }
         }
 
-        /// <summary>
-        /// No try block, so resolution errors propagate to the host.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Diagram.DiagramShapeWatermarkOptions) ? 1 : 0;
+            try
+            {
+                return (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Diagram.DiagramShapeWatermarkOptions) ? 1 : 0;
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception thrownEx)
+            {
+                GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(thrownEx);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -108,12 +108,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Diagram
             }
         }
 
-        /// <summary>
-        /// Unguarded, so any resolution exception reaches the host directly.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Diagram.DiagramSaveOptions) ? 1 : 0;
+            try
+            {
+                return (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Diagram.DiagramSaveOptions) ? 1 : 0;
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception thrownEx)
+            {
+                GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(thrownEx);
+                return -1;
+            }
         }
 
         /// <summary>

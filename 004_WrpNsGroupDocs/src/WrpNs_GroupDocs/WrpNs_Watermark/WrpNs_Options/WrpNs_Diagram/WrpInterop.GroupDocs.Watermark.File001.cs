@@ -129,12 +129,23 @@ public static class WrpCs_DiagramW_59B8EB93
     ///</summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // This check has no try block, so any exception from the marshaler is not caught here.
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is DiagramWatermarkOptions)
+        try
         {
-            return 1;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is DiagramWatermarkOptions)
+            {
+                return 1;
+            }
+            return 0;
         }
-        return 0;
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     ///<summary>

@@ -93,13 +93,22 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Email
 				return -1;
 			}
 		}
-		/// <summary>
-		/// This method catches nothing, so errors while resolving the handle reach the caller.
-		/// </summary>
 		public static int btp_IsAssignable (nint arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance (arg_0) is GroupDocs.Watermark.Options.Email.EmailLoadOptions)) {return 0;}
-			return 1;
+			try
+			{
+				if (!(GenericMarshaler.ToNotNullInstance (arg_0) is GroupDocs.Watermark.Options.Email.EmailLoadOptions)) {return 0;}
+				return 1;
+			}
+			catch (PyInterruptContextException )
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException (ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// A wrong type throws at the cast, is reported, and gives 0.

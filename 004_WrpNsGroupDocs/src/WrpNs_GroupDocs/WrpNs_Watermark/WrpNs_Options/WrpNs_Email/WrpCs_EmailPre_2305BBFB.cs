@@ -113,13 +113,24 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Email
 			}
 		}
 		/// <summary>
-		/// Returns 1 for this type or a subclass; exceptions propagate because there is no try
-		/// block.
+		/// Returns 1 for this type or a subclass.
 		/// </summary>
 		public static int btp_IsAssignable (nint arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance (arg_0) is GroupDocs.Watermark.Options.Email.EmailPreviewOptions)) {return 0;}
-			return 1;
+			try
+			{
+				if (!(GenericMarshaler.ToNotNullInstance (arg_0) is GroupDocs.Watermark.Options.Email.EmailPreviewOptions)) {return 0;}
+				return 1;
+			}
+			catch (PyInterruptContextException )
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException (ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Other types throw at the cast, are reported, and give 0.

@@ -114,13 +114,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Email
             }
         }
 
-        /// <summary>
-        /// Has no try block, so any exception from resolving the handle escapes to the host instead
-        /// of being reported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Email.EmailSaveOptions) ? 1 : 0;
+            try
+            {
+                return (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Email.EmailSaveOptions) ? 1 : 0;
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception thrownEx)
+            {
+                GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(thrownEx);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -135,13 +135,24 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Image
 			}
 		}
 		/// <summary>
-		/// Returns 1 only when the object is this type or derives from it; exceptions escape this
-		/// method.
+		/// Returns 1 only when the object is this type or derives from it.
 		/// </summary>
 		public static int btp_IsAssignable (nint arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance (arg_0) is GroupDocs.Watermark.Options.Image.MultiframeImageWatermarkOptions)) {return 0;}
-			return 1;
+			try
+			{
+				if (!(GenericMarshaler.ToNotNullInstance (arg_0) is GroupDocs.Watermark.Options.Image.MultiframeImageWatermarkOptions)) {return 0;}
+				return 1;
+			}
+			catch (PyInterruptContextException )
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException (ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// The hard cast throws on a mismatched type; the error is reported and 0 returned.

@@ -94,13 +94,22 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Image
 				return -1;
 			}
 		}
-		/// <summary>
-		/// No exception handling, so a failure while resolving the handle propagates to the caller.
-		/// </summary>
 		public static int btp_IsAssignable (nint arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance (arg_0) is GroupDocs.Watermark.Options.Image.TiffImageWatermarkOptions)) {return 0;}
-			return 1;
+			try
+			{
+				if (!(GenericMarshaler.ToNotNullInstance (arg_0) is GroupDocs.Watermark.Options.Image.TiffImageWatermarkOptions)) {return 0;}
+				return 1;
+			}
+			catch (PyInterruptContextException )
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException (ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// The direct cast throws for other types, which turns into a reported error and a 0

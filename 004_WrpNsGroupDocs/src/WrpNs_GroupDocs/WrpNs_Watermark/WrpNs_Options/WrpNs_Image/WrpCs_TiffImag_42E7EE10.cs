@@ -96,12 +96,24 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Image
 			}
 		}
 		/// <summary>
-		/// The type test also accepts subclasses; exceptions are not caught here.
+		/// The type test also accepts subclasses.
 		/// </summary>
 		public static int btp_IsAssignable (nint arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance (arg_0) is GroupDocs.Watermark.Options.Image.TiffImageLoadOptions)) {return 0;}
-			return 1;
+			try
+			{
+				if (!(GenericMarshaler.ToNotNullInstance (arg_0) is GroupDocs.Watermark.Options.Image.TiffImageLoadOptions)) {return 0;}
+				return 1;
+			}
+			catch (PyInterruptContextException )
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException (ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Mismatched types throw at the cast, get reported, and return 0.

@@ -61,11 +61,18 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Pdf
 		}
 
 		public static int btp_IsAssignable(IntPtr arg_0) {
-			var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-			// The `is` check also accepts subclasses of PdfWatermarkOptions, not just the exact
-			// type.
-			if (obj is GroupDocs.Watermark.Options.Pdf.PdfWatermarkOptions) return 1;
-			return 0;
+			try {
+				var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+				// The `is` check also accepts subclasses of PdfWatermarkOptions, not just the exact
+				// type.
+				if (obj is GroupDocs.Watermark.Options.Pdf.PdfWatermarkOptions) return 1;
+				return 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {

@@ -107,10 +107,17 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Pdf
 		}
 
 		public static int btp_IsAssignable(IntPtr arg_0) {
-			var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-			// Subclass instances also count as assignable.
-			if (obj is GroupDocs.Watermark.Options.Pdf.PdfXObjectWatermarkOptions) return 1;
-			return 0;
+			try {
+				var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+				// Subclass instances also count as assignable.
+				if (obj is GroupDocs.Watermark.Options.Pdf.PdfXObjectWatermarkOptions) return 1;
+				return 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {

@@ -74,14 +74,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Presentation
             }
         }
 
-        /// <summary>
-        /// No try block here, so errors from the marshaler reach the host directly.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg *arg_0)
         {
-            object obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
+            try
+            {
+                object obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
 
-            return obj is IPresentationWatermarkEffects ? 1 : 0;
+                return obj is IPresentationWatermarkEffects ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void **argOut_0)

@@ -73,16 +73,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Presentation {
 			}
 		}
 
-		/// <summary>
-		/// This method has no try block, so anything thrown by ToNotNullInstance propagates to the
-		/// caller.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0) {
+			try {
 				
-			if(GenericMarshaler.ToNotNullInstance(arg_0) is Gio::PresentationTextEffects) {
-				return 1;
-			} else {
-				return 0;
+				if(GenericMarshaler.ToNotNullInstance(arg_0) is Gio::PresentationTextEffects) {
+					return 1;
+				} else {
+					return 0;
+				}
+			}
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (Exception x) {
+				ExchangeHost.ReportException(x);
+				return -1;
 			}
 		}
 

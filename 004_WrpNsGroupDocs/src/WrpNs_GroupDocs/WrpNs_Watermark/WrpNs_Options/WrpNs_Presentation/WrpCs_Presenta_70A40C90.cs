@@ -88,15 +88,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Presentation {
 			}
 		}
 
-		/// <summary>
-		/// This is not wrapped in try/catch, so exceptions from the marshaler escape to the caller.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0) {
+			try {
 				
-			if(GenericMarshaler.ToNotNullInstance(arg_0) is Gio::PresentationSaveOptions) {
-				return 1;
-			} else {
-				return 0;
+				if(GenericMarshaler.ToNotNullInstance(arg_0) is Gio::PresentationSaveOptions) {
+					return 1;
+				} else {
+					return 0;
+				}
+			}
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (Exception x) {
+				ExchangeHost.ReportException(x);
+				return -1;
 			}
 		}
 

@@ -218,15 +218,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Presentation {
 			}
 		}
 
-		/// <summary>
-		/// There is no exception guard, unlike every other entry point in this class.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0) {
+			try {
 				
-			if(GenericMarshaler.ToNotNullInstance(arg_0) is Gio::PresentationWatermarkBaseSlideOptions) {
-				return 1;
-			} else {
-				return 0;
+				if(GenericMarshaler.ToNotNullInstance(arg_0) is Gio::PresentationWatermarkBaseSlideOptions) {
+					return 1;
+				} else {
+					return 0;
+				}
+			}
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (Exception x) {
+				ExchangeHost.ReportException(x);
+				return -1;
 			}
 		}
 

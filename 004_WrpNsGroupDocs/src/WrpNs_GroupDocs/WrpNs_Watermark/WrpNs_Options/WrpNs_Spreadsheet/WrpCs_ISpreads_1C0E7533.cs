@@ -72,14 +72,25 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Spreadsheet
         }
 
         /// <summary>
-        /// Not wrapped in try; a null variant is expected to fail inside ToVarNotNullInstance
-        /// instead of yielding 0.
+        /// A null variant is expected to fail inside ToVarNotNullInstance instead of yielding 0.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is ISpreadsheetWatermarkEffects))
-                return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is ISpreadsheetWatermarkEffects))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0 - 1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0 - 1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

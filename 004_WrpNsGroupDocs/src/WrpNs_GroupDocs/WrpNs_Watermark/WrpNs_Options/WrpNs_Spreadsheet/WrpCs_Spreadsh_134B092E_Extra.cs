@@ -132,20 +132,28 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Spreadsheet
             }
         }
 
-        /// <summary>
-        /// There is no try/catch here, so an exception from ToNotNullInstance leaves this method
-        /// instead of being reported.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Derived types also give 1, because 'is' tests assignability, not the exact type.
-            if (ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetWatermarkHeaderFooterOptions)
+            try
             {
-                return 1;
+                // Derived types also give 1, because 'is' tests assignability, not the exact type.
+                if (ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetWatermarkHeaderFooterOptions)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (System.Exception ___outer_e)
+            {
+                ExchangeHost.ReportException(___outer_e);
+                return -1;
             }
         }
 

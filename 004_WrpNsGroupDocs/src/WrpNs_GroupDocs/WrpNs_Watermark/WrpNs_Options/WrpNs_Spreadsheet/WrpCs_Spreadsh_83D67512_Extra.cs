@@ -82,19 +82,28 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Spreadsheet
             }
         }
 
-        /// <summary>
-        /// There is no try/catch, so a failed lookup leaves this method unreported.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Subclasses also count as assignable.
-            if (ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetShapeSettings)
+            try
             {
-                return 1;
+                // Subclasses also count as assignable.
+                if (ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetShapeSettings)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (System.Exception ___outer_e)
+            {
+                ExchangeHost.ReportException(___outer_e);
+                return -1;
             }
         }
 

@@ -82,19 +82,28 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Spreadsheet
             }
         }
 
-        /// <summary>
-        /// Unguarded; exceptions leave this method instead of being reported.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Derived types also give 1.
-            if (ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetWatermarkModernWordArtOptions)
+            try
             {
-                return 1;
+                // Derived types also give 1.
+                if (ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetWatermarkModernWordArtOptions)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (System.Exception ___outer_e)
+            {
+                ExchangeHost.ReportException(___outer_e);
+                return -1;
             }
         }
 

@@ -82,19 +82,28 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Spreadsheet
             }
         }
 
-        /// <summary>
-        /// There is no exception handling, so a bad handle leaves this method unreported.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Any derived options type gives 1.
-            if (ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetWatermarkBaseOptions)
+            try
             {
-                return 1;
+                // Any derived options type gives 1.
+                if (ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.Spreadsheet.SpreadsheetWatermarkBaseOptions)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (System.Exception ___outer_e)
+            {
+                ExchangeHost.ReportException(___outer_e);
+                return -1;
             }
         }
 

@@ -199,15 +199,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Spreadsheet
             }
         }
 
-        /// <summary>
-        /// This has no try block, so any exception from the marshaler crosses into the host
-        /// unreported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object obj = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
+            {
+                object obj = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            return obj is SpreadsheetWatermarkShapeOptions ? 1 : 0;
+                return obj is SpreadsheetWatermarkShapeOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

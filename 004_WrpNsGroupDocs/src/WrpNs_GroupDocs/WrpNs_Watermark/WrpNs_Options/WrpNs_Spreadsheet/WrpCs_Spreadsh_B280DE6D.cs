@@ -91,14 +91,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_Spreadsheet
             }
         }
 
-        /// <summary>
-        /// Not wrapped in try, so a marshaling exception reaches the host directly.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object obj = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
+            {
+                object obj = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            return obj is SpreadsheetImageEffects ? 1 : 0;
+                return obj is SpreadsheetImageEffects ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void **argOut_1)

@@ -58,11 +58,22 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_WordProcessing
 				// macro: btpl_isassignable,
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is GroupDocs.Watermark.Options.WordProcessing.IWordProcessingWatermarkEffects)) {
-				return 0;
-			} else {
-				return 1;
+			try {
+				if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is GroupDocs.Watermark.Options.WordProcessing.IWordProcessingWatermarkEffects)) {
+					return 0;
+				} else {
+					return 1;
+				}
+			} catch (PyInterruptContextException) {
+				// macro: exception box macro
+				return -1;
 			}
+			#if !DEBUG
+			catch (System.Exception exc) {
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
+			#endif
 		}
 				// macro: btpl_typeof_1,
 		public static unsafe int btp_TypeOf(void** argOut_0)

@@ -58,11 +58,22 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_WordProcessing
 				// macro: btpl_isassignable,
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.WordProcessing.WordProcessingWatermarkOptions)) {
-				return 0;
-			} else {
-				return 1;
+			try {
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Options.WordProcessing.WordProcessingWatermarkOptions)) {
+					return 0;
+				} else {
+					return 1;
+				}
+			} catch (PyInterruptContextException) {
+				// macro: exception box macro
+				return -1;
 			}
+			#if !DEBUG
+			catch (System.Exception exc) {
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
+			#endif
 		}
 				// macro: btpl_reinterpret_me,
 		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -76,13 +76,24 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_WordProcessing
         // RnTypeOpsImpl: (max 1) is_assignable
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Exceptions from the marshaler are not caught here and reach the caller directly.
-            object wrpParent = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(wrpParent is GroupDocs.Watermark.Options.WordProcessing.WordProcessingFlipOrientation))
+            try
             {
-                return 0;
+                object wrpParent = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(wrpParent is GroupDocs.Watermark.Options.WordProcessing.WordProcessingFlipOrientation))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception vExcCs)
+            {
+                ExchangeHost.ReportException(vExcCs);
+                return -1;
+            }
         }
 
         // RnTypeOpsImpl: (max 1) reinterpret_obj, NET obj

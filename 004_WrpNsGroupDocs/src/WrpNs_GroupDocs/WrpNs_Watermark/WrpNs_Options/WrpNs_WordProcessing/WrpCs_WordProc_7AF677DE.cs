@@ -100,13 +100,24 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_WordProcessing
         // RnTypeOpsImpl: (max 1) is_assignable
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Any exception from the marshaler propagates, since there is no try block.
-            object wrpParent = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(wrpParent is GroupDocs.Watermark.Options.WordProcessing.WordProcessingImageEffects))
+            try
             {
-                return 0;
+                object wrpParent = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(wrpParent is GroupDocs.Watermark.Options.WordProcessing.WordProcessingImageEffects))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception vExcCs)
+            {
+                ExchangeHost.ReportException(vExcCs);
+                return -1;
+            }
         }
 
         // RnTypeOpsImpl: (max 1) reinterpret_obj, NET ppt

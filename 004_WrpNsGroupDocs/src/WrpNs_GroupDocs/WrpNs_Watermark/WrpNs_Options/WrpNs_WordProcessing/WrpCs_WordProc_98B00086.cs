@@ -122,15 +122,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_WordProcessing
             }
         }
 
-        /// <summary>
-        /// Has no try block, so an exception from ToNotNullInstance is neither caught nor reported
-        /// here.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WordProcessingSaveOptions))
-                return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WordProcessingSaveOptions))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0 - 1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0 - 1;
+            }
         }
 
         /// <summary>

@@ -140,14 +140,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Options.WrpNs_WordProcessing
             }
         }
 
-        /// <summary>
-        /// Not wrapped in try, so a marshalling exception escapes to the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WordProcessingPreviewOptions))
-                return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WordProcessingPreviewOptions))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0 - 1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0 - 1;
+            }
         }
 
         /// <summary>

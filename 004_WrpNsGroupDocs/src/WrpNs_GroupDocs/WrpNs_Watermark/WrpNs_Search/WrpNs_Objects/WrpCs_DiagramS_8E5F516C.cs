@@ -66,11 +66,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Objects
 
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
-      if(!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.Objects.DiagramSearchableObjects))
+      try
       {
-        return 0;
+        if(!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.Objects.DiagramSearchableObjects))
+        {
+          return 0;
+        }
+        return 1;
       }
-      return 1;
+      catch(PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch(System.Exception __x)
+      {
+        ExchangeHost.ReportException(__x);
+        return -1;
+      }
     }
 
     /// <summary>

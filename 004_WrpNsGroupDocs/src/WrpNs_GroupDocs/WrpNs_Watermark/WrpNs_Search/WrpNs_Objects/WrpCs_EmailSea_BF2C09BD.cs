@@ -65,11 +65,23 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Objects
 
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
-      if(!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.Objects.EmailSearchableObjects))
+      try
       {
-        return 0;
+        if(!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.Objects.EmailSearchableObjects))
+        {
+          return 0;
+        }
+        return 1;
       }
-      return 1;
+      catch(PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch(System.Exception __x)
+      {
+        ExchangeHost.ReportException(__x);
+        return -1;
+      }
     }
 
     /// <summary>

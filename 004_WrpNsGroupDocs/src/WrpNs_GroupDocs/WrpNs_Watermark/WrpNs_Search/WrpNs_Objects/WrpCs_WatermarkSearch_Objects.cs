@@ -79,21 +79,29 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Objects
             }
         }
 
-        /// <summary>
-        /// Has no try block, so a failure in ToNotNullInstance, such as a null handle, propagates
-        /// out of the call instead of being reported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object inst785 = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
+            {
+                object inst785 = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            if (inst785 is PdfSearchableObjects)
-            {
-                return 1;
+                if (inst785 is PdfSearchableObjects)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (Exception e784)
+            {
+                ExchangeHost.ReportException(e784);
+                return -1;
             }
         }
 
@@ -255,20 +263,29 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Objects
             }
         }
 
-        /// <summary>
-        /// No exception handling here, so a null or bad handle throws through to the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object inst795 = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
+            {
+                object inst795 = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            if (inst795 is PresentationSearchableObjects)
-            {
-                return 1;
+                if (inst795 is PresentationSearchableObjects)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (Exception e794)
+            {
+                ExchangeHost.ReportException(e794);
+                return -1;
             }
         }
 
@@ -651,20 +668,29 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Objects
             }
         }
 
-        /// <summary>
-        /// Has no try block, so failures in ToNotNullInstance propagate to the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object inst818 = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
+            {
+                object inst818 = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            if (inst818 is SearchableObjects)
-            {
-                return 1;
+                if (inst818 is SearchableObjects)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (Exception e817)
+            {
+                ExchangeHost.ReportException(e817);
+                return -1;
             }
         }
 
@@ -772,15 +798,27 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Objects
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object inst827 = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
+            {
+                object inst827 = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            if (inst827 is SpreadsheetSearchableObjects)
-            {
-                return 1;
+                if (inst827 is SpreadsheetSearchableObjects)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (Exception e826)
+            {
+                ExchangeHost.ReportException(e826);
+                return -1;
             }
         }
 
@@ -925,15 +963,27 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Objects
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object inst837 = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
+            {
+                object inst837 = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            if (inst837 is WordProcessingSearchableObjects)
-            {
-                return 1;
+                if (inst837 is WordProcessingSearchableObjects)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (Exception e836)
+            {
+                ExchangeHost.ReportException(e836);
+                return -1;
             }
         }
 

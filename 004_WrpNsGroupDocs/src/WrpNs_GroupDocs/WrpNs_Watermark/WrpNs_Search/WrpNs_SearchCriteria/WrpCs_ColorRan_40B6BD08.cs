@@ -197,13 +197,13 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_SearchCriteria
             catch (global::System.Exception ex) { global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
         }
 
-        /// <summary>
-        /// Not wrapped in try, so an exception here propagates to the caller without being
-        /// reported.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Search.SearchCriteria.ColorRange)) return 0;
-            return 1;
+            try {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Search.SearchCriteria.ColorRange)) return 0;
+                return 1;
+            }
+            catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch (global::System.Exception ex) { global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>

@@ -113,13 +113,17 @@ public static unsafe int btp_CastAs( System.IntPtr arg_0 // arg0。 objRef=ptr<r
     }    
 }
 
-/// <summary>
-/// Unhandled: conversion errors propagate rather than being reported to the host.
-/// </summary>
 public static int btp_IsAssignable( System.IntPtr arg_0 // ptr<ref<SearchCriteria>>
 ) {
-    var inst = GenericMarshaler.ToNotNullInstance( arg_0 );
-    return inst is GroupDocs.Watermark.Search.SearchCriteria.ImageSearchCriteria ? 1 : 0;
+    try {
+        var inst = GenericMarshaler.ToNotNullInstance( arg_0 );
+        return inst is GroupDocs.Watermark.Search.SearchCriteria.ImageSearchCriteria ? 1 : 0;
+    } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception ex) {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
 }
 
 public static unsafe int btp_ReInterpretObj( IntPtr arg_0 // ptr<ref<SearchCriteria>>

@@ -172,13 +172,17 @@ public static unsafe int btp_CastAs( System.IntPtr arg_0 // arg0。 objRef=ptr<r
     }    
 }
 
-/// <summary>
-/// No catch, so conversion failures surface directly to the caller.
-/// </summary>
 public static int btp_IsAssignable( System.IntPtr arg_0 // ptr<ref<SearchCriteria>>
 ) {
-    var inst = GenericMarshaler.ToNotNullInstance( arg_0 );
-    return inst is GroupDocs.Watermark.Search.SearchCriteria.ImageThumbnailSearchCriteria ? 1 : 0;
+    try {
+        var inst = GenericMarshaler.ToNotNullInstance( arg_0 );
+        return inst is GroupDocs.Watermark.Search.SearchCriteria.ImageThumbnailSearchCriteria ? 1 : 0;
+    } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception ex) {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
 }
 
 public static unsafe int btp_ReInterpretObj( IntPtr arg_0 // ptr<ref<SearchCriteria>>

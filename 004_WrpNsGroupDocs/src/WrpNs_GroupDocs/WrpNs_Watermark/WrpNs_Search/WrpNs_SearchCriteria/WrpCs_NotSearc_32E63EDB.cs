@@ -79,12 +79,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_SearchCriteria
             }
         }
 
-        /// <summary>
-        /// No try block, so an exception from ToNotNullInstance is not reported to the host here.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.SearchCriteria.NotSearchCriteria) ? 1 : 0;
+            try
+            {
+                return (WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.SearchCriteria.NotSearchCriteria) ? 1 : 0;
+            }
+            catch (WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -118,12 +118,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_SearchCriteria
             }
         }
 
-        /// <summary>
-        /// Any exception escapes to the caller, as there is no try block.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.SearchCriteria.OrSearchCriteria) ? 1 : 0;
+            try
+            {
+                return (WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.SearchCriteria.OrSearchCriteria) ? 1 : 0;
+            }
+            catch (WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

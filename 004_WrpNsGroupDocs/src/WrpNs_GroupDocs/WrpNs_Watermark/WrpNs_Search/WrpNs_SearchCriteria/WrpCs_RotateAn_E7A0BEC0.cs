@@ -139,12 +139,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_SearchCriteria
             }
         }
 
-        /// <summary>
-        /// Unguarded: exceptions are not caught or reported here.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.SearchCriteria.RotateAngleSearchCriteria) ? 1 : 0;
+            try
+            {
+                return (WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.SearchCriteria.RotateAngleSearchCriteria) ? 1 : 0;
+            }
+            catch (WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

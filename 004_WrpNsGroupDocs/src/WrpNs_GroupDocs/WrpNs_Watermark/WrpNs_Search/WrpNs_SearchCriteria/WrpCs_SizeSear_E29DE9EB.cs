@@ -159,12 +159,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_SearchCriteria
             }
         }
 
-        /// <summary>
-        /// No exception handling, so a failure in ToNotNullInstance propagates to the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.SearchCriteria.SizeSearchCriteria) ? 1 : 0;
+            try
+            {
+                return (WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.SearchCriteria.SizeSearchCriteria) ? 1 : 0;
+            }
+            catch (WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -147,16 +147,25 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_SearchCriteria
       }
     }
 
-    /// <summary>
-    /// This is not wrapped in try/catch, so exceptions propagate to the native caller.
-    /// </summary>
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
-      if(!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.SearchCriteria.TextSearchCriteria))
+      try
       {
-        return 0;
+        if(!(GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.SearchCriteria.TextSearchCriteria))
+        {
+          return 0;
+        }
+        return 1;
       }
-      return 1;
+      catch(PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch(System.Exception __x)
+      {
+        ExchangeHost.ReportException(__x);
+        return -1;
+      }
     }
 
     /// <summary>

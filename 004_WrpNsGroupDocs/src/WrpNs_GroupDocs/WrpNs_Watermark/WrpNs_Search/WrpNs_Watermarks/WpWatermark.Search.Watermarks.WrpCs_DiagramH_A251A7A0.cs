@@ -51,14 +51,14 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Watermarks
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         
-        /// <summary>
-        /// This has no try block, so any exception thrown while reading the handle leaves this
-        /// method uncaught.
-        /// </summary>
         public static Int32 btp_IsAssignable(System.IntPtr arg_0) 
         {
+            try {
             
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.Watermarks.DiagramHyperlinkPossibleWatermark ? 1 : 0);
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.Watermarks.DiagramHyperlinkPossibleWatermark ? 1 : 0);
+            }
+            catch (PyInterruptContextException) { return -1;}
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         
         /// <summary>

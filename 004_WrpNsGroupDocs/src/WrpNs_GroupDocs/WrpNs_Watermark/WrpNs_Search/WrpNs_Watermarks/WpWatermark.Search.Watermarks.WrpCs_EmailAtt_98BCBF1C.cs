@@ -84,13 +84,14 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Watermarks
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         
-        /// <summary>
-        /// Has no exception guard, unlike the other entry points.
-        /// </summary>
         public static Int32 btp_IsAssignable(System.IntPtr arg_0) 
         {
+            try {
             
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.Watermarks.EmailAttachedImagePossibleWatermark ? 1 : 0);
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.Watermarks.EmailAttachedImagePossibleWatermark ? 1 : 0);
+            }
+            catch (PyInterruptContextException) { return -1;}
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         
         /// <summary>

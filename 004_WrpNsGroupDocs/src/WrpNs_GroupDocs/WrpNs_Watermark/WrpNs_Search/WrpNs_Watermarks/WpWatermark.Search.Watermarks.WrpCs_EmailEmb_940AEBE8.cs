@@ -82,13 +82,14 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Watermarks
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         
-        /// <summary>
-        /// No try block, so exceptions are not turned into a return code.
-        /// </summary>
         public static Int32 btp_IsAssignable(System.IntPtr arg_0) 
         {
+            try {
             
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.Watermarks.EmailEmbeddedImagePossibleWatermark ? 1 : 0);
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is GroupDocs.Watermark.Search.Watermarks.EmailEmbeddedImagePossibleWatermark ? 1 : 0);
+            }
+            catch (PyInterruptContextException) { return -1;}
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         
         /// <summary>

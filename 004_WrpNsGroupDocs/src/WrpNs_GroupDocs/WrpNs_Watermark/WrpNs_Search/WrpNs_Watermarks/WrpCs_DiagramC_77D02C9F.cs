@@ -147,14 +147,17 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Watermarks
       { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
     }
 
-    /// <summary>
-    /// There is no try/catch, so exceptions escape to the caller unreported.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      DiagramCommentPossibleWatermark o = GenericMarshaler.ToNotNullInstance(arg_0) as DiagramCommentPossibleWatermark;
-      if (o != null) { return 1; }
-      return 0;
+      try
+      {
+        DiagramCommentPossibleWatermark o = GenericMarshaler.ToNotNullInstance(arg_0) as DiagramCommentPossibleWatermark;
+        if (o != null) { return 1; }
+        return 0;
+      }
+      catch (PyInterruptContextException) { return -1; }
+      catch (Exception ex)
+      { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
     }
 
     /// <summary>

@@ -146,14 +146,17 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Watermarks
       { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
     }
 
-    /// <summary>
-    /// Unguarded: an exception from ToNotNullInstance propagates to the caller.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      DiagramHeaderFooterPossibleWatermark o = GenericMarshaler.ToNotNullInstance(arg_0) as DiagramHeaderFooterPossibleWatermark;
-      if (o != null) { return 1; }
-      return 0;
+      try
+      {
+        DiagramHeaderFooterPossibleWatermark o = GenericMarshaler.ToNotNullInstance(arg_0) as DiagramHeaderFooterPossibleWatermark;
+        if (o != null) { return 1; }
+        return 0;
+      }
+      catch (PyInterruptContextException) { return -1; }
+      catch (Exception ex)
+      { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
     }
 
     /// <summary>

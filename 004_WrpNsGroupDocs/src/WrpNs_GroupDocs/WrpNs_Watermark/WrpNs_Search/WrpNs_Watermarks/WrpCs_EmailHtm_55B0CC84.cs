@@ -82,11 +82,22 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Watermarks
     ///<summary>Assignability test for a target pointer</summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      // There is no try block here, so any exception from unwrapping goes straight to the caller.
-      // Null is never assignable.
-      bool result_ = GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Search.Watermarks.EmailHtmlBodyTextPossibleWatermark;
+      try
+      {
+        // Null is never assignable.
+        bool result_ = GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Search.Watermarks.EmailHtmlBodyTextPossibleWatermark;
 
-      return result_ ? 1 : 0;
+        return result_ ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
 
     ///<summary>Implicit conversion for the target pointer</summary>

@@ -198,10 +198,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Watermarks
     ///<summary>Assignability test for a target pointer</summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      // With no try block, unwrapping exceptions escape to the caller.
-      bool result_ = GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Search.Watermarks.PresentationShapePossibleWatermark;
+      try
+      {
+        bool result_ = GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Search.Watermarks.PresentationShapePossibleWatermark;
 
-      return result_ ? 1 : 0;
+        return result_ ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
 
     ///<summary>Implicit conversion for the target pointer</summary>

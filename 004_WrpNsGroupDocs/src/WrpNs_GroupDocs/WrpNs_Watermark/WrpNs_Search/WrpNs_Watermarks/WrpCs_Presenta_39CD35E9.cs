@@ -127,10 +127,21 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Watermarks
     ///<summary>Assignability test for a target pointer</summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      // Exceptions thrown while unwrapping are not caught here.
-      bool result_ = GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Search.Watermarks.PresentationHyperlinkPossibleWatermark;
+      try
+      {
+        bool result_ = GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Search.Watermarks.PresentationHyperlinkPossibleWatermark;
 
-      return result_ ? 1 : 0;
+        return result_ ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
 
     ///<summary>Implicit conversion for the target pointer</summary>

@@ -135,16 +135,27 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Watermarks
         }
 
         /// <summary>
-        /// There is no try block, so anything ToNotNullInstance throws propagates. Subclasses also
-        /// return 1.
+        /// Subclasses also return 1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SpreadsheetChartBackgroundPossibleWatermark))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SpreadsheetChartBackgroundPossibleWatermark))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception rawex)
+            {
+                ExchangeHost.ReportException(rawex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -249,17 +249,26 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Watermarks
                 return -1;
             }
         }
-        /// <summary>
-        /// Unguarded; exceptions from ToNotNullInstance are not caught here.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            switch (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0))
+            try
             {
-                case GroupDocs.Watermark.Search.Watermarks.SpreadsheetCellPossibleWatermark _:
-                    return 1;
-                default:
-                        return 0;
+                switch (GroupDocs.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0))
+                {
+                    case GroupDocs.Watermark.Search.Watermarks.SpreadsheetCellPossibleWatermark _:
+                        return 1;
+                    default:
+                            return 0;
+                }
+            }
+            catch (GroupDocs.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
             }
         }
         /// <summary>

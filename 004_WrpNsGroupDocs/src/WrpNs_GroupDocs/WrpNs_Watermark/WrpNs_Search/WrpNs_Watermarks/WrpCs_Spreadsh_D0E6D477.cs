@@ -209,18 +209,26 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Watermarks
          }
       }
 
-      /// <summary>
-      /// Has no try block, so any exception from ToNotNullInstance escapes to the caller
-      /// unreported.
-      /// </summary>
       public static int btp_IsAssignable(nint arg_0)
       {
-         var assignable_arg_0 = GenericMarshaler.ToNotNullInstance(arg_0) as global::GroupDocs.Watermark.Search.Watermarks.SpreadsheetShapePossibleWatermark;
+         try
+         {
+            var assignable_arg_0 = GenericMarshaler.ToNotNullInstance(arg_0) as global::GroupDocs.Watermark.Search.Watermarks.SpreadsheetShapePossibleWatermark;
 
-         if (assignable_arg_0 == null)
-            return 0;
+            if (assignable_arg_0 == null)
+               return 0;
 
-         return 1;
+            return 1;
+         }
+         catch (PyInterruptContextException)
+         {
+            return -1;
+         }
+         catch (Exception exc)
+         {
+            ExchangeHost.ReportException(exc);
+            return -1;
+         }
       }
 
       /// <summary>

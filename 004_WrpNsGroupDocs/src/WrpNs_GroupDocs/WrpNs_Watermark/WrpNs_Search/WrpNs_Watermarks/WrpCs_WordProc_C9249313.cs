@@ -146,12 +146,13 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Watermarks
             catch (global::System.Exception ex) { global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
         }
 
-        /// <summary>
-        /// Has no try block, so whatever ToNotNullInstance throws reaches the caller unreported.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Search.Watermarks.WordProcessingTextPossibleWatermark)) return 0;
-            return 1;
+            try {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::GroupDocs.Watermark.Search.Watermarks.WordProcessingTextPossibleWatermark)) return 0;
+                return 1;
+            }
+            catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch (global::System.Exception ex) { global::GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
