@@ -2,9 +2,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using Example;
+using GroupDocs.WrpGen.Generic;
 using GroupDocs.WrpGen.Interop;
 using WrpNs_GroupDocs.WrpNs_Assembly;
 using WrpNs_GroupDocs.WrpNs_Assembly.WrpNs_Data;
+using WrpNs_GroupDocs.WrpNs_Comparison.WrpNs_Result;
 using Xunit;
 
 namespace Tests
@@ -40,6 +42,20 @@ namespace Tests
         {
             var lines = RuntimeJobs.Collections(new[] { "b", "c", "a" });
             Assert.Equal(new[] { "length: 3, first: b", "contains last: 1, index of last: 2", "sorted: B, c, inserted", "reversed: inserted, c, B", "host list back: True" }, lines);
+            // index(x, 0, -1) leaves the last item out; del l[0:2] and del l[2:0:-1] as Python has them.
+            var change = WrpCs_ChangeIn_BFCD6D4C.ctor_000_ChangeInfo();
+            WrpCs_ChangeIn_BFCD6D4C.set_Authors(change, Host.List(new List<object> { "a", "b", "c", "d", "e" }));
+            PyCollectionArg authors;
+            WrpCs_ChangeIn_BFCD6D4C.get_Authors(change, &authors);
+            var list = authors.Value;
+            Assert.Equal(-1, SiApiList_CBE911FC.IndexBy(list, 0, 0, 1, -1, Host.Arg("e")));
+            SiApiList_CBE911FC.MpRemoveItems(list, 0, 2, 1);
+            SiApiList_CBE911FC.MpRemoveItems(list, 2, 2, -1);
+            Assert.Null(Host.TakeError());
+            Assert.Equal(1, SiApiList_CBE911FC.SqLength(list));
+            void* item = null;
+            SiApiList_CBE911FC.SqGetItem(list, 0, &item);
+            Assert.Equal("c", Host.TakeStr(item));
         }
 
         [Fact]
@@ -49,6 +65,8 @@ namespace Tests
             Assert.StartsWith("System.NullReferenceException", Host.TakeError());
             void* type = null;
             Assert.Equal(0, ObjectHost.GetObjType(0, &type));
+            Assert.StartsWith("System.ArgumentNullException", Host.TakeError());
+            Assert.Equal(-1, WrpCs_Document_A001AE78.btp_IsAssignable(0));
             Assert.StartsWith("System.ArgumentNullException", Host.TakeError());
         }
 
