@@ -492,13 +492,13 @@ public static class WrpCs_Viewer_997E00BB
             if (temp_0 is null)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(temp_0).ToPointer();
-                return (int)(1);
+                return 1;
             }
 
             if (temp_0 is Viewer upcast_0)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(upcast_0).ToPointer();
-                return (int)(1);
+                return 1;
             }
         }
         catch (PyInterruptContextException)
@@ -513,7 +513,7 @@ public static class WrpCs_Viewer_997E00BB
             return -1;
         }
 
-        return (int)(0);
+        return 0;
     }
 
     // Imported by alias 'btp_CastAs'
@@ -525,7 +525,7 @@ public static class WrpCs_Viewer_997E00BB
             if (GenericMarshaler.ToNotNullInstance(arg_0) is Viewer temp_0)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(temp_0).ToPointer();
-                return (int)(1);
+                return 1;
             }
         }
         catch (PyInterruptContextException)
@@ -538,7 +538,7 @@ public static class WrpCs_Viewer_997E00BB
             return -1;
         }
 
-        return (int)(0);
+        return 0;
     }
 
     // Imported by alias 'btp_IsAssignable'
@@ -571,19 +571,19 @@ public static class WrpCs_Viewer_997E00BB
             // returns 0, the same value as an interrupt.
             Viewer temp_0 = (Viewer)GenericMarshaler.ToObjInstance(arg_0);
             *argOut_1 = GenericMarshaler.FromObjInstance(temp_0).ToPointer();
-            return (int)(1);
+            return 1;
         }
 
         catch (PyInterruptContextException)
         {
-            return (int)(0);
+            return 0;
         }
         catch (Exception ex)
         {
             ExchangeHost.ReportException(ex);
         }
 
-        return (int)(0);
+        return 0;
     }
 
     // Imported by alias 'btp_TypeOf'
@@ -594,19 +594,19 @@ public static class WrpCs_Viewer_997E00BB
             // The host receives the runtime Type object, not an instance.
             Type temp_0 = typeof(Viewer);
             *argOut_0 = GenericMarshaler.FromObjInstance(temp_0).ToPointer();
-            return (int)(1);
+            return 1;
         }
 
         catch (PyInterruptContextException)
         {
-            return (int)(0);
+            return 0;
         }
         catch (Exception ex)
         {
             ExchangeHost.ReportException(ex);
         }
 
-        return (int)(0);
+        return 0;
     }
 
 } // class WrpCs_Viewer_997E00BB

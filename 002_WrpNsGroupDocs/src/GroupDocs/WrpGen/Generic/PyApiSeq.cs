@@ -92,7 +92,7 @@ namespace GroupDocs.WrpGen.Generic
                 {
                     // A failed read yields 0, so callers must check the return code and never
                     // treat 0 as a real item.
-                    value = (int)0;
+                    value = 0;
                 }
 
                 return retV;

@@ -187,7 +187,7 @@ namespace GroupDocs.WrpGen.Generic
                 }
                 if (hasIndex == 0)
                 {
-                    index = typeTarget.Count - (int)1;
+                    index = typeTarget.Count - 1;
                 }
                 if (index < 0)
                 {
@@ -229,10 +229,10 @@ namespace GroupDocs.WrpGen.Generic
                 int origLen = list.Count;
                 // The original copy already counts as one repetition, so only value minus one more
                 // copies are appended.
-                value -= (int)1;
-                for (int index = (int)0; index < value; index++)
+                value -= 1;
+                for (int index = 0; index < value; index++)
                 {
-                    for (int fromIndex = (int)0; fromIndex < origLen; fromIndex++)
+                    for (int fromIndex = 0; fromIndex < origLen; fromIndex++)
                     {
                         list.Add(list[fromIndex]);
                     }
@@ -266,7 +266,7 @@ namespace GroupDocs.WrpGen.Generic
                 // doubled through InplaceRepeat, which only reads the original length.
                 if (typeTarget == source)
                 {
-                    InplaceRepeat(typeTarget, (int)2);
+                    InplaceRepeat(typeTarget, 2);
                     return (int)InteropBool.True;
                 }
                 IEnumerable<Tile> typeEnumable = source as IEnumerable<Tile>;
@@ -334,7 +334,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             // Pairs are swapped from both ends inward. In an odd-length list the middle item stays
             // in place, and lists of zero or one item are left unchanged.
-            for (int from = (int)0, to = list.Count - (int)1; from < to; from++, to--)
+            for (int from = 0, to = list.Count - 1; from < to; from++, to--)
             {
                 Tile temp = list[from];
                 list[from] = list[to];
@@ -373,7 +373,7 @@ namespace GroupDocs.WrpGen.Generic
                     }
                     else
                     {
-                        for (int from = (int)0; from < typeTarget.Count; from++)
+                        for (int from = 0; from < typeTarget.Count; from++)
                         {
                             typeTarget[from] = typeTarget[from];
                         }
@@ -393,7 +393,7 @@ namespace GroupDocs.WrpGen.Generic
                     }
                     // The write position starts at start and moves by step on each item. For
                     // example, start 1 with step 2 and length 3 writes to 1, 3 and 5.
-                    for (int cnt = (int)0, to = start; cnt < length; cnt++)
+                    for (int cnt = 0, to = start; cnt < length; cnt++)
                     {
                         // The source must yield exactly length items. Items written before the
                         // ArgumentException stay in the list, and the exception is reported with
@@ -438,7 +438,7 @@ namespace GroupDocs.WrpGen.Generic
                 IList<Tile> typeTarget = (IList<Tile>)handle.Target;
                 // Each RemoveAt shifts every later element down by one, so a positive step
                 // advances index by one less.
-                for (int cnt = (int)0, index = start; cnt < length; cnt++) {
+                for (int cnt = 0, index = start; cnt < length; cnt++) {
                     typeTarget.RemoveAt(index);
                     index += step > 0 ? step - 1 : step;
                 }
@@ -486,7 +486,7 @@ namespace GroupDocs.WrpGen.Generic
                 IList<Tile> typeTarget = (IList<Tile>)handle.Target;
                 // Only a value of exactly 1 selects descending order; any other value sorts
                 // ascending. Both sort helpers are static and shared by every call.
-                if (reverse == (int)1)
+                if (reverse == 1)
                 {
                     btp_mHiToLoSort.Sort(typeTarget);
                 }
@@ -539,7 +539,7 @@ namespace GroupDocs.WrpGen.Generic
                 Tile item = (Tile)GenericMarshaler.ToObjInstance(arg_0);
                 // When the whole list is searched, IndexOf is used. Otherwise the range is scanned
                 // with the default equality comparer.
-                if (start == (int)0 && end == typeTarget.Count)
+                if (start == 0 && end == typeTarget.Count)
                 {
                     return typeTarget.IndexOf(item);
                 }
@@ -550,16 +550,16 @@ namespace GroupDocs.WrpGen.Generic
                     }
                 }
                 // -1 is returned both when the item is not found and after an exception.
-                return (int)-1;
+                return -1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)-1;
+                return -1;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)-1;
+                return -1;
             }
         }
 
@@ -570,10 +570,10 @@ namespace GroupDocs.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 IList<Tile> typeTarget = (IList<Tile>)handle.Target;
                 Tile item = (Tile)GenericMarshaler.ToObjInstance(arg_0);
-                int count = (int)0;
+                int count = 0;
                 // On an exception the result is -1, which keeps it distinct from a genuine count
                 // of zero.
-                for (int index = (int)0; index < typeTarget.Count; index++)
+                for (int index = 0; index < typeTarget.Count; index++)
                 {
                     if (EqualityComparer<Tile>.Default.Equals(typeTarget[index], item))
                     {
@@ -584,12 +584,12 @@ namespace GroupDocs.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return (int)-1;
+                return -1;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)-1;
+                return -1;
             }
         }
 

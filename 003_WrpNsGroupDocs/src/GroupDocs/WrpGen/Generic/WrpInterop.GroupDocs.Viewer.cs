@@ -49,7 +49,7 @@ public static class SiApiList_31491D03 {
 			List<Word> list = (List<Word>)listHandle.Target;
 			int prevCount = list.Count;
 			list.Remove((Word)GenericMarshaler.ToObjInstance(item));
-			return (list.Count < prevCount) ? (int)1 : 0;
+			return (list.Count < prevCount) ? 1 : 0;
 		} catch (PyInterruptContextException) {
 			return -1;
 		} catch (Exception exc) {
@@ -75,7 +75,7 @@ public static class SiApiList_31491D03 {
 		try {
 			GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 			List<Word> list = (List<Word>)listHandle.Target;
-			return list.Contains((Word)GenericMarshaler.ToObjInstance(item)) ? (int)1 : 0;
+			return list.Contains((Word)GenericMarshaler.ToObjInstance(item)) ? 1 : 0;
 		} catch (PyInterruptContextException) {
 			return -1;
 		} catch (Exception exc) {

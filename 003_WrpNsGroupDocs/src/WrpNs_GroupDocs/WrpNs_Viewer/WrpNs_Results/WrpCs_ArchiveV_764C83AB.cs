@@ -137,13 +137,13 @@ public static class WrpCs_ArchiveV_764C83AB
             if (temp_0 is null)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(temp_0).ToPointer();
-                return (int)(1);
+                return 1;
             }
 
             if (temp_0 is ArchiveViewInfo upcast_0)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(upcast_0).ToPointer();
-                return (int)(1);
+                return 1;
             }
         }
         catch (PyInterruptContextException)
@@ -156,7 +156,7 @@ public static class WrpCs_ArchiveV_764C83AB
             return -1;
         }
 
-        return (int)(0);
+        return 0;
     }
 
     // Imported by alias 'btp_CastAs'
@@ -167,7 +167,7 @@ public static class WrpCs_ArchiveV_764C83AB
             if (GenericMarshaler.ToNotNullInstance(arg_0) is ArchiveViewInfo temp_0)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(temp_0).ToPointer();
-                return (int)(1);
+                return 1;
             }
         }
         catch (PyInterruptContextException)
@@ -180,7 +180,7 @@ public static class WrpCs_ArchiveV_764C83AB
             return -1;
         }
 
-        return (int)(0);
+        return 0;
     }
 
     // Imported by alias 'btp_IsAssignable'
@@ -210,19 +210,19 @@ public static class WrpCs_ArchiveV_764C83AB
         {
             ArchiveViewInfo temp_0 = (ArchiveViewInfo)GenericMarshaler.ToObjInstance(arg_0);
             *argOut_1 = GenericMarshaler.FromObjInstance(temp_0).ToPointer();
-            return (int)(1);
+            return 1;
         }
 
         catch (PyInterruptContextException)
         {
-            return (int)(0);
+            return 0;
         }
         catch (Exception ex)
         {
             ExchangeHost.ReportException(ex);
         }
 
-        return (int)(0);
+        return 0;
     }
 
     // Imported by alias 'btp_TypeOf'
@@ -232,19 +232,19 @@ public static class WrpCs_ArchiveV_764C83AB
         {
             Type temp_0 = typeof(ArchiveViewInfo);
             *argOut_0 = GenericMarshaler.FromObjInstance(temp_0).ToPointer();
-            return (int)(1);
+            return 1;
         }
 
         catch (PyInterruptContextException)
         {
-            return (int)(0);
+            return 0;
         }
         catch (Exception ex)
         {
             ExchangeHost.ReportException(ex);
         }
 
-        return (int)(0);
+        return 0;
     }
 
 } // class WrpCs_ArchiveV_764C83AB

@@ -67,7 +67,7 @@ public static class SiApiCntCollection_6FCE388B
       // removed: 1 if one was, 0 if none matched, and -1 on failure.
       var old_len = __this.Count;
       __this.Remove((global::GroupDocs.Watermark.Common.PageInfo) GenericMarshaler.ToObjInstance(arg_0));
-      return __this.Count < old_len ? (int) 1 : (int) 0;
+      return __this.Count < old_len ? 1 : 0;
     }
     catch (PyInterruptContextException)
     {
@@ -165,12 +165,12 @@ public static class SiApiCntCollection_6FCE388B
         }
         else
         {
-          return (int) 0;
+          return 0;
         }
 
         if (an_EX_TYPE == null)
         {
-          return (int) 0;
+          return 0;
         }
 
         // Items are appended one at a time, so an exception part way through leaves the items
@@ -180,7 +180,7 @@ public static class SiApiCntCollection_6FCE388B
           __this.Add(an_EX_TYPE.Current);
         }
       }
-      return (int) 1;
+      return 1;
     }
     catch (PyInterruptContextException)
     {
@@ -320,7 +320,7 @@ public static class SiApiCntCollection_89ADC3E2
       var __this = (global::System.Collections.Generic.ICollection<global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetHeaderFooter>) GCHandle.FromIntPtr(listPtr).Target;
       var old_len = __this.Count;
       __this.Remove((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetHeaderFooter) GenericMarshaler.ToObjInstance(arg_0));
-      return __this.Count < old_len ? (int) 1 : (int) 0;
+      return __this.Count < old_len ? 1 : 0;
     }
     catch (PyInterruptContextException)
     {
@@ -398,12 +398,12 @@ public static class SiApiCntCollection_89ADC3E2
         }
         else
         {
-          return (int) 0;
+          return 0;
         }
 
         if (an_EX_TYPE == null)
         {
-          return (int) 0;
+          return 0;
         }
 
         while (an_EX_TYPE.MoveNext())
@@ -411,7 +411,7 @@ public static class SiApiCntCollection_89ADC3E2
           __this.Add(an_EX_TYPE.Current);
         }
       }
-      return (int) 1;
+      return 1;
     }
     catch (PyInterruptContextException)
     {
@@ -540,7 +540,7 @@ public static class SiApiCntCollection_8C28AA0B
       var __this = (global::System.Collections.Generic.ICollection<global::GroupDocs.Watermark.Contents.Diagram.DiagramShape>) GCHandle.FromIntPtr(listPtr).Target;
       var old_len = __this.Count;
       __this.Remove((global::GroupDocs.Watermark.Contents.Diagram.DiagramShape) GenericMarshaler.ToObjInstance(arg_0));
-      return __this.Count < old_len ? (int) 1 : (int) 0;
+      return __this.Count < old_len ? 1 : 0;
     }
     catch (PyInterruptContextException)
     {
@@ -618,12 +618,12 @@ public static class SiApiCntCollection_8C28AA0B
         }
         else
         {
-          return (int) 0;
+          return 0;
         }
 
         if (an_EX_TYPE == null)
         {
-          return (int) 0;
+          return 0;
         }
 
         while (an_EX_TYPE.MoveNext())
@@ -631,7 +631,7 @@ public static class SiApiCntCollection_8C28AA0B
           __this.Add(an_EX_TYPE.Current);
         }
       }
-      return (int) 1;
+      return 1;
     }
     catch (PyInterruptContextException)
     {
@@ -760,7 +760,7 @@ public static class SiApiCntCollection_902B7894
       var __this = (global::System.Collections.Generic.ICollection<global::GroupDocs.Watermark.Contents.Diagram.DiagramPage>) GCHandle.FromIntPtr(listPtr).Target;
       var old_len = __this.Count;
       __this.Remove((global::GroupDocs.Watermark.Contents.Diagram.DiagramPage) GenericMarshaler.ToObjInstance(arg_0));
-      return __this.Count < old_len ? (int) 1 : (int) 0;
+      return __this.Count < old_len ? 1 : 0;
     }
     catch (PyInterruptContextException)
     {
@@ -838,12 +838,12 @@ public static class SiApiCntCollection_902B7894
         }
         else
         {
-          return (int) 0;
+          return 0;
         }
 
         if (an_EX_TYPE == null)
         {
-          return (int) 0;
+          return 0;
         }
 
         while (an_EX_TYPE.MoveNext())
@@ -851,7 +851,7 @@ public static class SiApiCntCollection_902B7894
           __this.Add(an_EX_TYPE.Current);
         }
       }
-      return (int) 1;
+      return 1;
     }
     catch (PyInterruptContextException)
     {

@@ -102,12 +102,12 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_WordProcessing
         return ((WordProcessingContent)GenericMarshaler.ToObjInstance(arg_self)).PageCount ;
       }
       catch(PyInterruptContextException) {
-				return (int)0 ;
+				return 0 ;
       }
       catch ( Exception ex_die )
       {
 				ExchangeHost.ReportException(ex_die);
-        return (int)0 ;
+        return 0 ;
       }
     }
 

@@ -106,9 +106,9 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search.WrpNs_Watermarks
     {
       try
       { return (int)((DiagramHeaderFooterPossibleWatermark)GenericMarshaler.ToObjInstance(arg_self)).UnitOfMeasurement; }
-      catch (PyInterruptContextException) { return (int)0; }
+      catch (PyInterruptContextException) { return 0; }
       catch (Exception ex)
-      { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return (int)0; }
+      { GroupDocs.WrpGen.Interop.ExchangeHost.ReportException(ex); return 0; }
     }
 
     /// <summary>
