@@ -100,7 +100,7 @@ namespace WrpNs_GroupDocs
             {
                 try
                 {
-                    object target_obj = (object)global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                    object target_obj = global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                     // A null value counts as a successful cast and yields a null handle, so a null
                     // on the host side maps to null and not to a type mismatch.
                     if (target_obj is null)

@@ -195,7 +195,7 @@ namespace WrpNs_GroupDocs
                 {
                     try
                     {
-                        object target_obj = (object)global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                        object target_obj = global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                         // Null is accepted as a successful cast, which matches how the other
                         // bridged types behave.
                         if (target_obj is null)
@@ -390,7 +390,7 @@ namespace WrpNs_GroupDocs
                 {
                     try
                     {
-                        object target_obj = (object)global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                        object target_obj = global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                         if (target_obj is null)
                         {
                             *argOut_1 = global::GroupDocs.WrpGen.Interop.GenericMarshaler.FromObjInstance(target_obj).ToPointer();
@@ -661,7 +661,7 @@ namespace WrpNs_GroupDocs
                 {
                     try
                     {
-                        object target_obj = (object)global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                        object target_obj = global::GroupDocs.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                         if (target_obj is null)
                         {
                             *argOut_1 = global::GroupDocs.WrpGen.Interop.GenericMarshaler.FromObjInstance(target_obj).ToPointer();

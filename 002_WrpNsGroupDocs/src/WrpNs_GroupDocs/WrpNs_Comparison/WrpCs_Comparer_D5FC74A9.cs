@@ -883,7 +883,7 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison
         {
             try
             {
-                var arg_0_pi = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var arg_0_pi = GenericMarshaler.ToVarInstance(arg_0);
 
                 System.Object temp0;
                 temp0 = arg_0_pi;
@@ -931,7 +931,7 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison
         {
             try
             {
-                var arg_0_pi = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+                var arg_0_pi = GenericMarshaler.ToNotNullInstance(arg_0);
 
                 System.Object temp2;
                 temp2 = arg_0_pi;
@@ -965,7 +965,7 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison
         {
             try
             {
-            var arg_0_pi = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+            var arg_0_pi = GenericMarshaler.ToNotNullInstance(arg_0);
 
             System.Object temp4;
             temp4 = arg_0_pi;

@@ -776,7 +776,7 @@ namespace GroupDocs.WrpGen.Generic
         {
             try
             {
-                Object obj = (Object)GenericMarshaler.ToVarInstance(arg_0);
+                Object obj = GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null)
                 {
                     *argOut_1 = (GenericMarshaler.FromObjInstance(obj)).ToPointer();

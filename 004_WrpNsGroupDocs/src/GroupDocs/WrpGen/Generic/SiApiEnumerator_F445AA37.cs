@@ -70,7 +70,7 @@ namespace GroupDocs.WrpGen.Generic
 		{
 			try
 			{
-				if (!((object) GenericMarshaler.ToVarNotNullInstance((VariantArg*) arg_0) is global::System.Collections.Generic.IEnumerator<global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingShape>)) return 0;
+				if (!(GenericMarshaler.ToVarNotNullInstance((VariantArg*) arg_0) is global::System.Collections.Generic.IEnumerator<global::GroupDocs.Watermark.Contents.WordProcessing.WordProcessingShape>)) return 0;
 				return 1;
 			} 
 			catch (global::GroupDocs.WrpGen.Interop.PyInterruptContextException) { return -1; }

@@ -117,7 +117,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Search
         // is reported and 0 returned.
         try
             {
-            (*argOut_1) = (int) ((__FormattedTe__FB1D637E)((object)WrpGen.GenericMarshaler.ToObjInstance( arg_0 )));
+            (*argOut_1) = (int) ((__FormattedTe__FB1D637E)(WrpGen.GenericMarshaler.ToObjInstance( arg_0 )));
             return 1;
             }
         catch (WrpGen.PyInterruptContextException) {

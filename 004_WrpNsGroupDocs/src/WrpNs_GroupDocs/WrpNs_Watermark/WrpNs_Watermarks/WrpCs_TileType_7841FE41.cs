@@ -118,7 +118,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Watermarks
         // throws and is reported.
         try
             {
-            (*argOut_1) = (int) ((__TileType__)((object)WrpGen.GenericMarshaler.ToObjInstance( arg_0 )));
+            (*argOut_1) = (int) ((__TileType__)(WrpGen.GenericMarshaler.ToObjInstance( arg_0 )));
             return 1;
             }
         catch (WrpGen.PyInterruptContextException) {

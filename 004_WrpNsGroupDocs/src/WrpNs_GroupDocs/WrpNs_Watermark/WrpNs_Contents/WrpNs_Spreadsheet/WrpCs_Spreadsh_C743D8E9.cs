@@ -19,7 +19,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 			{
 				// A wrong-type handle makes the cast throw; after the report the host gets
 				// IntPtr.Zero, the same value a null Worksheet may produce.
-				return GenericMarshaler.FromObjInstance( ((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)((object)GenericMarshaler.ToObjInstance(arg_self))).Worksheet );
+				return GenericMarshaler.FromObjInstance( ((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)(GenericMarshaler.ToObjInstance(arg_self))).Worksheet );
 			}
 			catch (PyInterruptContextException)
 			{
@@ -41,7 +41,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 			try
 			{
 				// Returns 0 on failure, which the caller cannot tell apart from a real Id of 0.
-				return (int)((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)((object)GenericMarshaler.ToObjInstance(arg_self))).Id;
+				return (int)((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)(GenericMarshaler.ToObjInstance(arg_self))).Id;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -62,7 +62,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance( ((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)((object)GenericMarshaler.ToObjInstance(arg_self))).ImageFillFormat );
+				return GenericMarshaler.FromObjInstance( ((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)(GenericMarshaler.ToObjInstance(arg_self))).ImageFillFormat );
 			}
 			catch (PyInterruptContextException)
 			{
@@ -85,7 +85,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 			{
 				// The PyInterrupt origin makes a failure inside string conversion surface as
 				// PyInterruptContextException, caught below without a second report.
-				return GenericMarshaler.FromString( ((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)((object)GenericMarshaler.ToObjInstance(arg_self))).Name, PyExceptionOrigin.PyInterrupt );
+				return GenericMarshaler.FromString( ((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)(GenericMarshaler.ToObjInstance(arg_self))).Name, PyExceptionOrigin.PyInterrupt );
 			}
 			catch (PyInterruptContextException)
 			{
@@ -108,7 +108,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 			try
 			{
 				// Uses the same conversion and failure values as get_Name.
-				return GenericMarshaler.FromString( ((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)((object)GenericMarshaler.ToObjInstance(arg_self))).AlternativeText, PyExceptionOrigin.PyInterrupt );
+				return GenericMarshaler.FromString( ((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)(GenericMarshaler.ToObjInstance(arg_self))).AlternativeText, PyExceptionOrigin.PyInterrupt );
 			}
 			catch (PyInterruptContextException)
 			{
@@ -130,7 +130,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 			try
 			{
 				// Uses the same conversion and failure values as get_Name.
-				return GenericMarshaler.FromString( ((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)((object)GenericMarshaler.ToObjInstance(arg_self))).Hyperlink, PyExceptionOrigin.PyInterrupt );
+				return GenericMarshaler.FromString( ((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)(GenericMarshaler.ToObjInstance(arg_self))).Hyperlink, PyExceptionOrigin.PyInterrupt );
 			}
 			catch (PyInterruptContextException)
 			{
@@ -155,7 +155,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 		{
 			try
 			{
-				((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)((object)GenericMarshaler.ToObjInstance(arg_self))).Hyperlink = GenericMarshaler.ToString(arg_0);
+				((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)(GenericMarshaler.ToObjInstance(arg_self))).Hyperlink = GenericMarshaler.ToString(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -177,7 +177,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 		{
 			try
 			{
-				return (double)((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)((object)GenericMarshaler.ToObjInstance(arg_self))).X;
+				return (double)((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)(GenericMarshaler.ToObjInstance(arg_self))).X;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -199,7 +199,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 			try
 			{
 				// 0 on failure cannot be told apart from a chart placed at Y = 0.
-				return (double)((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)((object)GenericMarshaler.ToObjInstance(arg_self))).Y;
+				return (double)((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)(GenericMarshaler.ToObjInstance(arg_self))).Y;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -221,7 +221,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 			try
 			{
 				// 0 on failure cannot be told apart from a real width of 0.
-				return (double)((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)((object)GenericMarshaler.ToObjInstance(arg_self))).Width;
+				return (double)((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)(GenericMarshaler.ToObjInstance(arg_self))).Width;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -243,7 +243,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 			try
 			{
 				// 0 on failure cannot be told apart from a real height of 0.
-				return (double)((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)((object)GenericMarshaler.ToObjInstance(arg_self))).Height;
+				return (double)((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)(GenericMarshaler.ToObjInstance(arg_self))).Height;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -369,7 +369,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 			{
 				// parameter(s)
 				// continue
-				*argOut_1 = GenericMarshaler.FromObjInstance( ((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)((object)GenericMarshaler.ToObjInstance(arg_0))) ).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance( ((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetChart)(GenericMarshaler.ToObjInstance(arg_0))) ).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

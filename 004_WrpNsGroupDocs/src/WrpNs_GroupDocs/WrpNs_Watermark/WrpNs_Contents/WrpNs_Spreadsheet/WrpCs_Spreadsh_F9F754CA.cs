@@ -122,7 +122,7 @@ namespace WrpNs_GroupDocs.WrpNs_Watermark.WrpNs_Contents.WrpNs_Spreadsheet
 			{
 				// parameter(s)
 				// continue
-				*argOut_1 = GenericMarshaler.FromObjInstance( ((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetShapeFormattedTextFragmentCollection)((object)GenericMarshaler.ToObjInstance(arg_0))) ).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance( ((global::GroupDocs.Watermark.Contents.Spreadsheet.SpreadsheetShapeFormattedTextFragmentCollection)(GenericMarshaler.ToObjInstance(arg_0))) ).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
