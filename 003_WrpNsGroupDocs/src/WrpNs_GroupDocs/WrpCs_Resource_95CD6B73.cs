@@ -215,11 +215,11 @@ namespace WrpNs_GroupDocs
 			// Any exception from resolving the handle is reported to the host and yields 0.
 			try
 			{
-			if (GenericMarshaler.ToNotNullInstance(arg_0) is r0::Resource instance)
-            {
-                return 1;
-            }
-            return 0;
+				if (GenericMarshaler.ToNotNullInstance(arg_0) is r0::Resource instance)
+				{
+					return 1;
+				}
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -230,7 +230,7 @@ namespace WrpNs_GroupDocs
 				ExchangeHost.ReportException(ex);
 				return 0;
 			}
-        }
+		}
 
 		/// <summary>
 		/// Returns 1 on success and 0 on failure, with no -1 code, unlike the cast methods.

@@ -208,24 +208,24 @@ namespace WrpNs_GroupDocs
 	    /// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-        	try
-        	{
+			try
+			{
 				if (GenericMarshaler.ToNotNullInstance(arg_0) is r0::ViewInfo instance)
-	            {
-	                return 1;
-	            }
-	            return 0;
-        	}
-        	catch (PyInterruptContextException)
-        	{
-                return -1;
-        	}
-        	catch (Exception ex)
-        	{
-        		ExchangeHost.ReportException(ex);
-                return -1;
-        	}
-        }
+				{
+					return 1;
+				}
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
 
 		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 		{

@@ -365,24 +365,24 @@ namespace WrpNs_GroupDocs
 	    /// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-        	try
-        	{
+			try
+			{
 				if (GenericMarshaler.ToNotNullInstance(arg_0) is r0::Word instance)
-	            {
-	                return 1;
-	            }
-	            return 0;
-        	}
-        	catch (PyInterruptContextException)
-        	{
-                return -1;
-        	}
-        	catch (Exception ex)
-        	{
-        		ExchangeHost.ReportException(ex);
-                return -1;
-        	}
-        }
+				{
+					return 1;
+				}
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
 
 		/// <summary>
 		/// Returns 1 on success or 0 on failure; a handle to another type throws at the cast and is

@@ -965,19 +965,19 @@ namespace WrpNs_GroupDocs.WrpNs_Comparison
         {
             try
             {
-            var arg_0_pi = GenericMarshaler.ToNotNullInstance(arg_0);
+                var arg_0_pi = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            System.Object temp4;
-            temp4 = arg_0_pi;
+                System.Object temp4;
+                temp4 = arg_0_pi;
 
-            var temp5 = temp4 as Comparer;
+                var temp5 = temp4 as Comparer;
 
-            if (temp5 != null)
-            {
-                return 1;
-            }
+                if (temp5 != null)
+                {
+                    return 1;
+                }
 
-            return 0;
+                return 0;
             }
             catch (PyInterruptContextException)
             {

@@ -81,15 +81,15 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer
         catch (Exception __ex) { ExchangeHost.ReportException(__ex); return -1; }
         }
         public static int btp_IsAssignable(nint arg_0) {
-            try {
-            // Assignable also covers subclasses of License, since the check is an "is" test.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not GroupDocs.Viewer.License) {
-            return 0;
-            }
-            return 1;
-            }
-            catch (PyInterruptContextException) { return -1; }
-            catch (Exception __ex) { ExchangeHost.ReportException(__ex); return -1; }
+        try {
+        // Assignable also covers subclasses of License, since the check is an "is" test.
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is not GroupDocs.Viewer.License) {
+        return 0;
+        }
+        return 1;
+        }
+        catch (PyInterruptContextException) { return -1; }
+        catch (Exception __ex) { ExchangeHost.ReportException(__ex); return -1; }
         }
         /// <summary>
         /// The direct cast throws on a mismatch, which surfaces as a reported error and a 0 return.

@@ -91,14 +91,14 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer
         catch (Exception __ex) { ExchangeHost.ReportException(__ex); return -1; }
         }
         public static int btp_IsAssignable(nint arg_0) {
-            try {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not GroupDocs.Viewer.Metered) {
-            return 0;
-            }
-            return 1;
-            }
-            catch (PyInterruptContextException) { return -1; }
-            catch (Exception __ex) { ExchangeHost.ReportException(__ex); return -1; }
+        try {
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is not GroupDocs.Viewer.Metered) {
+        return 0;
+        }
+        return 1;
+        }
+        catch (PyInterruptContextException) { return -1; }
+        catch (Exception __ex) { ExchangeHost.ReportException(__ex); return -1; }
         }
         public static unsafe int btp_ReInterpretObj(nint arg_0, void ** argOut_1) {
         try {

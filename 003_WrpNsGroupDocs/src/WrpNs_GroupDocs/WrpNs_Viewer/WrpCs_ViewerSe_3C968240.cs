@@ -111,14 +111,14 @@ namespace WrpNs_GroupDocs.WrpNs_Viewer
         catch (Exception __ex) { ExchangeHost.ReportException(__ex); return -1; }
         }
         public static int btp_IsAssignable(nint arg_0) {
-            try {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not GroupDocs.Viewer.ViewerSettings) {
-            return 0;
-            }
-            return 1;
-            }
-            catch (PyInterruptContextException) { return -1; }
-            catch (Exception __ex) { ExchangeHost.ReportException(__ex); return -1; }
+        try {
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is not GroupDocs.Viewer.ViewerSettings) {
+        return 0;
+        }
+        return 1;
+        }
+        catch (PyInterruptContextException) { return -1; }
+        catch (Exception __ex) { ExchangeHost.ReportException(__ex); return -1; }
         }
         /// <summary>
         /// Assumes the handle already holds a ViewerSettings; otherwise the cast throws, the error
